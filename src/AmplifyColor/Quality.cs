@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace AmplifyColor
+{
+    public enum Quality
+    {
+        Mobile,
+        Standard
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using BelvoLin.DebuggerManager;
+
+/// <summary>
+/// A debugger window that draws nothing yet.
+/// </summary>
+public class AppVersionDebuggerWindow : ScrollableDebuggerWindowBase {
+
+  protected override void OnDrawScrollableWindow() {
+  }
+}

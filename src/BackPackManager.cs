@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no state; the Unity messages are left empty.
+/// </summary>
+public class BackPackManager : MonoBehaviour
+{
+    public BackPackManager()
+    {
+    }
+
+    void Awake()
+    {
+       
+    }
+
+    void Start()
+    {
+       
+    }
+}

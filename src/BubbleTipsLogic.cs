@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class BubbleTipsLogic : MonoBehaviour {
+
+	//引用气泡label
+	public UILabel uiLabel;
+	//引用气泡背景
+	public UISprite uiSprite;
+
+	// Singleton 实例
+	private static BubbleTipsLogic m_Instance = null;
+
+	private void Awake()
+	{
+		m_Instance = this;
+	}
+	
+	
+	/// <summary>
+	/// Unity calls only OnDestroy; this method name does not match, so m_Instance is not cleared
+	/// here.
+	/// </summary>
+	private void OnDestory()
+	{
+		m_Instance = null;
+	}
+
+	// 获取本实例
+	public static BubbleTipsLogic Instance()
+	{
+		return m_Instance;
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace CinemaDirector.Helpers
+{
+    internal interface IBakeable
+    {
+        void Bake();
+    }
+}

@@ -1,0 +1,4 @@
+namespace CinemaDirector
+{
+    public delegate void ShotBeginsEventHandler(object sender, ShotEventArgs e);
+}

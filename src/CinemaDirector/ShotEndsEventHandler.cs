@@ -1,0 +1,4 @@
+namespace CinemaDirector
+{
+    public delegate void ShotEndsEventHandler(object sender, ShotEventArgs e);
+}

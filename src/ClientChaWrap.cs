@@ -1,0 +1,10 @@
+using EntityModel;
+using UnityEngine;
+using Nsk;
+using Nsk.Game;
+using EntityModel.Item;
+
+public partial class ClientChaWrap
+{
+    
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using Protocol = CommonProtocol;
+using LitJson;
+
+
+/// <summary>
+/// Declares no members, so the component adds no behaviour.
+/// </summary>
+public class DJNewPlayerGuidLogic : MonoBehaviour
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public interface MethodObjPELRERA
+{
+    void Update();
+    bool IsVanish();
+    void Vanish();
+    void OnDestroy();
+}

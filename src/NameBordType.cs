@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public enum NameBordType
+{
+    MainPlayer,
+    OtherPlayer,
+    NPC,
+    Monster,
+    Pet,
+    Teleport,
+    Other,
+    Item,
+    Escort,
+    CollectObj,
+}

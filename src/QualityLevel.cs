@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public enum QualityLevel
+{
+    VeryLow,
+    Low,
+    Medium,
+    High,
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public enum SKILLBAR
+{
+	/// <summary>
+	/// Maximum number of slots on the skill bar.
+	/// </summary>
+	MAXSKILLBARNUM = 13
+}

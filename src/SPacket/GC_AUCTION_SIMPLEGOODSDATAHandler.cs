@@ -1,0 +1,33 @@
+using UnityEngine;
+using UnityEngine.Serialization;
+
+using GCGame;
+using GCGame.Utils;
+
+namespace SPacket
+{
+namespace SocketInstance
+{
+/// <summary>
+/// 拍卖的物品简单信息
+/// </summary>
+public class GC_AUCTION_SIMPLEGOODSDATAHandler : Ipacket
+{
+    /// <summary>
+    /// Only accepts the message. A packet of another type returns CONTINUE; a matching one returns
+    /// NOTREMOVE.
+    /// </summary>
+    public uint Execute(PacketDistributed ipacket)
+    {
+        GC_Auction_SimpleGoodsData packet = ipacket as GC_Auction_SimpleGoodsData;
+        if (packet == null)
+        {
+            return (uint)PACKET_EXE.PACKET_EXE_CONTINUE;
+        }
+
+
+        return (uint)PACKET_EXE.PACKET_EXE_NOTREMOVE;
+    }
+}
+}
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.Serialization;
+
+using GCGame;
+using GCGame.Utils;
+
+namespace SPacket
+{
+namespace SocketInstance
+{
+/// <summary>
+/// Desc:聊天房频道成员列表
+/// SourceFile:PrivateChatRoomLogic.cs
+/// SourceRoute:PackTool/xml/Tool_Cs/GC_ChatRoomMemberList.xml
+/// </summary>
+public class GC_CHATROOMMEMBERLISTHandler : Ipacket
+{
+    /// <summary>
+    /// Only accepts the message. A packet of another type returns CONTINUE; a matching one returns
+    /// NOTREMOVE.
+    /// </summary>
+    public uint Execute(PacketDistributed ipacket)
+    {
+        GC_ChatRoomMemberList packet = ipacket as GC_ChatRoomMemberList;
+        if (packet == null)
+        {
+            return (uint)PACKET_EXE.PACKET_EXE_CONTINUE;
+        }
+
+        return (uint)PACKET_EXE.PACKET_EXE_NOTREMOVE;
+    }
+}
+}
+}

@@ -1,0 +1,20 @@
+namespace SPacket.SocketInstance
+{
+	public class CG_VALENTINEHandler : Ipacket
+	{
+		public CG_VALENTINEHandler()
+		{
+
+		}
+		/// <summary>
+		/// Returns 0 when the packet is not a CG_Valentine, otherwise 2.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+			SPacket.CG_Valentine qPacket = ipacket as SPacket.CG_Valentine;
+			if (qPacket == null) return 0;
+			
+			return 2;
+		}
+	}
+}

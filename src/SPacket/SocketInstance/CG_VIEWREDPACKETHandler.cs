@@ -1,0 +1,20 @@
+namespace SPacket.SocketInstance
+{
+	public class CG_VIEWREDPACKETHandler : Ipacket
+	{
+		public CG_VIEWREDPACKETHandler()
+		{
+		
+		}
+		/// <summary>
+		/// Returns 0 when the packet is not a CG_ViewRedPacket, otherwise 2.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+			SPacket.CG_ViewRedPacket qPacket = ipacket as SPacket.CG_ViewRedPacket;
+			if (qPacket == null) return 0;
+			
+			return 2;
+		}
+	}
+}

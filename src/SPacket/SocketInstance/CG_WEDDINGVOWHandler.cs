@@ -1,0 +1,19 @@
+namespace SPacket.SocketInstance
+{
+	public class CG_WEDDINGVOWHandler : Ipacket
+	{
+		public CG_WEDDINGVOWHandler()
+		{
+		}
+		/// <summary>
+		/// Returns 0 when the packet is not a CG_WeddingVow, otherwise 2.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+			SPacket.CG_WeddingVow qPacket = ipacket as SPacket.CG_WeddingVow;
+			if (qPacket == null) return 0;
+			
+			return 2;
+		}
+	}
+}

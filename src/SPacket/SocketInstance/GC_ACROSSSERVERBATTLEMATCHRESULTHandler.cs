@@ -1,0 +1,20 @@
+namespace SPacket.SocketInstance
+{
+	public class GC_ACROSSSERVERBATTLEMATCHRESULTHandler : Ipacket
+	{
+		public GC_ACROSSSERVERBATTLEMATCHRESULTHandler()
+		{
+		}
+		/// <summary>
+		/// Only checks the packet type: 0 on mismatch, 2 once it is a
+		/// GC_AcrossServerBattleMatchResult.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+			SPacket.GC_AcrossServerBattleMatchResult qPacket = ipacket as SPacket.GC_AcrossServerBattleMatchResult;
+			if (qPacket == null) return 0;
+			
+			return 2;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace SPacket.SocketInstance
+{
+	public class GC_AUCTION_MYSELLLIST_GOODSHandler : Ipacket
+	{
+		public GC_AUCTION_MYSELLLIST_GOODSHandler()
+		{
+		}
+		/// <summary>
+		/// Only checks the packet type: 0 on mismatch, 2 once it is a GC_Auction_MySellList_Goods.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+			SPacket.GC_Auction_MySellList_Goods qPacket = ipacket as SPacket.GC_Auction_MySellList_Goods;
+			if (qPacket == null) return 0;
+			
+			return 2;
+		}
+	}
+}

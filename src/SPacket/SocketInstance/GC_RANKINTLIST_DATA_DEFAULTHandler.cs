@@ -1,0 +1,26 @@
+using Protocol;
+
+namespace SPacket.SocketInstance
+{
+    /// <summary>
+    /// GS֪ͨchr����GS�����˵Ļ�����Ϣ
+    /// </summary>
+    public class GC_RANKINTLIST_DATA_DEFAULTHandler : Ipacket
+    {
+        public GC_RANKINTLIST_DATA_DEFAULTHandler()
+        { 
+        }
+        
+        /// <summary>
+        /// Returns 0 when the cast gives null and 2 otherwise. The default ranking data is not
+        /// read.
+        /// </summary>
+        public uint Execute(PacketDistributed ipacket)
+        {
+            GC_RANKINTLIST_DATA_DEFAULT packet = (GC_RANKINTLIST_DATA_DEFAULT)ipacket;
+            if (packet == null)
+                return 0;
+            return 2;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Protocol;
+
+namespace SPacket.SocketInstance
+{
+	/// <summary>
+	/// GS֪ͨchr����GS�����˵Ļ�����Ϣ
+	/// </summary>
+	public class GC_RANK_SINGLE_PLAYERHandler : Ipacket
+	{
+		public GC_RANK_SINGLE_PLAYERHandler()
+		{ 
+		}
+		
+		/// <summary>
+		/// Returns 0 when the cast gives null and 2 otherwise. The single entry is not read.
+		/// </summary>
+		public uint Execute(PacketDistributed ipacket)
+		{
+            GC_RANK_SINGLE_PLAYER packet = (GC_RANK_SINGLE_PLAYER)ipacket;
+            if (packet == null)
+                return 0;
+
+			return 2;
+		}
+	}
+}

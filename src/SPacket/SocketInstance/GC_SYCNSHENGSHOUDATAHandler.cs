@@ -1,0 +1,29 @@
+using Games.GlobeDefine;
+
+
+namespace SPacket.SocketInstance
+{
+    /// <summary>
+    /// Acknowledges this server message; the cast throws if the dispatcher passes some other packet
+    /// type.
+    /// </summary>
+    public class GC_SYCNSHENGSHOUDATAHandler : Ipacket
+    {
+        public GC_SYCNSHENGSHOUDATAHandler()
+        {
+        }
+
+        public uint Execute(PacketDistributed ipacket)
+        {
+            GC_SycnShengShouData protocol = (GC_SycnShengShouData)ipacket;
+
+            // A null message returns NONEPACKET; any non-null message is acknowledged.
+            if (protocol == null)
+            {
+                return PacketProcess.NONEPACKET;
+            }
+
+            return PacketProcess.TRUEPACKET;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Games.GlobeDefine;
+
+
+namespace SPacket.SocketInstance
+{
+    /// <summary>
+    /// Acknowledges this server message; the cast throws if the dispatcher passes some other packet
+    /// type.
+    /// </summary>
+    public class GC_TONGMATCHWARHandler : Ipacket
+    {
+        public GC_TONGMATCHWARHandler()
+        {
+        }
+
+        public uint Execute(PacketDistributed ipacket)
+        {
+            GC_TongMatchWar protocol = (GC_TongMatchWar)ipacket;
+
+            // A null message returns NONEPACKET; any non-null message is acknowledged.
+            if (protocol == null)
+            {
+                return PacketProcess.NONEPACKET;
+            }
+
+            return PacketProcess.TRUEPACKET;
+        }
+    }
+}

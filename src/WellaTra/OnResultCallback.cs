@@ -1,0 +1,4 @@
+namespace WellaTra
+{
+    public delegate void OnResultCallback(string jsonParam);
+}

@@ -1,0 +1,8 @@
+namespace WellaTra
+{
+    internal enum QRType
+    {
+        Login,
+        Pay
+    }
+}
