@@ -1,0 +1,6 @@
+// Stand-in for the Unity engine (Mathf, Random): scalar math and random numbers.
+namespace UnityEngine
+{
+    public struct Mathf { }
+    public static class Random { }
+}
