@@ -1,7 +1,5 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Client request with no fields. It always encodes to zero bytes and decodes by reading until tag

@@ -1,6 +1,5 @@
 using System;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// Tells the server a story dialog was skipped or finished, with the story ID when known.

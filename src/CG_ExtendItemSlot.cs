@@ -1,8 +1,6 @@
 using System;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using AuctionProtocol;
-using AuctionBargainingProtocol;
 
 [System.SerializableAttribute()]
 public class CG_ExtendItemSlot: PacketDistributed  {

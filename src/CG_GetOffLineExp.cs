@@ -1,6 +1,5 @@
 // CG_GetOffLineExp.cs
 
-using CSProtocol;
 
 
 using System;

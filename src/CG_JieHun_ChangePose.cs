@@ -1,6 +1,5 @@
 // CG_JieHun_ChangePose.cs
 
-using CSProtocol;
 
 
 using System;

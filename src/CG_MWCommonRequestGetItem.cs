@@ -1,7 +1,5 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Client request to claim items. Type is the only field IsInitialized requires, and is meant to

@@ -1,6 +1,5 @@
 // CG_MWXBAnswerQuestionResult.cs
 
-using CSProtocol;
 
 
 using System;

@@ -3,7 +3,7 @@ using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
 using pb = global::Google.ProtocolBuffers;
-using pbc = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 /// <summary>
 /// Client request for a seasonal or operational activity action. Act_type selects the activity, and

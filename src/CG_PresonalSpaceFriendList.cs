@@ -1,6 +1,5 @@
 // CG_PresonalSpaceFriendList.cs
 
-using CSProtocol;
 
 
 using System;

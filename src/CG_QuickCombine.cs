@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// Request message for a quick combine: target model, type and level, the shop purchases needed to

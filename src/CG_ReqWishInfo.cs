@@ -1,6 +1,5 @@
 // CG_ReqWishInfo.cs
 
-using CSProtocol;
 
 
 using System;

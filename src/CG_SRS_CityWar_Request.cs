@@ -2,7 +2,6 @@ using System;
 using System.Net.Sockets;
 using UnityEngine;
 using Google.ProtocolBuffers;
-using Socket;
 
 /// <summary>
 /// Request sent by the client for the city-war feature. NRequestType picks one of

@@ -1,6 +1,5 @@
 using System;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// Client search for a player by name; the name travels as raw bytes in field 1.

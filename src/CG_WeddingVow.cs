@@ -1,6 +1,5 @@
 // CG_WeddingVow.cs
 
-using CSProtocol;
 
 
 using System;

@@ -1,6 +1,5 @@
 // CG_WishVow.cs
 
-using CSProtocol;
 
 
 using System;

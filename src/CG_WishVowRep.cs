@@ -1,6 +1,5 @@
 // CG_WishVowRep.cs
 
-using CSProtocol;
 
 
 using System;

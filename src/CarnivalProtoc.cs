@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// One entry of the carnival list: a type, a 64-bit value and a record, all required.

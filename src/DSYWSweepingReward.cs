@@ -1,7 +1,5 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// One reward entry nested in GC_DSYWSweepingResult. IsInitialized requires both the item id and

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using AuctionProtocol;
-using AuctionBargainingProtocol;
 using pb = Google.ProtocolBuffers;
 
 /// <summary>

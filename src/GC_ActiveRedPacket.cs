@@ -3,6 +3,7 @@ using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Descriptors;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.FieldAccess;
+using HotfixCore;
 
 /// <summary>
 /// Red-packet activation carrying a single nested RedPacketInfo.

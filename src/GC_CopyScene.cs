@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using msg = Google.ProtocolBuffers.PacketDistributed;
+using msg = global::PacketDistributed;
 /// <summary>
 /// A list of skill level entries plus a list of new skill ids. Nested entries are taken from their
 /// own pool while parsing and are handed back to it in ResetAndRecycle, so this message owns every

@@ -1,7 +1,5 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Server reply to a challenge. ChallengeResult is required and is meant to hold a

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Sweep result holding a list of nested DSYWSweepingReward entries in field 1.

@@ -1,6 +1,5 @@
 // GC_FullUIEffect.cs
 
-using CSProtocol;
 
 
 using System;

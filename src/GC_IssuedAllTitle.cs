@@ -1,4 +1,3 @@
-using PacketThread;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using PacketThread;
 using System;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Server-to-client message carrying a repeated uint32 list in field 1. Instances come from and

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Server list of mails in field 1, plus an optional action type in field 2.

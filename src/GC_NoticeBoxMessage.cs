@@ -1,7 +1,5 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
-using ProtoBuf;
 
 /// <summary>
 /// Server pop-up notice. NNoticeID is required. Up to four extra byte strings and a remaining-time

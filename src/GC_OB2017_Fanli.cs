@@ -1,6 +1,5 @@
 // GC_OB2017_Fanli.cs
 
-using CSProtocol;
 
 
 using System;

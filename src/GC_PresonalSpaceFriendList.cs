@@ -1,6 +1,5 @@
 // GC_PresonalSpaceFriendList.cs
 
-using CSProtocol;
 
 
 using System;

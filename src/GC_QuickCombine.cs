@@ -1,6 +1,5 @@
 using System;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// Reply to a quick combine: echoes the target model, type and level, with a success value in field

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
-using VelteVan;
 
 /// <summary>
 /// Server list of players, either recommended or search results as told by Type.

@@ -9,36 +9,36 @@ using pb = global::Google.ProtocolBuffers;
 public class GC_ShowCmdRedPacket : PacketDistributed {
 
 		public const int worldlistFieldNumber = 1;
-		private Google.ProtocolBuffers.Collections.PopsicleList<global::RedPacketInfo> worldlist_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::RedPacketInfo>();
+		private Google.ProtocolBuffers.Collections.PopsicleList<global::HotfixCore.RedPacketInfo> worldlist_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::HotfixCore.RedPacketInfo>();
 		/// <summary>
 		/// The list is returned as is, so callers that add through it also change what is sent. A
 		/// size already memoized by SerializedSize is not recomputed after such a change.
 		/// </summary>
-		public System.Collections.Generic.IList<global::RedPacketInfo> worldlistList {
+		public System.Collections.Generic.IList<global::HotfixCore.RedPacketInfo> worldlistList {
 			get { return worldlist_; }
 		}
 		public int worldlistCount {
 			get { return worldlist_.Count; }
 		}
-		public global::RedPacketInfo GetWorldlist(int index) {
+		public global::HotfixCore.RedPacketInfo GetWorldlist(int index) {
 			return worldlist_[index];
 		}
-		public void AddWorldlist(global::RedPacketInfo value) {
+		public void AddWorldlist(global::HotfixCore.RedPacketInfo value) {
 			worldlist_.Add(value);
 		}
 
 		public const int tonglistFieldNumber = 2;
-		private Google.ProtocolBuffers.Collections.PopsicleList<global::RedPacketInfo> tonglist_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::RedPacketInfo>();
-		public System.Collections.Generic.IList<global::RedPacketInfo> tonglistList {
+		private Google.ProtocolBuffers.Collections.PopsicleList<global::HotfixCore.RedPacketInfo> tonglist_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::HotfixCore.RedPacketInfo>();
+		public System.Collections.Generic.IList<global::HotfixCore.RedPacketInfo> tonglistList {
 			get { return tonglist_; }
 		}
 		public int tonglistCount {
 			get { return tonglist_.Count; }
 		}
-		public global::RedPacketInfo GetTonglist(int index) {
+		public global::HotfixCore.RedPacketInfo GetTonglist(int index) {
 			return tonglist_[index];
 		}
-		public void AddTonglist(global::RedPacketInfo value) {
+		public void AddTonglist(global::HotfixCore.RedPacketInfo value) {
 			tonglist_.Add(value);
 		}
 
@@ -53,11 +53,11 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 			if (size != -1) return size;
 			
 			size = 0;
-			foreach (global::RedPacketInfo element in worldlistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in worldlistList) {
 				int messageSize = element.SerializedSize();
 				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(1) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint) messageSize) + messageSize;
 			}
-			foreach (global::RedPacketInfo element in tonglistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in tonglistList) {
 				int messageSize = element.SerializedSize();
 				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(2) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint) messageSize) + messageSize;
 			}
@@ -69,14 +69,14 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 			// Calling SerializedSize here fills every element's cached size before each element's
 			// length prefix is written.
 			int size = SerializedSize();
-			foreach (global::RedPacketInfo element in worldlistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in worldlistList) {
 				// Every element is written as its own length-delimited record, even for an empty
 				// list. An empty list writes nothing at all.
 				output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
 				output.WriteRawVarint32((uint) element.SerializedSize());
 				element.WriteTo(output);
 			}
-			foreach (global::RedPacketInfo element in tonglistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in tonglistList) {
 				output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
 				output.WriteRawVarint32((uint) element.SerializedSize());
 				element.WriteTo(output);
@@ -98,13 +98,13 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 				case 10: {
 					// Each element is a new RedPacketInfo, not a pooled one, and it is appended to
 					// any list content already present.
-					global::RedPacketInfo subBuilder = new global::RedPacketInfo();
+					global::HotfixCore.RedPacketInfo subBuilder = new global::HotfixCore.RedPacketInfo();
 					input.ReadMessage(subBuilder);
 					_thisBase.AddWorldlist(subBuilder);
 					break;
 				}
 				case 18: {
-					global::RedPacketInfo subBuilder = new global::RedPacketInfo();
+					global::HotfixCore.RedPacketInfo subBuilder = new global::HotfixCore.RedPacketInfo();
 					input.ReadMessage(subBuilder);
 					_thisBase.AddTonglist(subBuilder);
 					break;
@@ -114,10 +114,10 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 		}
 		
 		public override bool IsInitialized() {
-			foreach (global::RedPacketInfo element in worldlistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in worldlistList) {
 				if (!element.IsInitialized()) return false;
 			}
-			foreach (global::RedPacketInfo element in tonglistList) {
+			foreach (global::HotfixCore.RedPacketInfo element in tonglistList) {
 				if (!element.IsInitialized()) return false;
 			}
 			return true;
@@ -130,7 +130,7 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 		/// </summary>
 		public override void ResetAndRecycle()
 		{
-			foreach (global::RedPacketInfo element in worldlistList) 
+			foreach (global::HotfixCore.RedPacketInfo element in worldlistList) 
 			{
 				if(null != element) 
 				{
@@ -139,7 +139,7 @@ public class GC_ShowCmdRedPacket : PacketDistributed {
 			}
 			worldlist_.Clear();
 			
-			foreach (global::RedPacketInfo element in tonglistList) 
+			foreach (global::HotfixCore.RedPacketInfo element in tonglistList) 
 			{
 				if(null != element) 
 				{

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using msg = Google.ProtocolBuffers.PacketDistributed;
+using msg = global::PacketDistributed;
 /// <summary>
 /// Skill id, level, owner character id and talent value for one skill. Only the skill id is
 /// required by IsInitialized. Instances come from and return to

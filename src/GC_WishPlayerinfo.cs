@@ -1,6 +1,5 @@
 // GC_WishPlayerinfo.cs
 
-using CSProtocol;
 
 
 using System;

@@ -3,7 +3,6 @@ using System;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
-using Game.Message;
 using pb = global::Google.ProtocolBuffers;
 
 /// <summary>

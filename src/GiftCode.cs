@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using def_base = global::DActionDistributedBase;
+using def_base = global::PacketDistributed;
 #region Messages
 /// <summary>
 /// Request to redeem a gift code. Code and channel_id are raw bytes, and the caller chooses their

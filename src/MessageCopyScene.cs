@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using Game.Message;
 using pb = global::Google.ProtocolBuffers;
 
 /// <summary>

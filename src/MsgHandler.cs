@@ -1,15 +1,8 @@
 using System;
 
-using Global;
 using UnityEngine;
 
-using Net;
-using AppDGate;
 
-using ACA.Pool;
-using CFG.EntityRole;
-using CFG.EntityGate;
-using CFG.EntityMapModel;
 
 using SPacket;
 

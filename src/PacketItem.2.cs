@@ -4,7 +4,7 @@ using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
 using System.Collections.Generic;
 using pb = global::Google.ProtocolBuffers;
-using pbc = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 /// <summary>

@@ -3,7 +3,7 @@ using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
 using pb = global::Google.ProtocolBuffers;
-using pbc = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 /// <summary>
 /// Client request to equip a soul item. Only field 1 is required by IsInitialized. Each instance

@@ -1480,6 +1480,7 @@ public class GC_Server_Obj_Move : PacketDistributed
     }
 }
 
+namespace HotfixCore {
 /// <summary>
 /// A single gift-money entry: a character id, a name as raw bytes, an icon and an amount.
 /// </summary>
@@ -1706,4 +1707,5 @@ public class RedPacketItem : PacketDistributed
         hasMoney = false;
         memoizedSerializedSize = -1;
     }
+}
 }

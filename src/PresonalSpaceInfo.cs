@@ -6,7 +6,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using def_base = global::DActionDistributedBase;
+using def_base = global::PacketDistributed;
 #region Messages
 /// <summary>
 /// Request for a personal-space action on a character. Type selects the action from

@@ -11,6 +11,7 @@ using global::System.IO;
 using global::System.Text;
 using global::Google.ProtocolBuffers;
 using global::Google.ProtocolBuffers.Collections;
+using HotfixCore;
 
     #region Messages
 

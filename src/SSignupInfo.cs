@@ -2,7 +2,6 @@ using System;
 using System.Net.Sockets;
 using UnityEngine;
 using Google.ProtocolBuffers;
-using Socket;
 
 /// <summary>
 /// Reply to a signup-info request, carrying the guild's total funds and its current signup bid.

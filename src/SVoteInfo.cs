@@ -2,7 +2,6 @@ using System;
 using System.Net.Sockets;
 using UnityEngine;
 using Google.ProtocolBuffers;
-using Socket;
 
 /// <summary>
 /// Reply with both sides of a city war: for the attacking and the defending guild, their ID, emblem

@@ -9,7 +9,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using pbi = global::Google.ProtocolBuffers.Internal;
-using Debug = Debugger;
 
 /// <summary>
 /// Spawn message for a world object or character. Every field sits behind a has-flag, and only

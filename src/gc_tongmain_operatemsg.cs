@@ -8,7 +8,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using pbi = global::Google.ProtocolBuffers.Internal;
-using Debug = Debugger;
 
 /// <summary>
 /// Guild management action. Only the operation type is required. The people, the guild name and the

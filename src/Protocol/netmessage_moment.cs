@@ -4,7 +4,6 @@ using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
 using System.Collections;
-using zTextTable;
 namespace Protocol {
   #region Messages
   #region CG_ViewRedPacket

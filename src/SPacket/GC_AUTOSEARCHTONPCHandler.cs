@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.Serialization;
 
 using GCGame;
-using GCGame.Utils;
+using proto;
 
 namespace SPacket
 {

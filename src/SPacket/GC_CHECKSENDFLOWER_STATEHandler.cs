@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Serialization;
 
 using GCGame;
-using GCGame.Utils;
 
 namespace SPacket
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Serialization;
 
 using GCGame;
-using GCGame.Utils;
 
 namespace SPacket
 {
@@ -36,7 +35,7 @@ public class GC_CREATE_OBJHandler : Ipacket
         Info.m_CurrStateTime = (((float)packet.NCurrStateTime) / 10000);
         Info.m_Param1 = (int)packet.NGroup;
         // Matching MainPlayerCharID decides whether this is the local player.
-        if (ClientCha.MainPlayerCharID == packet.CharID)
+        if (ClientCha.MainPlayerCharID == (long)packet.CharID)
         {
             // Positions and direction are scaled by 100: 1234 gives 12.34.
             Info.m_fX = (((float)packet.FPosX) / 100);
@@ -134,7 +133,7 @@ public class GC_CREATE_OBJHandler : Ipacket
         {
             // Only the local player is linked both ways with the client instance and gives it its
             // name.
-            if (ClientCha.MainPlayerCharID == packet.CharID)
+            if (ClientCha.MainPlayerCharID == (long)packet.CharID)
             {
                 ThisCha.SetClientCI(m_ClientCI);
                 m_ClientCI.SetClientCha(ThisCha);
@@ -178,7 +177,7 @@ public class GC_CREATE_OBJHandler : Ipacket
 
         // The game start event is sent after name, relation and attributes are set, and only for
         // the local player.
-        if (null != m_ClientCI && ClientCha.MainPlayerCharID == packet.CharID)
+        if (null != m_ClientCI && ClientCha.MainPlayerCharID == (long)packet.CharID)
         {
             m_ClientCI.SendGameStartEvent();
         }

@@ -1,3 +1,4 @@
+using Proto;
 namespace SPacket.SocketInstance
 {
 	public class CG_GETOPENSERVERINFOHandler : Ipacket

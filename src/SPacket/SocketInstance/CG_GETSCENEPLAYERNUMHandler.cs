@@ -1,3 +1,4 @@
+using Protocol;
 namespace SPacket.SocketInstance
 {
     #region 请求场景中的人数

@@ -1,3 +1,4 @@
+using proto;
 namespace SPacket.SocketInstance
 {
 	public class CG_GREENWEAPONUNLOCKREQHandler : Ipacket

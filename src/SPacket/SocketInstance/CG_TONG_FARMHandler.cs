@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_Tong_Farm qPacket = ipacket as SPacket.CG_Tong_Farm;
+			CG_Tong_Farm qPacket = ipacket as CG_Tong_Farm;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_Tong_SHSTraining qPacket = ipacket as SPacket.CG_Tong_SHSTraining;
+			CG_Tong_SHSTraining qPacket = ipacket as CG_Tong_SHSTraining;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_TopTong_BossPos qPacket = ipacket as SPacket.CG_TopTong_BossPos;
+			CG_TopTong_BossPos qPacket = ipacket as CG_TopTong_BossPos;
 			if (qPacket == null) return 0;
 			
 			return 2;

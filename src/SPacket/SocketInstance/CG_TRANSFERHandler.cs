@@ -1,3 +1,4 @@
+using Proto;
 namespace SPacket.SocketInstance
 {
 	public class CG_TRANSFERHandler : Ipacket
@@ -11,7 +12,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_Transfer qPacket = ipacket as SPacket.CG_Transfer;
+			CG_Transfer qPacket = ipacket as CG_Transfer;
 			if (qPacket == null) return 0;
 			
 			return 2;

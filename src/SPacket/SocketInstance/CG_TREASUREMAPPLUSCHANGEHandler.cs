@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_TreasureMapPlusChange qPacket = ipacket as SPacket.CG_TreasureMapPlusChange;
+			CG_TreasureMapPlusChange qPacket = ipacket as CG_TreasureMapPlusChange;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UnlockGemSpirit qPacket = ipacket as SPacket.CG_UnlockGemSpirit;
+			CG_UnlockGemSpirit qPacket = ipacket as CG_UnlockGemSpirit;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UnLockShengShouPos qPacket = ipacket as SPacket.CG_UnLockShengShouPos;
+			CG_UnLockShengShouPos qPacket = ipacket as CG_UnLockShengShouPos;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UpdateRelation_State qPacket = ipacket as SPacket.CG_UpdateRelation_State;
+			CG_UpdateRelation_State qPacket = ipacket as CG_UpdateRelation_State;
 			if (qPacket == null) return 0;
 			
 			return 2;

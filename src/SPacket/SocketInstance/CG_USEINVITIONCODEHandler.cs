@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UseInvitionCode qPacket = ipacket as SPacket.CG_UseInvitionCode;
+			CG_UseInvitionCode qPacket = ipacket as CG_UseInvitionCode;
 			if (qPacket == null) return 0;
 			
 			return 2;

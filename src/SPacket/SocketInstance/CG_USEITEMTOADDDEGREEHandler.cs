@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UseItemToAddDegree qPacket = ipacket as SPacket.CG_UseItemToAddDegree;
+			CG_UseItemToAddDegree qPacket = ipacket as CG_UseItemToAddDegree;
 			if (qPacket == null) return 0;
 			
 			return 2;

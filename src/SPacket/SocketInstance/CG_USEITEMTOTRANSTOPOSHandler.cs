@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_UseItemToTransToPos qPacket = ipacket as SPacket.CG_UseItemToTransToPos;
+			CG_UseItemToTransToPos qPacket = ipacket as CG_UseItemToTransToPos;
 			if (qPacket == null) return 0;
 			
 			return 2;

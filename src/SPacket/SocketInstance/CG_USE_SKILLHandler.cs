@@ -1,3 +1,4 @@
+using HotfixCore;
 namespace SPacket.SocketInstance
 {
 	public class CG_USE_SKILLHandler : Ipacket
@@ -10,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_Use_Skill qPacket = ipacket as SPacket.CG_Use_Skill;
+			CG_Use_Skill qPacket = ipacket as CG_Use_Skill;
 			if (qPacket == null) return 0;
 			return 2;
 		}

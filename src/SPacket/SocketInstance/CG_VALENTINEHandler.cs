@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_Valentine qPacket = ipacket as SPacket.CG_Valentine;
+			CG_Valentine qPacket = ipacket as CG_Valentine;
 			if (qPacket == null) return 0;
 			
 			return 2;

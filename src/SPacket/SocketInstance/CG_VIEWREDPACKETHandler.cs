@@ -1,3 +1,4 @@
+using Protocol;
 namespace SPacket.SocketInstance
 {
 	public class CG_VIEWREDPACKETHandler : Ipacket
@@ -11,7 +12,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_ViewRedPacket qPacket = ipacket as SPacket.CG_ViewRedPacket;
+			CG_ViewRedPacket qPacket = ipacket as CG_ViewRedPacket;
 			if (qPacket == null) return 0;
 			
 			return 2;

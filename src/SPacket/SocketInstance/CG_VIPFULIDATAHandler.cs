@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_VIPFuLiData qPacket = ipacket as SPacket.CG_VIPFuLiData;
+			CG_VIPFuLiData qPacket = ipacket as CG_VIPFuLiData;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_WeddingVow qPacket = ipacket as SPacket.CG_WeddingVow;
+			CG_WeddingVow qPacket = ipacket as CG_WeddingVow;
 			if (qPacket == null) return 0;
 			
 			return 2;

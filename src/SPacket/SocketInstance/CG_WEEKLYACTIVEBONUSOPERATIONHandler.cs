@@ -12,7 +12,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_WeeklyActiveBonusOperation qPacket = ipacket as SPacket.CG_WeeklyActiveBonusOperation;
+			CG_WeeklyActiveBonusOperation qPacket = ipacket as CG_WeeklyActiveBonusOperation;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_WishVow qPacket = ipacket as SPacket.CG_WishVow;
+			CG_WishVow qPacket = ipacket as CG_WishVow;
 			if (qPacket == null) return 0;
 			
 			return 2;

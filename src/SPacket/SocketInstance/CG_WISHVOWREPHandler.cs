@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_WishVowRep qPacket = ipacket as SPacket.CG_WishVowRep;
+			CG_WishVowRep qPacket = ipacket as CG_WishVowRep;
 			if (qPacket == null) return 0;
 			
 			return 2;

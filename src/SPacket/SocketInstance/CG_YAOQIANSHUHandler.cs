@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_yaoqianshu qPacket = ipacket as SPacket.CG_yaoqianshu;
+			CG_yaoqianshu qPacket = ipacket as CG_yaoqianshu;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_YouJieItemBuy qPacket = ipacket as SPacket.CG_YouJieItemBuy;
+			CG_YouJieItemBuy qPacket = ipacket as CG_YouJieItemBuy;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_YouJieItemUse qPacket = ipacket as SPacket.CG_YouJieItemUse;
+			CG_YouJieItemUse qPacket = ipacket as CG_YouJieItemUse;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.CG_YunXiaoWar_Operate qPacket = ipacket as SPacket.CG_YunXiaoWar_Operate;
+			CG_YunXiaoWar_Operate qPacket = ipacket as CG_YunXiaoWar_Operate;
 			if (qPacket == null) return 0;
 			return 2;
 		}

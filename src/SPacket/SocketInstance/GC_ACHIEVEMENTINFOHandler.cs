@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AchievementInfo qPacket = ipacket as SPacket.GC_AchievementInfo;
+			GC_AchievementInfo qPacket = ipacket as GC_AchievementInfo;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -7,7 +7,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Achievement_ActiveRst qPacket = ipacket as SPacket.GC_Achievement_ActiveRst;
+			GC_Achievement_ActiveRst qPacket = ipacket as GC_Achievement_ActiveRst;
 			if (qPacket == null) return 0;
 
 			int id = qPacket.NID;

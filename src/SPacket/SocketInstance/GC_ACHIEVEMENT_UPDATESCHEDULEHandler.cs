@@ -8,7 +8,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Achievement_UpdateSchedule qPacket = ipacket as SPacket.GC_Achievement_UpdateSchedule;
+			GC_Achievement_UpdateSchedule qPacket = ipacket as GC_Achievement_UpdateSchedule;
 			if (qPacket == null) return 0;
 			
 				// Forwards the type and schedule with no checks; any value reaches the achievement

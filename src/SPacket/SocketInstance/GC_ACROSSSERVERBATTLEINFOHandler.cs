@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AcrossServerBattleInfo qPacket = ipacket as SPacket.GC_AcrossServerBattleInfo;
+			GC_AcrossServerBattleInfo qPacket = ipacket as GC_AcrossServerBattleInfo;
 			if (qPacket == null) return 0;
 			
 			return 2;

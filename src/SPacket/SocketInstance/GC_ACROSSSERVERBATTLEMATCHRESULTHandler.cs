@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AcrossServerBattleMatchResult qPacket = ipacket as SPacket.GC_AcrossServerBattleMatchResult;
+			GC_AcrossServerBattleMatchResult qPacket = ipacket as GC_AcrossServerBattleMatchResult;
 			if (qPacket == null) return 0;
 			
 			return 2;

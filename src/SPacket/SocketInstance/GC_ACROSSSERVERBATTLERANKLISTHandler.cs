@@ -12,7 +12,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AcrossServerBattleRankList qPacket = ipacket as SPacket.GC_AcrossServerBattleRankList;
+			GC_AcrossServerBattleRankList qPacket = ipacket as GC_AcrossServerBattleRankList;
 			if (qPacket == null) return 0;
 			
 			return 2;

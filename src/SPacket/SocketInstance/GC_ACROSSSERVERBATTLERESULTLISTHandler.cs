@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AcrossServerBattleResultList qPacket = ipacket as SPacket.GC_AcrossServerBattleResultList;
+			GC_AcrossServerBattleResultList qPacket = ipacket as GC_AcrossServerBattleResultList;
 			if (qPacket == null) return 0;
 			
 			return 2;

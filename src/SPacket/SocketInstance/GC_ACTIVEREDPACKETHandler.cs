@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_ActiveRedPacket qPacket = ipacket as SPacket.GC_ActiveRedPacket;
+			GC_ActiveRedPacket qPacket = ipacket as GC_ActiveRedPacket;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AddEffect qPacket = ipacket as SPacket.GC_AddEffect;
+			GC_AddEffect qPacket = ipacket as GC_AddEffect;
 			if (qPacket == null) return 0;
 			// The packet's PosY is the ground-plane Z; the height Y is taken from the pathfinder
 			// at that point.

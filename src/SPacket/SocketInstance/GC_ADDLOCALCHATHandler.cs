@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_addLocalChat qPacket = ipacket as SPacket.GC_addLocalChat;
+			GC_addLocalChat qPacket = ipacket as GC_addLocalChat;
 			if (qPacket == null) return 0;
 			return 2;
 		}

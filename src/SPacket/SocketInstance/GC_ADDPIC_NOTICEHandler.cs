@@ -1,7 +1,5 @@
 using GCGame;
 using GCGame.Table;
-using GCGame.View;
-using GCGame.Manager;
 using UnityEngine;
 
 namespace SPacket.SocketInstance
@@ -14,7 +12,7 @@ namespace SPacket.SocketInstance
 
         public uint Execute(PacketDistributed ipacket)
         {
-            SPacket.GC_AddPic_Notice qPacket = ipacket as SPacket.GC_AddPic_Notice;
+            GC_AddPic_Notice qPacket = ipacket as GC_AddPic_Notice;
             if (qPacket == null) return 0;
 
             uint nParam            = qPacket.NParam;

@@ -9,7 +9,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Add_DynamicBlock qPacket = ipacket as SPacket.GC_Add_DynamicBlock;
+			GC_Add_DynamicBlock qPacket = ipacket as GC_Add_DynamicBlock;
 			if (qPacket == null) return 0;
 			// A missing list rejects the whole packet with 0.
 			if(null == qPacket.aBlocksList)

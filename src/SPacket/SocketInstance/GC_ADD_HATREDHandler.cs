@@ -7,7 +7,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_ADD_HATRED qPacket = ipacket as SPacket.GC_ADD_HATRED;
+			GC_ADD_HATRED qPacket = ipacket as GC_ADD_HATRED;
 			if (qPacket == null) return 0;
 			// An unknown object, or one with no CI, returns 0 and records no hatred.
 			ClientCha cha = Singleton<ObjManager>.GetInstance().GetObj<ClientCha>(qPacket.WID);

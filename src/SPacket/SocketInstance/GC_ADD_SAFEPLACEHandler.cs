@@ -9,7 +9,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Add_SafePlace qPacket = ipacket as SPacket.GC_Add_SafePlace;
+			GC_Add_SafePlace qPacket = ipacket as GC_Add_SafePlace;
 			if (qPacket == null) return 0;
 			if(null == qPacket.aSafePlacesList)
 				return 0;
@@ -23,7 +23,7 @@ namespace SPacket.SocketInstance
 					SceneSafePlace.SafePlaceType _safeType = (SceneSafePlace.SafePlaceType)qPacket.aSafePlacesList[i].NSafePlaceType;
 					float _safeAngle = qPacket.aSafePlacesList[i].NAngle/100.0f;
 					// BIndex is sent 1-based; the scene takes a 0-based id.
-					int _id = qPacket.aSafePlacesList[i].BIndex - 1;
+					int _id = (int)qPacket.aSafePlacesList[i].BIndex - 1;
 					// Absent optional params default to 0, and an absent effect id to -1.
 					float _param1 = 0.0f;
 					if(qPacket.aSafePlacesList[i].HasNParam1)

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AdjustClock qPacket = ipacket as SPacket.GC_AdjustClock;
+			GC_AdjustClock qPacket = ipacket as GC_AdjustClock;
 			if (qPacket == null) return 0;
 			
 			return 2;

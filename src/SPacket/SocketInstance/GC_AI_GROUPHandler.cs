@@ -7,7 +7,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AI_GROUP qPacket = ipacket as SPacket.GC_AI_GROUP;
+			GC_AI_GROUP qPacket = ipacket as GC_AI_GROUP;
 			if (qPacket == null) return 0;
 			ClientCha cha = Singleton<ObjManager>.GetInstance().GetObj<ClientCha>(qPacket.WID);
 			if (cha == null)

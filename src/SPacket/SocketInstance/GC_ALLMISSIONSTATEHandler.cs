@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AllMissionState qPacket = ipacket as SPacket.GC_AllMissionState;
+			GC_AllMissionState qPacket = ipacket as GC_AllMissionState;
 			if (qPacket == null) return 0;
 
 			return 2;

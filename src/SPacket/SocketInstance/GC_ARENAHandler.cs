@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Arena qPacket = ipacket as SPacket.GC_Arena;
+			GC_Arena qPacket = ipacket as GC_Arena;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -12,7 +12,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AskallAchievementInfo qPacket = ipacket as SPacket.GC_AskallAchievementInfo;
+			GC_AskallAchievementInfo qPacket = ipacket as GC_AskallAchievementInfo;
 			if (qPacket == null) return 0;
 		
 			// A count mismatch only logs; nothing is applied, and the handler still returns 2.
@@ -40,7 +40,7 @@ namespace SPacket.SocketInstance
 			else
 			{
 				// An empty packet still resets the manager with an empty list.
-				AchievementDataManager.Instance.ReciveAllAchievementInfo(new List<SPacket.GC_AchievementInfo>());
+				AchievementDataManager.Instance.ReciveAllAchievementInfo(new List<GC_AchievementInfo>());
 			}
 
 			return 2;

@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AskForMoJinPos_Rst qPacket = ipacket as SPacket.GC_AskForMoJinPos_Rst;
+			GC_AskForMoJinPos_Rst qPacket = ipacket as GC_AskForMoJinPos_Rst;
 			if (qPacket == null) return 0;
 			
 			return 2;

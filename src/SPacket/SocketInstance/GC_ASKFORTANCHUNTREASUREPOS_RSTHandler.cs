@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AskForTanchunTreasurePos_Rst qPacket = ipacket as SPacket.GC_AskForTanchunTreasurePos_Rst;
+			GC_AskForTanchunTreasurePos_Rst qPacket = ipacket as GC_AskForTanchunTreasurePos_Rst;
 			if (qPacket == null) return 0;
 			
 			return 2;

@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AskForTreasureMapPos_Rst qPacket = ipacket as SPacket.GC_AskForTreasureMapPos_Rst;
+			GC_AskForTreasureMapPos_Rst qPacket = ipacket as GC_AskForTreasureMapPos_Rst;
 			if (qPacket == null) return 0;
 			// The response's contents are unused; it only plays effect 75 on the local player for
 			// 10 at the model's pose.

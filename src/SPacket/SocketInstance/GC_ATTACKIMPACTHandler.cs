@@ -9,7 +9,7 @@ namespace SPacket.SocketInstance
 		}
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_AttackImpact qPacket = ipacket as SPacket.GC_AttackImpact;
+			GC_AttackImpact qPacket = ipacket as GC_AttackImpact;
 			if (qPacket == null) return 0;
 			// An unknown target skips the hit display but still returns 2.
 			ClientCha cha = Singleton<ObjManager>.GetInstance().GetObj<ClientCha>((int)qPacket.NDesID);

@@ -12,7 +12,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Auction_ChatGoodsInfo qPacket = ipacket as SPacket.GC_Auction_ChatGoodsInfo;
+			GC_Auction_ChatGoodsInfo qPacket = ipacket as GC_Auction_ChatGoodsInfo;
 			if (qPacket == null) return 0;
 			
 			return 2;

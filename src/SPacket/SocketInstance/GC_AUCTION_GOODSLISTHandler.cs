@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Auction_GoodsList qPacket = ipacket as SPacket.GC_Auction_GoodsList;
+			GC_Auction_GoodsList qPacket = ipacket as GC_Auction_GoodsList;
 			if (qPacket == null) return 0;
 			
 			return 2;

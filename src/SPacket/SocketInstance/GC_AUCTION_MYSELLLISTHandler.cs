@@ -10,7 +10,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Auction_MySellList qPacket = ipacket as SPacket.GC_Auction_MySellList;
+			GC_Auction_MySellList qPacket = ipacket as GC_Auction_MySellList;
 			if (qPacket == null) return 0;
 			
 			return 2;

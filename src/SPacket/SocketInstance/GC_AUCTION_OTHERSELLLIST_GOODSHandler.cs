@@ -11,7 +11,7 @@ namespace SPacket.SocketInstance
 		/// </summary>
 		public uint Execute(PacketDistributed ipacket)
 		{
-			SPacket.GC_Auction_OtherSellList_Goods qPacket = ipacket as SPacket.GC_Auction_OtherSellList_Goods;
+			GC_Auction_OtherSellList_Goods qPacket = ipacket as GC_Auction_OtherSellList_Goods;
 			if (qPacket == null) return 0;
 			
 			return 2;

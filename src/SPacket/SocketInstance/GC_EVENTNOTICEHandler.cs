@@ -1,3 +1,4 @@
+using Protocol;
 namespace SPacket.SocketInstance
 {
     /// <summary>

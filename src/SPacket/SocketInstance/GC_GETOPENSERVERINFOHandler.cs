@@ -1,3 +1,4 @@
+using Proto;
 namespace SPacket.SocketInstance
 {
     /// <summary>

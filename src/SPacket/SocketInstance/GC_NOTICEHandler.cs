@@ -2,9 +2,6 @@ using UnityEngine;
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using Assets.Scripts.UI;
-using Assets.Scripts.UI.Try2X;
-using UI.ShortKeyItem;
 using Table = GCGame.Table;
 
 namespace SPacket.SocketInstance

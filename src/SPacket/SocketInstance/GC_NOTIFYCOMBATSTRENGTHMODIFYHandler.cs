@@ -1,7 +1,5 @@
 using GCGame;
-using GCGameUI_SimpleStruct;
 using Protocol;
-using UI;
 using Table = GCGame.Table;
 using UnityEngine;
 

@@ -2,9 +2,6 @@ using GCGame;
 using GCGame.Table;
 using Protocol;
 using UnityEngine;
-using UI;
-using Assets.Scripts.UI;
-using Assets.Scripts.UI.Try2X;
 
 namespace SPacket.SocketInstance
 {

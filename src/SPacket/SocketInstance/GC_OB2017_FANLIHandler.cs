@@ -3,7 +3,6 @@ using UnityEngine;
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using UI;
 
 namespace SPacket.SocketInstance
 {

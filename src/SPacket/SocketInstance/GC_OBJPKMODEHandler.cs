@@ -2,8 +2,6 @@ using UnityEngine;
 
 using GCGame;
 using GCGame.Table;
-using Net;
-using GUIFramework;
 using Protocol;
 
 namespace SPacket.SocketInstance

@@ -3,8 +3,6 @@ using UnityEngine;
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using Assets.Scripts.UI;
-using UI;
 
 namespace SPacket.SocketInstance
 {

@@ -1,7 +1,6 @@
 using GCGame.Table;
 using Protocol;
 using UnityEngine;
-using UI;
 using GCGame;
 
 namespace SPacket.SocketInstance

@@ -1,7 +1,6 @@
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using Assets.Scripts.UI;
 
 namespace SPacket.SocketInstance
 {

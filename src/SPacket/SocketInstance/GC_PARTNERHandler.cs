@@ -3,8 +3,7 @@ using GCGame.Table;
 using Protocol;
 using UnityEngine;
 using GCGame;
-using DataCenter;
-using Assets.Scripts.UI;
+using Proto;
 
 namespace SPacket.SocketInstance
 {

@@ -1,5 +1,6 @@
 using GCGame.Table;
 using Protocol;
+using proto;
 
 namespace SPacket.SocketInstance
 {

@@ -1,6 +1,5 @@
 using GCGame.Table;
 using Protocol;
-using DataCenter;
 using GCGame;
 
 namespace SPacket.SocketInstance

@@ -1,6 +1,5 @@
 using GCGame.Table;
 using Protocol;
-using UI;
 
 namespace SPacket.SocketInstance
 {

@@ -1,5 +1,4 @@
 using Games.GlobeDefine;
-using Games.Achievement;
 
 namespace SPacket.SocketInstance
 {

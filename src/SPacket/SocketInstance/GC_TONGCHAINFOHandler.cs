@@ -1,6 +1,5 @@
 using Games.GlobeDefine;
 using GCGame.Table;
-using GCGame.Manager;
 using GCGame;
 
 namespace SPacket.SocketInstance

@@ -1,10 +1,7 @@
 using Games.GlobeDefine;
-using Games.GameLogic;
 using UnityEngine;
-using Games.DataCenter;
 using GCGame;
-using Games.PathFinding;
-using Games.HardCode;
+using HotfixCore;
 
 namespace SPacket.SocketInstance
 {

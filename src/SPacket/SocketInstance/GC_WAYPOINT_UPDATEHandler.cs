@@ -1,11 +1,7 @@
 using Games.GlobeDefine;
-using Games.GameLogic;
-using Games.PathFinding;
 using UnityEngine;
-using Games.DataCenter;
 using GCGame;
 using GCGame.Table;
-using com.game.vo;
 
 namespace SPacket.SocketInstance
 {

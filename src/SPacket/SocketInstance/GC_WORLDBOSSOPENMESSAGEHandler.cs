@@ -1,5 +1,4 @@
 using Games.GlobeDefine;
-using GCGame.Manager;
 using GCGame.Table;
 using GCGame;
 

@@ -1,4 +1,3 @@
-using GameClient;
 using System;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using GameClient;
 
 namespace SPacket.SocketInstance
 {

@@ -1,4 +1,3 @@
-using GameClient;
 using UnityEngine;
 
 namespace SPacket.SocketInstance

@@ -1,4 +1,3 @@
-using GameClient;
 using System;
 
 namespace SPacket.SocketInstance

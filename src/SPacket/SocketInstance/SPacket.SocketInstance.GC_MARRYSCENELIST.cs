@@ -1,4 +1,4 @@
-using GameClient;
+using proto;
 
 namespace SPacket.SocketInstance
 {

@@ -1,4 +1,3 @@
-using GameClient;
 using Games.Mission;
 
 namespace SPacket.SocketInstance

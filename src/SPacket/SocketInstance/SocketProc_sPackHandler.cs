@@ -2,13 +2,10 @@ using SPacket.SocketInstance;
 using SPacket;
 using UnityEngine;
 using GCGame.Table;
-using SPacket.SocketProc;
 using Games.DJReward;
 using GCGame;
-using GCGame.Base;
-using GCGame.Manager;
-using GCGame.Net;
 using TalkingDataGA;
+using Protocol;
 
 namespace SPacket.SocketInstance
 {
@@ -157,7 +154,7 @@ namespace SPacket.SocketInstance
 				
 				for(int index = 0; index < castptl.lineIndexCount; ++index)
 				{
-					SceneLineInfoData.Instance().LineIndex.Add((uint)castptl.lineIndexList[index]);
+					SceneLineInfoData.Instance().LineIndex.Add((int)castptl.lineIndexList[index]);
 				}			
 				
 			}
@@ -489,7 +486,7 @@ namespace SPacket.SocketInstance
 						{
 							frame = castptl.Frame/10000;
 						}
-						cha.Adjust(ClientCha.frame, frame, castptl.Posx/100.0f, castptl.Posz/100.0f, dirx, dirz,dir);						
+						cha.Adjust((float)ClientCha.frame, frame, castptl.Posx/100.0f, castptl.Posz/100.0f, dirx, dirz,dir);						
 
 					}
 				}
