@@ -1,4 +1,4 @@
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Client-side progress for one achievement row, together with its completion date text.

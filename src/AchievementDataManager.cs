@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Lazily created singleton. It caches the achievement and title tables and holds the server's
@@ -27,7 +27,7 @@ public class AchievementDataManager
         allAchieveTableData = new Dictionary<int,AchievementData>();
         allAchieveSortedData = new Dictionary<int,List<AchievementData>>();
         allAchievementDataByType = new Dictionary<int, List<AchievementData>>();
-        Dictionary<int, List<Tab_PELRERAAchievement>> pelreraAchievementTable = JaldeLio.Table.TableManager.GetPELRERAAchievement();
+        Dictionary<int, List<Tab_PELRERAAchievement>> pelreraAchievementTable = GCGame.Table.TableManager.GetPELRERAAchievement();
         if(pelreraAchievementTable != null)
         {
             Tab_PELRERAAchievement temp = null;
@@ -58,7 +58,7 @@ public class AchievementDataManager
             }
         }
         AllAchievementTitle = new List<Tab_PELRERATitle>();
-        Dictionary<int, List<Tab_PELRERATitle>> pelreraTitleTable = JaldeLio.Table.TableManager.GetPELRERATitle();
+        Dictionary<int, List<Tab_PELRERATitle>> pelreraTitleTable = GCGame.Table.TableManager.GetPELRERATitle();
         // Title 1 is taken as the first rung. The chain is built by following NextID until the
         // lookup fails, so a cycle in the table would loop forever.
         if(pelreraTitleTable.ContainsKey(1))
@@ -67,7 +67,7 @@ public class AchievementDataManager
             while(temp != null)
             {
                 AllAchievementTitle.Add(temp);
-                temp = JaldeLio.Table.TableManager.GetPELRERATitleByID(temp.NextID,0);
+                temp = GCGame.Table.TableManager.GetPELRERATitleByID(temp.NextID,0);
             }
         }
         AllAchievementTitlePower = new Dictionary<int, long>();
@@ -198,7 +198,7 @@ public class AchievementDataManager
         // Ids of 0 or below mean no title.
         if(titleId >0)
         {
-            Tab_PELRERATitle titleData = JaldeLio.Table.TableManager.GetPELRERATitleByID(titleId,0);
+            Tab_PELRERATitle titleData = GCGame.Table.TableManager.GetPELRERATitleByID(titleId,0);
             return titleData;
         }
         return null;
@@ -243,7 +243,7 @@ public class AchievementDataManager
         {
             return AllAchievementTitlePower[titleId];
         }
-        Tab_PELRERATitle info = JaldeLio.Table.TableManager.GetPELRERATitleByID(titleId, 0);
+        Tab_PELRERATitle info = GCGame.Table.TableManager.GetPELRERATitleByID(titleId, 0);
         if (info != null)
         {
             int count = info.getAttrCount();

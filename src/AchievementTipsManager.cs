@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// Builds the achievement title tooltip inside the shared ToolTipsUI.

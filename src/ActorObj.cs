@@ -1,4 +1,5 @@
 using UnityEngine;
+using Games.GlobeDefine;
 
 //主角角色控制类
 //有两种情况会触发CreateNewModel：自己创建角色完毕 和 人物切换角色完毕
@@ -101,8 +102,8 @@ public class ActorObj : ClientCha
         {
             // Model ID and profession are both derived from the role's visual ID, which is also
             // passed through as the attribute ID.
-            int modelID = JaldeLio.Utils.GetRoleModelIdFromRoleAttrId(roleData.ModelVisualID);
-            int profession = (int)JaldeLio.Utils.GetProfessionID(roleData.ModelVisualID);
+            int modelID = GCGame.Utils.GetRoleModelIdFromRoleAttrId(roleData.ModelVisualID);
+            int profession = (int)GCGame.Utils.GetProfessionID(roleData.ModelVisualID);
             return ObjManager.GetInstance().CreateMainPlayerActorObj(roleData.chaEquipVisual, 
                                                                     profession,
                                                                     modelID,

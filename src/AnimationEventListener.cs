@@ -83,7 +83,7 @@ public class AnimationEventListener : MonoBehaviour
                                     {
                                         roleModelID = chaObj.mountManager.mountModelID;
                                     }
-                                    JaldeLio.Table.Tab_RoleModel roleModel = JaldeLio.Table.TableManager.GetRoleModelByID(roleModelID, 0);
+                                    GCGame.Table.Tab_RoleModel roleModel = GCGame.Table.TableManager.GetRoleModelByID(roleModelID, 0);
                                     if (roleModel == null)
                                     {
                                         break;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using BelvoLin.DebuggerManager;
+using static BelvoLin.DebuggerManager;
 
 /// <summary>
 /// A debugger window that draws nothing yet.

@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 /// <summary>
 /// Rim light tint that lasts while the buff is active.

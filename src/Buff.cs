@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 using UnityEngine;  
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 public class BuffManager
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using JaldeLio;
+using GCGame;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using JaldeLio.Table;
+using GCGame.Table;
 
 //控制角色状态的某些Flag
 public class ChaFlagStateLogicHandler : LogicHandler

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 /// <summary>
 /// Lazily built per-buff cache: which visual effect kinds each buff uses, and which value rows must

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using CinemaDirector;
+using Games.GlobeDefine;
 
 /// <summary>
 /// Holds the reference counts and objects for preloaded resources. Each IncreaseBundleAssetsRef

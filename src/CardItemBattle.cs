@@ -1,5 +1,5 @@
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 using UnityEngine;
 
 

@@ -140,7 +140,7 @@ public class CardMainUILogic : MonoBehaviour
 			m_TopBar.SetUIPathData(UIInfo.CardMainUI);
 			
 			string[] strCenterBuf = new string[1];
-			strCenterBuf[0] = JaldeLio.Table.StrDictionary.GetClientDictionaryString( 42 );
+			strCenterBuf[0] = GCGame.Table.StrDictionary.GetClientDictionaryString( 42 );
 			m_TopBar.SetStatusValue(StatusComponentID.SC_CenterTitle, new object[]{ strCenterBuf } );
 			
 			// 战魂

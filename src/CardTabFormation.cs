@@ -42,7 +42,7 @@ public class CardTabFormation : CardTab
 		if( clientCI.cardManager.card == null ) return;
 
 		
-		System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<JaldeLio.Table.Tab_CardMain>>	cardMainMap = JaldeLio.Table.TableManager.GetCardMain();
+		System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<GCGame.Table.Tab_CardMain>>	cardMainMap = GCGame.Table.TableManager.GetCardMain();
 		if( cardMainMap == null ) return;
 		
 		// Every slot is hidden first so cards lost since the last call disappear.
@@ -55,11 +55,11 @@ public class CardTabFormation : CardTab
 		}
 
 		int nCardNum = 0;
-		foreach (System.Collections.Generic.KeyValuePair<int,System.Collections.Generic.List<JaldeLio.Table.Tab_CardMain>> kvp in cardMainMap)
+		foreach (System.Collections.Generic.KeyValuePair<int,System.Collections.Generic.List<GCGame.Table.Tab_CardMain>> kvp in cardMainMap)
 		{
 			if( kvp.Value == null ) continue;
 			if( kvp.Value.Count <= 0 ) continue;
-			JaldeLio.Table.Tab_CardMain cData = kvp.Value[0];
+			GCGame.Table.Tab_CardMain cData = kvp.Value[0];
 			if( cData == null ) continue;
 			// Card ids are 1-based indices into cards, so only 1..100 may be used for cards[Id -
 			// 1].
@@ -180,7 +180,7 @@ public class CardTabFormation : CardTab
 				{
 					if( cardTitle.titleLabel != null )
 					{
-						cardTitle.titleLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(22);
+						cardTitle.titleLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(22);
 					}
 				}
 			}
@@ -208,10 +208,10 @@ public class CardTabFormation : CardTab
 						{
 							if( cardTips.keyLabel != null && cardTips.valueLabel != null )
 							{
-								cardTips.keyLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(23, 
+								cardTips.keyLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(23, 
 																											  GlobalFunction.GetAtbName((int)i, false)
 																											  );
-								cardTips.valueLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(24, maxAtb, minAtb);
+								cardTips.valueLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(24, maxAtb, minAtb);
 							}
 						}
 					}
@@ -231,10 +231,10 @@ public class CardTabFormation : CardTab
 						{
 							if( cardTips.keyLabel != null && cardTips.valueLabel != null )
 							{
-								cardTips.keyLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(23, 
+								cardTips.keyLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(23, 
 																											  GlobalFunction.GetAtbName((int)i, true)
 																											  );
-								cardTips.valueLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(24,
+								cardTips.valueLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(24,
 																											  string.Format("{0}%", maxAtb), 
 																											  string.Format("{0}%", minAtb) );
 							}
@@ -262,7 +262,7 @@ public class CardTabFormation : CardTab
 				{
 					if( cardTitle.titleLabel != null )
 					{
-						cardTitle.titleLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(25);
+						cardTitle.titleLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(25);
 					}
 				}
 			}
@@ -281,10 +281,10 @@ public class CardTabFormation : CardTab
 						{
 							if( cardTips.keyLabel != null && cardTips.valueLabel != null )
 							{
-								cardTips.keyLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(23, 
+								cardTips.keyLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(23, 
 																											  GlobalFunction.GetAtbName((int)i, false)
 																											  );
-								cardTips.valueLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(21,
+								cardTips.valueLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(21,
 																												YokeMaxAtbInc[i]);
 							}
 						}
@@ -302,10 +302,10 @@ public class CardTabFormation : CardTab
 						{
 							if( cardTips.keyLabel != null && cardTips.valueLabel != null )
 							{
-								cardTips.keyLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(23, 
+								cardTips.keyLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(23, 
 																											  GlobalFunction.GetAtbName((int)i, true)
 																											  );
-								cardTips.valueLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(21,
+								cardTips.valueLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(21,
 																												string.Format("{0}%", YokeMinAtbInc[i]));
 							}
 						}

@@ -99,7 +99,7 @@ public class CardTabHandBook : CardTab
 
 	public void InitCardItems(CardManager.CardQuality showQuality = CardManager.CardQuality.CARDQUALITY_INVALID)
 	{
-		System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<JaldeLio.Table.Tab_CardMain>>	cardMainMap = JaldeLio.Table.TableManager.GetCardMain();
+		System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<GCGame.Table.Tab_CardMain>>	cardMainMap = GCGame.Table.TableManager.GetCardMain();
 		if( cardMainMap == null ) return;
 
 		// Scroll position resets only when the filter changes, so a plain Refresh keeps the
@@ -123,11 +123,11 @@ public class CardTabHandBook : CardTab
 		}
 
 		int nCardNum = 0;
-		foreach (System.Collections.Generic.KeyValuePair<int,System.Collections.Generic.List<JaldeLio.Table.Tab_CardMain>> kvp in cardMainMap)
+		foreach (System.Collections.Generic.KeyValuePair<int,System.Collections.Generic.List<GCGame.Table.Tab_CardMain>> kvp in cardMainMap)
 		{
 			if( kvp.Value == null ) continue;
 			if( kvp.Value.Count <= 0 ) continue;
-			JaldeLio.Table.Tab_CardMain cData = kvp.Value[0];
+			GCGame.Table.Tab_CardMain cData = kvp.Value[0];
 			
 			if( cData == null ) continue;
 

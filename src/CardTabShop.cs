@@ -23,7 +23,7 @@ public class CardTabShop : CardTab
 			int nextIndex = CardManager.GetNextRefreshShopTime();
 			if( nextIndex >= 0 )
 			{
-				nextRefreshTimeLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(36, CardManager.refreshShopTime[nextIndex].Hours);
+				nextRefreshTimeLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(36, CardManager.refreshShopTime[nextIndex].Hours);
 			}
 		}
 
@@ -90,7 +90,7 @@ public class CardTabShop : CardTab
 		if( clientCI.cardManager == null ) return;
 		if( clientCI.cardManager.card == null ) return;
 		
-		needMoneyTipsLabel.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString(35, 
+		needMoneyTipsLabel.text = GCGame.Table.StrDictionary.GetClientDictionaryString(35, 
 																					   clientCI.cardManager.card.refreshNeedMoney );
 	}
 
@@ -138,7 +138,7 @@ public class CardTabShop : CardTab
 		// Without enough money the click does nothing and no box opens.
 		if( clientCI.cardManager.card.refreshNeedMoney > clientCI.GetBigtAtb((int)ITEM_ATT.ITEM_ATT_MONEY) ) return;
 		// The server request is sent only after the player confirms in OnSureRefresh.
-		MessageBoxLogic.OpenOKCancelBox(JaldeLio.Table.StrDictionary.GetClientDictionaryString(39, 
+		MessageBoxLogic.OpenOKCancelBox(GCGame.Table.StrDictionary.GetClientDictionaryString(39, 
 																				 clientCI.cardManager.card.refreshNeedMoney),
 										"提示",
 										OnSureRefresh);

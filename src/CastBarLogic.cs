@@ -1,5 +1,4 @@
 using UnityEngine;
-using Games.DataManager;
 
 public class CastBarLogic : MonoBehaviour
 {

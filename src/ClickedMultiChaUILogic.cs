@@ -2,8 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-using Games.GlobalDefine;
-using JaldeLio;
+using static GlobalDefine;
+using GCGame;
 
 public class ClickedMultiChaUILogic : MonoBehaviour {
     // Sigleton instance

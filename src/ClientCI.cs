@@ -1,17 +1,9 @@
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using XmlConfig;
 using AIToolkit;
-
-public enum NetConnectState
-{
-    NetConnect = 0,
-    NetDisCOnect = 1,
-    NetReconnecting = 2,
-}
 
 public class ClientCI
 {
@@ -185,7 +177,7 @@ public class ClientCI
         }
         else if (SItemUnitClient.IsItemEquip(data.Type))
         {
-            if (!JaldeLio.Utils.CanBeUsedForProfession(baseItem.RoleLimit, GetAtb((int)GlobalDefine.CharAtb.ChgAtb_Cha)))
+            if (!GCGame.Utils.CanBeUsedForProfession(baseItem.RoleLimit, GetAtb((int)GlobalDefine.CharAtb.ChgAtb_Cha)))
             {
                 return;
             }
@@ -1308,13 +1300,13 @@ public class ClientCI
                 }
             }
 
-            if (!JaldeLio.Utils.IsSceneCanTransfer())
+            if (!GCGame.Utils.IsSceneCanTransfer())
             {
                 CentreNoticeLogic.AddNotice(9562);
                 return false;
             }
 
-            if (!JaldeLio.Utils.IsSceneCanChange(ScnID))
+            if (!GCGame.Utils.IsSceneCanChange(ScnID))
             {
                 return false;
             }

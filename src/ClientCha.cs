@@ -5,10 +5,10 @@ using System.Linq;
 using UnityEngine;
 using GCGame.Table;
 using GCGame;
-using Cross;
 
 using AIToolkit;
 using EvveMex;
+using HotfixCore;
 
 public class ClientCha :  ModelObjPELRERA
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 using System.Collections;
 using UnityEngine;
 

@@ -117,7 +117,7 @@ public class ClientMailManager {
 					if(unit.money==0 && unit.yuanbao==0 && unit.itemlist[0,0]==0)
 					{
 						MessageBoxLogic.OpenOKCancelBox(
-							JaldeLio.Utils.GetDicByID(5579),string.Empty,
+							GCGame.Utils.GetDicByID(5579),string.Empty,
 							new EventDelegate.Callback(this.MsgBoxAskToDel),null,-1,
 							MessageBoxLogic.PASSWORD.INVALID
 							);

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using LorveFen.Packet;
 using UnityEngine;
 
-using MessageID = SPacket.SocketInstance.MessageID;
 using Debug = Logger;
 using LuaInterface;
 

@@ -1,8 +1,6 @@
 using GCGame;
-using SDK;
 using UnityEngine;
 using System.Collections;
-using Games.GlobalDefine;
 
 /// <summary>
 /// 维护客户端版本号信息 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GCGame.Table;
-using Tools.CharacterController;
 
 public class Collect_Init_Data
 {

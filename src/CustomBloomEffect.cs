@@ -1,5 +1,4 @@
 using UnityEngine;
-using ImageEffects;
 
 [ExecuteInEditMode]
 [AddComponentMenu("Image Effects/CustomBloomEffect")]

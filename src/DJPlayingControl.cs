@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using LuaInterface;
-using JaldeLio.Table;
+using GCGame.Table;
 
 public class DJTelePortPointWrap
 {

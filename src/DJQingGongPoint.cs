@@ -1,12 +1,9 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using SDK;
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using Games.GlobalDefine;
-using Games.LogicObj;
 
 /// <summary>
 /// Places the flying-leap points of a scene. Each point polls every 0.1 s and starts a leap when

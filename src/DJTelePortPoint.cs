@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using GCGame;
 using GCGame.Table;
 using Protocol;
-using Games.GlobalDefine;
-using Games.LogicObj;
 using Games.Scene;
 
 /// <summary>

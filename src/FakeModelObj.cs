@@ -2,8 +2,6 @@ using GCGame.Table;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using ResData;
-using GameClient;
 
 // 使用FakeModelObj时，原则上应该CreateFakeModel ==> InitFinish ==> UnloadFinish ==> SpawnFinish ==> 执行其它表现控制
 public class FakeModelObj : ModelObjPELRERA

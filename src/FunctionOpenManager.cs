@@ -1,6 +1,4 @@
-using Engine;
-using JaldeLio.Table;
-using JaldeLio.Table.ConfigTable;
+using GCGame.Table;
 using System.Collections.Generic;
 
 public class FunctionOpenManager : Singleton<FunctionOpenManager>

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using JaldeLio.Table;
+using GCGame.Table;
 using Games.DJReward;
 
 /// <summary>

@@ -8,6 +8,10 @@ using EvveMex;
 using UnityEngine;
 using LuaInterface;
 using System.Threading;
+using proto;
+using Proto;
+using Protocol;
+using HotfixCore;
 
 //游戏总控管理类
 //负责所有系统的总调度管理与游戏流程管理

@@ -1,4 +1,3 @@
-using Moments;
 using System.Reflection.Emit;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// One row in the invite list; holds the character id that the invite button sends.
@@ -51,7 +51,7 @@ public class GroupInviteItemLogic : MonoBehaviour
     /// </summary>
     public static GroupInviteItemLogic CreateItem(GameObject grid, GameObject resItem, string name, long _CharID, string _name, int _level, int _icon)
     {
-        GameObject groupInviteItem = JaldeLio.Utils.BindObjToParent(resItem, grid);
+        GameObject groupInviteItem = GCGame.Utils.BindObjToParent(resItem, grid);
         if (null == groupInviteItem)
         {
             DebugLogger.LogError("GroupInviteItemLogic::CreateItem, curItem error!");
@@ -80,7 +80,7 @@ public class GroupInviteItemLogic : MonoBehaviour
     {
         this.nCharID = _CharID;
         name.text = _name;
-        LV.text = _level.ToString() + JaldeLio.Utils.GetDicByID(5049);
-        icon.spriteName = JaldeLio.Utils.GetHeadNameByHeadPicID(_icon);
+        LV.text = _level.ToString() + GCGame.Utils.GetDicByID(5049);
+        icon.spriteName = GCGame.Utils.GetHeadNameByHeadPicID(_icon);
     }
 }

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Invite popup that lists friends (type 1) or guild members (type 2).
@@ -45,7 +45,7 @@ public class GroupInviteLogic : MonoBehaviour
         playTween.tweenGroup = 1;
         playTween.Play(true);
 
-        title.text = JaldeLio.Utils.GetDicByID(5079);
+        title.text = GCGame.Utils.GetDicByID(5079);
     }
 
     /// <summary>
@@ -119,7 +119,7 @@ public class GroupInviteLogic : MonoBehaviour
         choosefriend.gameObject.SetActive(true);
         choosetong.gameObject.SetActive(false);
 
-        title.text = JaldeLio.Utils.GetDicByID(5079);
+        title.text = GCGame.Utils.GetDicByID(5079);
     }
 
     public void OnClickTong()
@@ -130,6 +130,6 @@ public class GroupInviteLogic : MonoBehaviour
         choosefriend.gameObject.SetActive(false);
         choosetong.gameObject.SetActive(true);
 
-        title.text = JaldeLio.Utils.GetDicByID(5080);
+        title.text = GCGame.Utils.GetDicByID(5080);
     }
 }

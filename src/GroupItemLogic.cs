@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// One party member row, for the party window (Refresh) or the main-screen side list
@@ -47,11 +47,11 @@ public class GroupItemLogic : MonoBehaviour
                     int nXing = refreshData[index - 1].nLevel - nJie * 100;
                     if (nJie > 0)
                     {
-                        level.text = JaldeLio.Utils.GetDicByID(5133,nJie,nXing);
+                        level.text = GCGame.Utils.GetDicByID(5133,nJie,nXing);
                     }
                     else
                     {
-                        level.text = JaldeLio.Utils.GetDicByID(5222, refreshData[index - 1].nLevel);
+                        level.text = GCGame.Utils.GetDicByID(5222, refreshData[index - 1].nLevel);
                     }
                 }   
             }
@@ -105,7 +105,7 @@ public class GroupItemLogic : MonoBehaviour
             }
             if (icon != null)
             {
-                icon.spriteName = JaldeLio.Utils.GetHeadNameByHeadPicID(refreshData[index - 1].nProssion);
+                icon.spriteName = GCGame.Utils.GetHeadNameByHeadPicID(refreshData[index - 1].nProssion);
             }
             nCharID = refreshData[index - 1].nCharID;
         }

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// One join request row on a page of the request list.
@@ -35,20 +35,20 @@ public class GroupMsgItemLogic : MonoBehaviour
                 int nXing = refreshData[nRealIndex - 1].nLevel - nJie * 100;
                 if (nJie > 0)
                 {
-                    level.text = JaldeLio.Utils.GetDicByID(5133,nJie,nXing);
+                    level.text = GCGame.Utils.GetDicByID(5133,nJie,nXing);
                 }
                 else
                 {
-                    level.text = JaldeLio.Utils.GetDicByID(5222, refreshData[nRealIndex - 1].nLevel);
+                    level.text = GCGame.Utils.GetDicByID(5222, refreshData[nRealIndex - 1].nLevel);
                 }
             }
             if (strength != null)
             {
-                strength.text = JaldeLio.Utils.GetDicByID(4770) + refreshData[nRealIndex - 1].nStrength.ToString();
+                strength.text = GCGame.Utils.GetDicByID(4770) + refreshData[nRealIndex - 1].nStrength.ToString();
             }
             if (icon != null)
             {
-                icon.spriteName = JaldeLio.Utils.GetHeadNameByHeadPicID(refreshData[nRealIndex - 1].nProfession);
+                icon.spriteName = GCGame.Utils.GetHeadNameByHeadPicID(refreshData[nRealIndex - 1].nProfession);
             }
 
             pMsgUnit = refreshData[nRealIndex - 1];

@@ -62,7 +62,7 @@ public class GuideMainUIEmptyAreaLogic : MonoBehaviour
     public void InitWindow(int stringDic, int BgWidth = 300, int minBgHeight = 100)
     {
         Label.width = (int)(BgWidth - LabelMargin.x - LabelMargin.z);
-        Label.text = JaldeLio.Utils.GetDicByID(stringDic);
+        Label.text = GCGame.Utils.GetDicByID(stringDic);
         // Read after the text is set, so it is the wrapped height.
         int LabelHeight = Label.height;
 

@@ -1,4 +1,3 @@
-using GlobeDefine;
 using System.Collections.Generic;
 using UnityEngine;
 

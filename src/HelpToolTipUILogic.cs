@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// Tooltip placed beside the clicked button and closed by clicking elsewhere; at most one instance

@@ -277,7 +277,7 @@ public class HelpUILogic : MonoBehaviour
 	//通过种类+字典ID的方式显示
 	void ShowHelpUIInfo(int dicID)
 	{
-        string text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{" + dicID.ToString() + "}");
+        string text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{" + dicID.ToString() + "}");
 		ShowHelpUIInfo(text);
 	}
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GCGame.Table;
-using Ghost.Utils;
 using GCGame;
 
 /// <summary>

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 
 public enum HouGongGaoOpenState
 {

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// 道具 购买 卖出 使用 dialog (因为美术需求无法合并某些情况下的dialog)
@@ -99,7 +99,7 @@ public class ItemBatchFunc : MonoBehaviour
         }
             
         //获取物品名称
-        JaldeLio.Table.Tab_ItemBase sItemBase = JaldeLio.Table.TableManager.GetItemBaseByID((int)_itemData.ModelID);
+        GCGame.Table.Tab_ItemBase sItemBase = GCGame.Table.TableManager.GetItemBaseByID((int)_itemData.ModelID);
         m_item.itemName.text = sItemBase.Name;
 
 
@@ -273,7 +273,7 @@ public class ItemBatchFunc : MonoBehaviour
                     m_title.text =  "道具购买" ;
                     //道具数量 价格
                     SItemUnitClient tempInfo = _param as SItemUnitClient;
-                    JaldeLio.Table.Tab_ItemBase tabItem = JaldeLio.Table.TableManager.GetItemBaseByID((int)tempInfo.ModelID);
+                    GCGame.Table.Tab_ItemBase tabItem = GCGame.Table.TableManager.GetItemBaseByID((int)tempInfo.ModelID);
                     Load_Item(tempInfo);
                     int maxNum = tabItem.StackNum;
                     // Items with a stack size of 1 get a limit of 20; otherwise the limit is the
@@ -290,7 +290,7 @@ public class ItemBatchFunc : MonoBehaviour
                 {
                     m_title.text = "道具出售" ;
                     SItemUnitClient saleItem = _param as SItemUnitClient;
-                    JaldeLio.Table.Tab_ItemBase temp = JaldeLio.Table.TableManager.GetItemBaseByID((int)saleItem.ModelID);
+                    GCGame.Table.Tab_ItemBase temp = GCGame.Table.TableManager.GetItemBaseByID((int)saleItem.ModelID);
                     Load_Item(saleItem);
                     // Selling is limited to the owned count of this bind type, read by Load_Item
                     // just above.
@@ -319,7 +319,7 @@ public class ItemBatchFunc : MonoBehaviour
 
                     //道具数量 价格
                     SItemUnitClient tempInfo = _param as SItemUnitClient;
-                    JaldeLio.Table.Tab_ItemBase tabItem = JaldeLio.Table.TableManager.GetItemBaseByID((int)tempInfo.ModelID);
+                    GCGame.Table.Tab_ItemBase tabItem = GCGame.Table.TableManager.GetItemBaseByID((int)tempInfo.ModelID);
                     Load_Item(tempInfo, true);
                     int maxNum = tabItem.StackNum;
                     int realMaxNum = maxNum == 1 ? 20 : maxNum;
@@ -429,7 +429,7 @@ public class ItemBatchFunc : MonoBehaviour
 
     private string GetMoneySpriteName(int currencyTypeID)
     {
-        JaldeLio.Table.Tab_SpecialShopCoin sCoin = JaldeLio.Table.TableManager.GetSpecialShopCoinByID(currencyTypeID);
+        GCGame.Table.Tab_SpecialShopCoin sCoin = GCGame.Table.TableManager.GetSpecialShopCoinByID(currencyTypeID);
         if (sCoin == null)
         {
             return string.Empty;

@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// 道具单元格
@@ -223,7 +223,7 @@ public class ItemCell : ItemCellBase
                         bool boConformProfesion = false;      // 是否符合职业限定
                         if(canNotEquipSprite != null)
                         {
-                            boConformProfesion = JaldeLio.Utils.CanBeUsedForProfession(tip.RoleLimit, clientCI.GetAtb(GlobalDefine.CharAtb.ChgAtb_Profesion));
+                            boConformProfesion = GCGame.Utils.CanBeUsedForProfession(tip.RoleLimit, clientCI.GetAtb(GlobalDefine.CharAtb.ChgAtb_Profesion));
                             if(!boConformProfesion)
                             {
                                 canNotEquipSprite.gameObject.SetActive(true);
@@ -315,7 +315,7 @@ public class ItemCell : ItemCellBase
             return;
         }
 
-        JaldeLio.Table.Tab_ItemBase itemBase = TableManager.GetItemBaseByID((int)itemModelId);
+        GCGame.Table.Tab_ItemBase itemBase = TableManager.GetItemBaseByID((int)itemModelId);
         if (itemBase != null)
         {
             float oriCDTime = itemBase.CDTime;

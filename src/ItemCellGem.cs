@@ -37,7 +37,7 @@ public class ItemCellGem : ItemCellBase
         {
             this.gameObject.SetActive(true);
 
-            JaldeLio.Table.Tab_ItemBase tabItem = JaldeLio.Table.TableManager.GetItemBaseByID((int)itemData.ModelID);
+            GCGame.Table.Tab_ItemBase tabItem = GCGame.Table.TableManager.GetItemBaseByID((int)itemData.ModelID);
             gemName.text = tabItem.Name;
 
             SItemTraitClient trait = itemData.GetTrait(0);

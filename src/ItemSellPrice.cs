@@ -2,7 +2,6 @@ using UnityEngine;
 
 using GCGame;
 using GCGame.Table;
-using Nordedor.DataHelper;
 
 public class ItemSellPrice : MonoBehaviour {
 

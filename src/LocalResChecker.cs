@@ -1,4 +1,4 @@
-using JaldeLio;
+using GCGame;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;

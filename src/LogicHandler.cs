@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 /// <summary>
 /// Base class for pooled buff effects. Reset must return every field to its pool-ready state, and

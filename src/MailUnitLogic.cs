@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 public class MailUnitLogic : MonoBehaviour {
 	
 	public UISprite haveread;

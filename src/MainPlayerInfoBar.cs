@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 using Assets.DJMain.DJScript.RankingList;
 
 /// <summary>

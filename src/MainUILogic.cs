@@ -1,14 +1,10 @@
 using UnityEngine;
 using System.Collections;
-using Com.Game.Module;
-using Com.Game;
 using GCGame.Table;
 using GCGame;
 using System;
-using com.gartatia;
 using PornDetect;
 using LuaInterface;
-using Com.Game.Data;
 using UnityEngine.UI;
 
 /// <summary>
@@ -105,7 +101,7 @@ public class MainUILogic : MonoBehaviour
 
         yield return new WaitForEndOfFrame();
 
-        int nDisable = EngineEffectsInterface.GetSingleEffectQualityConf(Com.Game.Define.SingleEffectQualityConf.SceneSmallObjDisable);
+        int nDisable = EngineEffectsInterface.GetSingleEffectQualityConf(SingleEffectQualityConf.SceneSmallObjDisable);
         // Below 2, non-essential effects are hidden; 2 or more shows them.
         if (nDisable < 2)
         {

@@ -7,7 +7,6 @@ using Games.GlobeDefine;
 using Games.Scene;
 using GCGame.Table;
 using GCGame;
-using GCGame.Manager;
 
 /// <summary>
 /// Map data

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Full party window: member list, paged join requests, leave, dismiss, summon and the invite

@@ -1,12 +1,8 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Engine.Utility;
-using JaldeLio.Table;
-using AppDynamicBase;
-using JaldeLio.Table;
-using DataCollect;
-using SoundEffect;
+using GCGame.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Mailbox screen logic. Awake publishes the most recently woken instance through the static field,

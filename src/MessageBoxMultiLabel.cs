@@ -60,23 +60,23 @@ public class MessageBoxMultiLabel : MonoBehaviour
         Comment1Label.text = tComment1Label;
         Content1Label.text = tContent1Label;
         // Each label is sized to its measured text width plus 5.
-        int _width = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tComment1Label, m_Font, Comment1Label.fontSize).x;
+        int _width = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tComment1Label, m_Font, Comment1Label.fontSize).x;
         Comment1Label.width = _width + 5;
-        int _width1 = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tContent1Label, m_Font, Content1Label.fontSize).x;
+        int _width1 = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tContent1Label, m_Font, Content1Label.fontSize).x;
         Content1Label.width = _width1 + 5;
 
         Comment2Label.text = tComment2Label;
         Content2Label.text = tContent2Label;
-        _width = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tComment2Label, m_Font, Comment2Label.fontSize).x;
+        _width = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tComment2Label, m_Font, Comment2Label.fontSize).x;
         Comment2Label.width = _width + 5;
-        _width1 = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tContent2Label, m_Font, Content2Label.fontSize).x;
+        _width1 = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tContent2Label, m_Font, Content2Label.fontSize).x;
         Content2Label.width = _width1 + 5;
 
         Comment3Label.text = tComment3Label;
         Content3Label.text = tContent3Label;
-        _width = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tComment3Label, m_Font, Comment3Label.fontSize).x;
+        _width = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tComment3Label, m_Font, Comment3Label.fontSize).x;
         Comment3Label.width = _width + 5;
-        _width1 = (int)JaldeLio.Utils.CalculateDynamicFontSizeByFont(tContent3Label, m_Font, Content3Label.fontSize).x;
+        _width1 = (int)GCGame.Utils.CalculateDynamicFontSizeByFont(tContent3Label, m_Font, Content3Label.fontSize).x;
         Content3Label.width = _width1 + 5;
     }
 	// 点击关闭窗口

@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 public class MethodMain : MethodBase, IResetable
 {

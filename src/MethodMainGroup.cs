@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// A skill: an ordered list of MethodMain steps run one at a time through currMethodIdx. It also

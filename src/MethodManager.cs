@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Caches table-driven skill models by ID. When loadAllOnInit is set, Init fills every cache up

@@ -1,8 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Client;
-using Utils = JaldeLio.Utils;
+using Utils = GCGame.Utils;
 /// <summary>
 /// 技能单元
 /// 对一个技能触发器的封装

@@ -1,12 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Games.Item;
 using Games.Mission;
-using Games.Role;
 using GCGame;
 using GCGame.Table;
-using GCGame.Table.XlsReader;
-using Games.EquipEnchase;
 
 public class MissionListLogic : MonoBehaviour
 {

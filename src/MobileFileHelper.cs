@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Collections.Generic;
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// A single instance is created on the first call to Instance().

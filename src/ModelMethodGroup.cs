@@ -42,7 +42,7 @@ public class ModelMethodGroup
     public bool InitModelMethodGroup(int methodMainGroupID)
     {
         //配置原型
-        JaldeLio.Table.Tab_MethodGroup methodGroup = JaldeLio.Table.TableManager.GetMethodGroupByID(methodMainGroupID, 0);
+        GCGame.Table.Tab_MethodGroup methodGroup = GCGame.Table.TableManager.GetMethodGroupByID(methodMainGroupID, 0);
         if (methodGroup == null)
         {
             return false;

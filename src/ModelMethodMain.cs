@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Static config for one hit stage of a skill, loaded from a MethodMain table row; the damage

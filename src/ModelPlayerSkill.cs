@@ -1,4 +1,4 @@
-using JaldeLio.Table;
+using GCGame.Table;
 using UnityEngine;
 
 /// <summary>

@@ -40,7 +40,7 @@ public class ModelPlayerSkillWrap {
 			}
 			else if (count == 3) {
 				ModelPlayerSkill obj = (ModelPlayerSkill)ToLua.CheckObject<ModelPlayerSkill>(L, 1);
-				JaldeLio.Table.Tab_PlayerSkill arg0 = (JaldeLio.Table.Tab_PlayerSkill)ToLua.CheckObject<JaldeLio.Table.Tab_PlayerSkill>(L, 2);
+				GCGame.Table.Tab_PlayerSkill arg0 = (GCGame.Table.Tab_PlayerSkill)ToLua.CheckObject<GCGame.Table.Tab_PlayerSkill>(L, 2);
 				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
 				bool o = obj.InitModelPlayerSkill(arg0, arg1);
 				LuaDLL.lua_pushboolean(L, o);

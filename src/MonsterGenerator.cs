@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System;
 using GCGame.Table;
-using ManagedObjPool;
 
 /// <summary>
 /// Runs the client-side waves of a local dungeon: table rows with the same Priority form one heap,

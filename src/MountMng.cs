@@ -109,7 +109,7 @@ public class MountMng
             return;
         }
 
-        JaldeLio.Table.Tab_MountModel pMountModel = JaldeLio.Table.TableManager.GetMountModelByID(mountID, 0);
+        GCGame.Table.Tab_MountModel pMountModel = GCGame.Table.TableManager.GetMountModelByID(mountID, 0);
         if (pMountModel == null)
         {
             mountID = 0;
@@ -119,7 +119,7 @@ public class MountMng
         mountModelID = pMountModel.ModelID;
 
         //角色骑宠类型的背包 如以后涉及新增骑宠类型 此处需要扩充
-        JaldeLio.Table.Tab_RoleModel roleModel = JaldeLio.Table.TableManager.GetRoleModelByID(mountModelID, 0);
+        GCGame.Table.Tab_RoleModel roleModel = GCGame.Table.TableManager.GetRoleModelByID(mountModelID, 0);
         if(roleModel == null)
         {
             mountID = 0;
@@ -144,7 +144,7 @@ public class MountMng
                 clientCha.mountManager != null && clientCha.mountManager.mountID >= 7 && clientCha.mountManager.mountID <= 11 &&
                 AutoSearchManager.instance != null)
             {
-                var escortWayData = JaldeLio.Table.TableManager.GetEscortWayByID(GameManager.gameManager.RunningScene, 0);
+                var escortWayData = GCGame.Table.TableManager.GetEscortWayByID(GameManager.gameManager.RunningScene, 0);
                 if (escortWayData != null)
                 {
                     var taskX = escortWayData.InitX;
@@ -155,7 +155,7 @@ public class MountMng
                     {
                         Vector3 targetPos = new Vector3(taskX, 0, taskZ);
 
-                        var typeParam = JaldeLio.Table.TableManager.GetMissionDictionaryByID((int)Mission_Main_Misson.Mission_Main_Misson_Name_EscortEnd, 0);
+                        var typeParam = GCGame.Table.TableManager.GetMissionDictionaryByID((int)Mission_Main_Misson.Mission_Main_Misson_Name_EscortEnd, 0);
 
                         // 正常探索到npc
                         AutoSearchManager.instance.SearchToTarget(GameManager.gameManager.RunningScene, targetPos, 0, -1, typeParam.TypeParam, GlobalDefine.ObjType.OBJTYPE_CHA);
@@ -337,7 +337,7 @@ public class MountMng
     /// </summary>
     bool HangOnChaModel()
     {
-        JaldeLio.Table.Tab_MountModel pMountData = JaldeLio.Table.TableManager.GetMountModelByID(mountID, 0);
+        GCGame.Table.Tab_MountModel pMountData = GCGame.Table.TableManager.GetMountModelByID(mountID, 0);
         if (pMountData == null)
         {
             mountID = 0;

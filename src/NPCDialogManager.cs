@@ -1,7 +1,7 @@
 using UnityEngine;
 using Games.Mission;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// Resolves what happens when the player talks to an NPC: range check, then a completed quest or

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// Connection label. It is fully visible only while the link is broken and hidden for both

@@ -3,11 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using UnityEngine;
-using Engine;
-using Engine.Utility;
-using Stage;
 using GCGame;
-using Engine.Cache;
 
 public class ObjManager : Singleton<ObjManager>
 {

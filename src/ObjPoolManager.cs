@@ -1,4 +1,4 @@
-using GCGame.Utils;
+using static GCGame.Utils;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using GCGame.Table;
-using Tools.CharacterController;
 
 public class Obj_Init_Data
 {

@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 //gameObject playeffect 
 public class ObjectPlayEffectByAttachPoint : LogicHandler

@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Two-option NPC dialog. It walks a chain of option-dialog table rows until an option has no next

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 
 /// <summary>

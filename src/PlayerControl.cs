@@ -4,12 +4,6 @@ using System.Collections.Generic;
 using GCGame;
 using GCGame.Table;
 using Games;
-using Games.GlobalDefine;
-using Games.LogicObj;
-using Games.Items;
-using UI_Common;
-using Games.RegionMap;
-using Games.FilterChain;
 using LuaInterface;
 
 public partial class PlayerControl : MonoBehaviour

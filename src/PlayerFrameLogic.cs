@@ -5,7 +5,6 @@ using GCGame.Table;
 
 using Utils = GCGame.Utils;
 using StringBuilder = System.Text.StringBuilder;
-using ProtoTable;
 
 /// <summary>
 /// HUD panel for the local player: health, mana, rage tiers, level, portrait, name, combat power,

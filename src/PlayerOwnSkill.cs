@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using JaldeLio;
+using GCGame;
 
 /// <summary>
 /// Lazily created singleton holding the player skills listed for the client's learn-skill row.
@@ -28,7 +28,7 @@ class PlayerOwnSkill
         }
         // Attribute 3 of the client is used as the PlayerLearnSkill row id.
         int atb = clientCI.GetAtb(3);
-        JaldeLio.Table.Tab_PlayerLearnSkill playerLearnSkillByID = JaldeLio.Table.TableManager.GetPlayerLearnSkillByID(atb, 0);
+        GCGame.Table.Tab_PlayerLearnSkill playerLearnSkillByID = GCGame.Table.TableManager.GetPlayerLearnSkillByID(atb, 0);
         if (playerLearnSkillByID == null)
         {
             return;

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 
 public class PopLayer : UILayer
 {

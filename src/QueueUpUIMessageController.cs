@@ -1,6 +1,5 @@
-using JaldeLio;
+using GCGame;
 using UnityEngine;
-using Logic;
 
 public class QueueUpUIMessageController : UIControllerBase<QueueUpUIMessageController>
 {

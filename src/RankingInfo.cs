@@ -164,7 +164,7 @@ public struct ColumnValues
         col_rank = 0;
         col_trend = 0;
         col_name = data.name;
-        col_profession = JaldeLio.Utils.GetProfessionName(data.occupation);
+        col_profession = GCGame.Utils.GetProfessionName(data.occupation);
         isSetActive = (data.value == 0 ? false : true);
 
         switch (rankType)
@@ -199,7 +199,7 @@ public struct ColumnValues
                     int gradeScore = ((int)data.value >> 2);
                     int rank = ((int)data.value) & 0x3;
                     object[] args = LuaFramework.LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "YunXiaoWarManager", null, "GetGradeName", gradeScore, rank);
-                    col_profession = JaldeLio.Table.StrDictionary.GetClientDictionaryString(10244 + rank - 1);
+                    col_profession = GCGame.Table.StrDictionary.GetClientDictionaryString(10244 + rank - 1);
                     col_value = string.Format("{0}", (string)args[0]);
                 }
                 break;

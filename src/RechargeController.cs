@@ -1,10 +1,7 @@
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game;
 using GCGame.Table;
 using GCGame;
 using LuaInterface;
-using Com.Game.Data;
 
 /// <summary>
 /// Controller for the top-up screen, typed through the shared UIControllerBase.

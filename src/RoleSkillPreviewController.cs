@@ -1,11 +1,8 @@
 using System;
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 using Games.GlobeDefine;
-using Games.LogicObj;
-using JaldeLio.Manager;
-using Games.AchievementSystem;
 
 // 职业介绍预览页面
 public class RoleSkillPreviewController : UIControllerBase<RoleSkillPreviewController>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using JaldeLio.Table;
+using GCGame.Table;
 using UnityEngine;
 
 /// <summary>

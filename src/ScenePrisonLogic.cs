@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 public class ScenePrisonLogic : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GCGame.Table;
-using Module.Log;
 using GCGame;
 
 /// <summary>

@@ -1,13 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio;
-using Games.LogicObj;
-using JaldeLio.Manager;
+using GCGame;
 using Games.GlobeDefine;
-using JaldeLio.Table;
-using JaldeLio.Share;
-using JaldeLio.Logic.Login;
-using JaldeLio.Net;
+using GCGame.Table;
 
 public class ServerTopWindow : MonoBehaviour
 {
@@ -188,7 +183,7 @@ public class ServerTopWindow : MonoBehaviour
         LoginServerName = name;
         PlayerPreferenceData.LastServerName = LoginServerName;
         LoginServerID = CurServerIp;
-        JaldeLio.LoginData.ServerListData listData = JaldeLio.LoginData.GetServerListDataByIP(CurServerIp);
+        LoginData.ServerListData listData = LoginData.GetServerListDataByIP(CurServerIp);
 
         GameManager.gameManager.PlayerDataPool.SetCurrentServerID(listData.m_serverId);
         curServerState.spriteName = GetServerStateSprite((ServerListItem.State)listData.m_state);

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Collections.Generic;
-using JaldeLio;
+using GCGame;
 
 public class ShareManager : MonoBehaviour {
 

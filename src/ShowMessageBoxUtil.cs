@@ -1,10 +1,6 @@
 using System;
 using System.Reflection;
 using System.Collections.Generic;
-using Module.Log;
-using Common.ConfigSystem;
-using Engine.Utility;
-using GameClient;
 using GCGame.Table;
 using GCGame;
 

@@ -1,6 +1,4 @@
-using ProtoTable;
 using GCGame.Table;
-using DataCenter;
 
 /// <summary>
 /// Per-slot state for a skill bar button, its CD and gray overlays, and the group and effect it

@@ -1,4 +1,4 @@
-using JaldeLio.Table;
+using GCGame.Table;
 using System.Collections.Generic;
 
 public class SkillLearn
@@ -26,7 +26,7 @@ public class SkillLearn
 
 	public static SkillLearn InitSkill(int career)
 	{
-		JaldeLio.Table.Tab_PlayerLearnSkill playerLearnSkillByID = TableManager.GetPlayerLearnSkillByID(career, 0);
+		GCGame.Table.Tab_PlayerLearnSkill playerLearnSkillByID = TableManager.GetPlayerLearnSkillByID(career, 0);
 		if (playerLearnSkillByID == null)
 		{
 			return null;
@@ -38,7 +38,7 @@ public class SkillLearn
 		return skillLearn;
 	}
 
-	public bool InitSkill(JaldeLio.Table.Tab_PlayerLearnSkill skillLearnTab, int career)
+	public bool InitSkill(GCGame.Table.Tab_PlayerLearnSkill skillLearnTab, int career)
 	{
 		// Cleared first so that running init again replaces the list instead of adding to it.
 		skillsList.Clear();

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 public class SkillLearnItemCost
 {

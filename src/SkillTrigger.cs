@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// 技能触发对象

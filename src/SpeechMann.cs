@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 using UnityEngine;
-using U3D_Render;
 
 
 

@@ -1,6 +1,6 @@
 #region using
 using System.Collections.Generic;
-using JaldeLio.Table;
+using GCGame.Table;
 using UnityEngine;
 #endregion
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using GCGame.Table;
 using GCGame;
-using Module.Log;
 
 /// <summary>
 /// Picks the multi-bar or single-bar target frame from the target's ShowFace value and forwards HP

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using JaldeLio;
+using GCGame;
 using System.Collections.Generic;
 
 /// <summary>

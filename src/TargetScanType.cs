@@ -1,6 +1,6 @@
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// Base area test: Scan accepts every character and GetMaxLength reports zero, so the subclasses

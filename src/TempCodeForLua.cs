@@ -1,5 +1,5 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 public class TempCodeForLua
 {
@@ -17,7 +17,7 @@ public class TempCodeForLua
             ci.SkillManager.SkillLearnList.Clear();
 
             //根据职业来确定开放技能的组
-            GlobalDefine.Profession pro = JaldeLio.Utils.GetProfessionID(cha.objAttrID);
+            GlobalDefine.Profession pro = GCGame.Utils.GetProfessionID(cha.objAttrID);
             Tab_PlayerLearnSkill learnGroup = null;
             // The group id is not in profession order; other professions leave the group null.
             switch (pro)

@@ -1,7 +1,6 @@
 using UnityEngine;
-using JaldeLio;
-using KnightsWarrior.BattleStart;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// Root of the achievement window that holds the achievement and title tabs and the top bar.

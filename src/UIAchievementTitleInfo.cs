@@ -1,14 +1,13 @@
 using System.Text;
-using Knight.Core;
 using UnityEngine;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 /// <summary>
 /// Row view for one honorary title; serves both as the "current title" panel and as a recycled list
 /// row, switched by bUseCopareModel.
 /// </summary>
-public class UIAchievementTitleInfo : MonoBehaviour, IRecycleItemLogic<JaldeLio.Table.Tab_PELRERATitle>
+public class UIAchievementTitleInfo : MonoBehaviour, IRecycleItemLogic<GCGame.Table.Tab_PELRERATitle>
 {
 
     public UILabel Title;
@@ -51,7 +50,7 @@ public class UIAchievementTitleInfo : MonoBehaviour, IRecycleItemLogic<JaldeLio.
     /// <summary>
     /// A null title renders the "no title" state instead of throwing on title.Name.
     /// </summary>
-    public void SetCurrentItemDataSource(JaldeLio.Table.Tab_PELRERATitle title)
+    public void SetCurrentItemDataSource(GCGame.Table.Tab_PELRERATitle title)
     {
         if (title == null)
         {
@@ -85,7 +84,7 @@ public class UIAchievementTitleInfo : MonoBehaviour, IRecycleItemLogic<JaldeLio.
 			// Projected power is current power plus this title's power minus the equipped title's
 			// power, e.g. 10000 + 800 - 500 shows 10300.
 			long curPower = Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().GetFlags(22, 4);
-			FightingNum.text = JaldeLio.Utils.GetDicByID(battleValueId, curPower + AchievementDataManager.Instance.GetAchievementTitlePower(title.Id) - AchievementDataManager.Instance.GetCurrentAchievementTitlePower());
+			FightingNum.text = GCGame.Utils.GetDicByID(battleValueId, curPower + AchievementDataManager.Instance.GetAchievementTitlePower(title.Id) - AchievementDataManager.Instance.GetCurrentAchievementTitlePower());
 			PropertLabel.text = this.GetProperty();
 		}
 		else
@@ -199,14 +198,14 @@ public class UIAchievementTitleInfo : MonoBehaviour, IRecycleItemLogic<JaldeLio.
 			Title.text = Utils.GetDicByID(5464, "无");
 			Property.text = Utils.GetDicByID(5465);
 			PropertLabel.text = string.Empty;
-			FightingNum.text = JaldeLio.Utils.GetDicByID(5466, Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().GetFlags(22, 4));
+			FightingNum.text = GCGame.Utils.GetDicByID(5466, Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().GetFlags(22, 4));
 		}
 		else
 		{
         	Title.text = Utils.GetDicByID(5461, "无");
         	Property.text = Utils.GetDicByID(5462);
         	PropertLabel.text = string.Empty;
-        	FightingNum.text = JaldeLio.Utils.GetDicByID(5463, Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().GetFlags(22, 4));
+        	FightingNum.text = GCGame.Utils.GetDicByID(5463, Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().GetFlags(22, 4));
 		}
     }
 

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 
 /// <summary>
 /// Title tab: shows point progress, the equipped title, and a list of the titles after it in table
 /// order.
 /// </summary>
-public class UIAchievementTitleLogic : TabPanel, IRecycleItemManagerLogic<JaldeLio.Table.Tab_PELRERATitle>
+public class UIAchievementTitleLogic : TabPanel, IRecycleItemManagerLogic<GCGame.Table.Tab_PELRERATitle>
 {
 
     public UILabel AchievementPoint;
@@ -21,7 +21,7 @@ public class UIAchievementTitleLogic : TabPanel, IRecycleItemManagerLogic<JaldeL
     public UIScrollView TargetScrollView;
     public UIGrid LayoutLogic;
     private List<int> currentTitles=new List<int>();
-    private RecycleItemAndIndexLocation<JaldeLio.Table.Tab_PELRERATitle> recycleLogic;
+    private RecycleItemAndIndexLocation<GCGame.Table.Tab_PELRERATitle> recycleLogic;
     public UIWrapContent WrapContentLogic;
     public  UICenterOnChild CenterOnChild;
 
@@ -180,7 +180,7 @@ public class UIAchievementTitleLogic : TabPanel, IRecycleItemManagerLogic<JaldeL
     /// <summary>
     /// Out-of-range indices give null with id -1.
     /// </summary>
-    public JaldeLio.Table.Tab_PELRERATitle GetSourceDataByUIItemIndex(int index, out int sourceDataId)
+    public GCGame.Table.Tab_PELRERATitle GetSourceDataByUIItemIndex(int index, out int sourceDataId)
     {
         if (index < this.currentTitles.Count && index >= 0)
         {

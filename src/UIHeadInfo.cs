@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
 using System;
-using CSForParse;
 using GCGame.Table;
 using GCGame;
 using LuaInterface;

@@ -2,8 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using LuaInterface;
-using JaldeLio.Table;
-using JaldeLio;
+using GCGame.Table;
+using GCGame;
 
 public class UIHeadInfoHolder
 {
@@ -140,7 +140,7 @@ public class UIHeadInfoHolder
         {
             if (num > 0)
             {
-                headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(8471), num,41);
+                headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(8471), num,41);
 
             }
         }
@@ -148,7 +148,7 @@ public class UIHeadInfoHolder
         {
             if (num > 0)
             {
-                headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(8472), num,40);
+                headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(8472), num,40);
             }
         }
     }
@@ -164,15 +164,15 @@ public class UIHeadInfoHolder
             {
                 if (changeType == GC_ShowAtbChangeEffect.AtbChange_Type.DrainLife)
                 {//吸血
-                    headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(14909), num, 17);
+                    headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(14909), num, 17);
                 }
                 else if (changeType == GC_ShowAtbChangeEffect.AtbChange_Type.Thorns)
                 {//反伤
-                    headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(14910), num, 18);
+                    headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(14910), num, 18);
                 }
                 else
                 {//默认伤害
-                    headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(8471), num, 41);
+                    headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(8471), num, 41);
                 }
             }
         }
@@ -180,7 +180,7 @@ public class UIHeadInfoHolder
         {
             if (num > 0)
             {//蓝量值没有吸取
-                headInfoLogic.ShowMoveUpLogicNew(JaldeLio.Utils.GetDicByID(8472), num, 40);
+                headInfoLogic.ShowMoveUpLogicNew(GCGame.Utils.GetDicByID(8472), num, 40);
             }
         }
     }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Cfg;
 
 public class UIIncome : MonoBehaviour
 {
@@ -25,37 +24,37 @@ public class UIIncome : MonoBehaviour
         {
 			case 0:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5332}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5332}", nNums);
 				m_SIcon.spriteName = "gang_common_money";
 			}
 			break;
 			case 1:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5335}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5335}", nNums);
 				m_SIcon.spriteName = "CJG_1";
 			}
 			break;
 			case 2:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5334}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5334}", nNums);
 				m_SIcon.spriteName = "CJG_8";
 			}
 			break;
 			case 3:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5336}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5336}", nNums);
 				m_SIcon.spriteName = "CJG_7";
 			}
 			break;
 			case 4:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5337}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5337}", nNums);
 				m_SIcon.spriteName = "CJG_6";
 			}
 			break;
 			case 5:
 			{
-				JaldeLio.Table.Tab_ItemBase theItemBase = JaldeLio.Table.TableManager.GetItemBaseByID(nID);
+				GCGame.Table.Tab_ItemBase theItemBase = GCGame.Table.TableManager.GetItemBaseByID(nID);
 				// A missing item row returns here, leaving the previous text and sprite name in
 				// place.
 				if (theItemBase == null)
@@ -75,18 +74,18 @@ public class UIIncome : MonoBehaviour
 				else
 					nChartletID = theItemBase.ChartletPath[nNum];
 
-				JaldeLio.Table.Tab_ItemIcon theItemIcon = JaldeLio.Table.TableManager.GetItemIconByID(nChartletID);
+				GCGame.Table.Tab_ItemIcon theItemIcon = GCGame.Table.TableManager.GetItemIconByID(nChartletID);
 				if (theItemIcon == null)
 					return;
 
 				m_SIcon.atlas = m_ItemAtlas;
 				m_SIcon.spriteName = theItemIcon.IconName;
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{5333}", theItemBase.Name, nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{5333}", theItemBase.Name, nNums);
 			}
 			break;
 			case 6:
 			{
-				m_LText.text = JaldeLio.Table.StrDictionary.GetClientDictionaryString("#{6944}", nNums);
+				m_LText.text = GCGame.Table.StrDictionary.GetClientDictionaryString("#{6944}", nNums);
 				m_SIcon.spriteName = "CJG_8";
 			}
 			break;

@@ -1,11 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Reflection;
-using Common.ConfigSystem;
 using GCGame.Table;// for skill ui update
-using Module.Log;// for skill ui update
 using GCGame.UI;// for skill ui update
-using Common.Data;
 using GCGame;
 
 

@@ -144,7 +144,7 @@ public class ZipUtils
                 {
                     // The path is joined with '/' here but with Path.Combine when creating the
                     // folder. Both resolve to the same place on the usual platforms.
-                    string fullPath = JaldeLio.Utils.Text.Format("{0}/{1}", targetPath, theEntry.Name);
+                    string fullPath = GCGame.Utils.Text.Format("{0}/{1}", targetPath, theEntry.Name);
                     if (File.Exists(fullPath))
                     {
                         if (!bOverWrite)

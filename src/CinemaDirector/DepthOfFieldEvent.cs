@@ -34,7 +34,7 @@ namespace CinemaDirector
         {
             // Skipped entirely on quality settings without screen depth of field; dof stays null
             // so UpdateTime and Stop do nothing.
-            if (EngineEffectsInterface.GetSingleEffectQualityConf(Assets.Scripts.Client.SingleEffectQualityConf.ScreenDepthOfFieldEnable) < 1) return;
+            if (EngineEffectsInterface.GetSingleEffectQualityConf(SingleEffectQualityConf.ScreenDepthOfFieldEnable) < 1) return;
 
 
             dof = null;

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections;
-using Assets.Scripts.Client;
 using GCGame;
 using System.Collections.Generic;
+using Games.GlobeDefine;
 
 namespace CinemaDirector
 {

@@ -1,4 +1,4 @@
-using GlobalDefine;
+using static GlobalDefine;
 using System;
 
 namespace CinemaDirector

@@ -121,7 +121,7 @@ namespace CinemaDirector
 
         private void ShowDialog(DialogParam param)
         {
-            var str = JaldeLio.Table.StrDictionary.GetClientDictionaryString(param.contentID);
+            var str = GCGame.Table.StrDictionary.GetClientDictionaryString(param.contentID);
             LuaManager.GetInstance().CallFunction("CutSceneDialogLogic.NpcDialogUI", param.npcID, str, param.name);
         }
     }

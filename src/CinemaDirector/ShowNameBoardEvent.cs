@@ -69,7 +69,7 @@ namespace CinemaDirector
 
             if (UIDataId != -1)
             {
-                JaldeLio.Table.Tab_UIDataSetting uiTable = JaldeLio.Table.TableManager.GetUIDataSettingByID(UIDataId);
+                GCGame.Table.Tab_UIDataSetting uiTable = GCGame.Table.TableManager.GetUIDataSettingByID(UIDataId);
                 uiPathData = UtilsForLua.GetUIPathData(uiTable.PrefabName);
             }
 
@@ -85,7 +85,7 @@ namespace CinemaDirector
             // TypewriterEffect is found.
             triggered = true;
 
-            string name = JaldeLio.Table.StrDictionary.GetClientDictionaryString(NameStringID);
+            string name = GCGame.Table.StrDictionary.GetClientDictionaryString(NameStringID);
 
             LuaManager.GetInstance().CallFunction("CutSceneNameLogic.SetName", name);
             LuaManager.GetInstance().CallFunction<Vector3>("CutSceneNameLogic.SetPos", posName, posBg);

@@ -72,7 +72,7 @@ namespace CinemaDirector
             // TypewriterEffect is missing.
             triggered = true;
 
-            string name = JaldeLio.Table.StrDictionary.GetClientDictionaryString(NameStringID);
+            string name = GCGame.Table.StrDictionary.GetClientDictionaryString(NameStringID);
 
             var uiGameObject = UIManager.Instance().GetUIGameObject(UIInfo.CutSceneSubtitle);
             if (uiGameObject == null)

@@ -45,7 +45,7 @@ namespace CinemaDirector
 
             if (UIDataId != -1)
             {
-                JaldeLio.Table.Tab_UIDataSetting uiTable = JaldeLio.Table.TableManager.GetUIDataSettingByID(UIDataId);
+                GCGame.Table.Tab_UIDataSetting uiTable = GCGame.Table.TableManager.GetUIDataSettingByID(UIDataId);
                 uiPathData = UtilsForLua.GetUIPathData(uiTable.PrefabName);
             }
         }

@@ -1,4 +1,3 @@
-using DataUtils;
 using NewbieLogicScripts;
 using System;
 using System.Collections;

@@ -1,12 +1,9 @@
 using Assets.DJMain.DJScript.RankingList;
-using Games.LevelSystem;
 using GCGame;
 using GCGame.Table;
 using System.Xml.Serialization;
 using UnityEngine;
 using Assets.DJMain.DJScript;
-using Assets.DJMain.DJScript.NewBieGuide;
-using Assets.DJMain.DJScript.DataTrackReport;
 
 public class RanklistInfoUICtl
 {

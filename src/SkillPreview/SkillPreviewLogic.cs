@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using JaldeLio;
-using JaldeLio.Table;
+using GCGame;
+using GCGame.Table;
 
 namespace SkillPreview
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using WellaTra;
-using WELLATRA;
 using UnityEngine;
-using Debugger;
 
 namespace WellaTra
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Games.GlobalDefine;
 using Assets.DJMain.DJScript;
-using Assets.DJMain.DJScript.NewBieGuide;
-using Assets.DJMain.DJScript.DataTrackReport;
 
 namespace Games.DJReward
 {

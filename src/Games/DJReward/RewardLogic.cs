@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using GCGame.Table;
 using Assets.DJMain.DJScript;
-using Assets.DJMain.DJScript.NewBieGuide;
 
 
 namespace Games.DJReward

@@ -1,7 +1,5 @@
 using UnityEngine;
 using GCGame.Table;
-using Games.LevelSystem;
-using Games.GlobalDefine;
 
 namespace Games.DJReward
 {

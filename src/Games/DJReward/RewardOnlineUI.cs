@@ -1,4 +1,3 @@
-using Games.GlobalDefine;
 
 namespace Games.DJReward
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Games.DJReward;
 using GCGame.Table;
 using GCGame;
-using Games.Item;
 
 namespace Games.DJReward
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using GCGame.Table;
-using Games.GlobalDefine;
 using Assets.DJMain.DJScript;
-using Assets.DJMain.DJScript.NewBieGuide;
 
 namespace Games.DJReward
 {

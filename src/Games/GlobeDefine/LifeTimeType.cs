@@ -1,4 +1,3 @@
-using Games.LogicObj;
 using Games.FlasherDLL;
 
 namespace Games.GlobeDefine

@@ -1,11 +1,8 @@
 using Games.GlobeDefine;
 using UnityEngine;
 using System.IO.Compression;
-using Games.LogicObj;
 using Games.FlasherDLL;
 
-namespace Games.MemoryLoadData
-{
     /// <summary>
     /// Tiers run 0 to 2 from Low to High, so the values can be compared numerically.
     /// </summary>
@@ -15,4 +12,3 @@ namespace Games.MemoryLoadData
         Medium = 1,
         High = 2
     };
-}

@@ -7,13 +7,8 @@
 #endregion
 
 using Games.GlobeDefine;
-using Games.UI;
-using Games.LogicObj;
-using Games.RankList;
 using Games.FlasherDLL;
 
-namespace Games.Menu
-{
     /// <summary>
     /// 菜单ID
     /// 注意：顺序敏感，可根据配表顺序调整
@@ -65,4 +60,3 @@ namespace Games.Menu
         ClickOtherPlayerOnTeamNotCaptain= 8,    //玩家已加入队伍、并且不是队长，点击组队面板中的某玩家
         ClickOnTongList                 = 9,    //点击列表中玩家
     }
-}

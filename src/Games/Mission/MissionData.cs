@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Games.GlobeDefine;
-using xc;
 
 namespace Games.Mission
 {

@@ -1,10 +1,6 @@
 using Games.GlobeDefine;
-using Games.LogicObj;
-using Games.UI;
 using Games.FlasherDLL;
 
-namespace Games.MsgConfirmBox
-{
     /// <summary>
     /// 限时消息确认框的广播消息类型定义（ushort类型，只能0~65535的整数，可在msgconfirmbox.xml中硬编码配置参数）
     /// </summary>
@@ -25,4 +21,3 @@ namespace Games.MsgConfirmBox
         /// </summary>
         YuanBaoNotEnough            = 2,
     }
-}

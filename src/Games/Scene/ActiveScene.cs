@@ -1,7 +1,6 @@
 using UnityEngine;
-using JaldeLio.Table;
+using GCGame.Table;
 using Games.GlobeDefine;
-using Games.LogicObj;
 
 
 namespace Games.Scene

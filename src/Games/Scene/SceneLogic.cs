@@ -5,12 +5,10 @@ using GCGame.Table;
 using GCGame;
 using UnityEngine.SceneManagement;
 using Games.GlobeDefine;
-using Engine;
 using AIToolkit;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using LorveFen.Packet;
-using GameLoader.Utils;
 
 namespace Games.Scene
 {

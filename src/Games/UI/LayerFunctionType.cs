@@ -1,15 +1,10 @@
-using FastBuf;
-using ProtoBuf;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using Games.GlobeDefine;
 using Games.Scene;
-using Games.LogicObj;
 using Games.FlasherDLL;
 
-namespace Games.UI
-{
     /// <summary>
     /// Actions the UI layer can be asked to perform on a layer or on individual UI screens.
     /// </summary>
@@ -22,4 +17,3 @@ namespace Games.UI
         CloseAllUI, //关闭所有界面
         CloseStoryAllUI, //关闭剧情点所有UI界面
     }
-}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GCGame.Table;
-using DJLogger;
 using GCGame;
 
 using CategoryList = System.Collections.Generic.List<Assets.DJMain.DJScript.RankingList.CategoryConfig>;
