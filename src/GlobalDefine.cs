@@ -98,6 +98,42 @@ public class GlobalDefine{
 		ChgAtb_DerateDamageCent_FEIYU,
 		ChgAtb_ExtraDamageCent_QUANSHI, // 无视门派的增伤
 		ChgAtb_DerateDamageCent_QUANSHI,// 无视门派的减伤
+		ChgAtb_RunSpeed,
+		ChgAtb_ComboHit,
+		ChgAtb_Hatred,
+		ChgAtb_DamageIncrease,
+		ChgAtb_AttackPersonPromoteCent,
+		ChgAtb_BienftIgnoreDPNum,
+		ChgAtb_BienftIgnore_MP_Define,
+		ChgAtb_P_DefenceCent_Ignore_Level,
+		ChgAtb_M_DefenceCent_Ignore_Level,
+		ChgAtb_P_Defence_Ignore_Attack,
+		ChgAtb_M_Defence_Ignore_Attack,
+		ChgAtb_EquipWearScore,
+		ChgAtb_Lvl = ChgAtb_Level,
+		ChgAtb_ChaLevel = ChgAtb_Level,
+		ChgAtb_Cha = ChgAtb_Profesion,
+		ChgAtb_Profession = ChgAtb_Profesion,
+		ChgAtb_CurHP = ChgAtb_HP,
+		ChgAtb_MAXPZ = ChgAtb_MaxPZ,
+		ChgAtb_CrHit = ChgAtb_CritHit,
+		ChgAtb_CrHit_CentAdd = ChgAtb_CritHitDamage,
+		ChgAtb_Toughness_CentDecrease = ChgAtb_CritHitDerate,
+		ChgAtb_P_Attack = ChgAtb_AP,
+		ChgAtb_M_Attack = ChgAtb_FMAP,
+		ChgAtb_P_Defence = ChgAtb_DP,
+		ChgAtb_M_Defence = ChgAtb_FMDP,
+		ChgAtb_PhysAttack = ChgAtb_AP,
+		ChgAtb_MagAttack = ChgAtb_FMAP,
+		ChgAtb_Physque = ChgAtb_Endurance,
+		ChgAtb_P_Attack_Ignore_Defence = ChgAtb_IgnoreDP,
+		ChgAtb_M_Attack_Ignore_Defence = ChgAtb_IgnoreFMDP,
+		ChgAtb_P_DefenceCent = ChgAtb_DerateAPCent,
+		ChgAtb_M_DefenceCent = ChgAtb_DerateFMAPCent,
+		ChgAtb_BienfitIgnoreDPCent = ChgAtb_IgnoreDPCent,
+		ChgAtb_BienftIgnore_Mp_DpCent = ChgAtb_IgnoreFMDPCent,
+		ChgAtb_MoveSpeed = ChgAtb_RunSpeed,
+		ChgAtb_Count = ChgAtb_Max,
 		/// <summary>
 		/// Fixed at 160 rather than counting on, because the server keeps the same bound; adding
 		/// members is fine while they stay below 160, but changing this value breaks agreement on
@@ -170,7 +206,8 @@ public enum School
 		/// Fixed at 10 to match the server side; new big attributes must take values below 10 or
 		/// the arrays sized from PlayerMaxBigAtbNum will be too short.
 		/// </summary>
-		ChgBigAtb_Max = 10		// !!!!!! Max值 数据服务器有备份
+		ChgBigAtb_Max = 10,		// !!!!!! Max值 数据服务器有备份
+		ChgBigAtb_Count = ChgBigAtb_Max,
 	}; 
 
 	//实体类型
@@ -196,6 +233,9 @@ public enum School
 		Client_Local = 0,
 		HalfOnLine,
 		OnLine,
+		OffLine = Client_Local,
+		LocalTest = Client_Local,
+		Simulation = HalfOnLine,
 	};
 	/// <summary>
 	/// Bit flags (1, 2, 4, 8), so a relation set can be stored in one value, e.g. Friend plus Tong
@@ -214,6 +254,10 @@ public enum School
 		HIT_HITDOWN,
 		HIT_PZ_HITDOWN,
 		HIT_FLOAT,
+		HIT_NO,
+		HIT_CRIT,
+		HIT_DEF,
+		HIT_BREAK_DEF,
 	};
 
 	public enum HitMoveDirection
@@ -223,6 +267,7 @@ public enum School
 		DIRECTION_SOURCETOTARGET,
 		DIRECTION_SOURCESIDE,
 		DIRECTION_SOURCECHASIDE,
+		DIRECTION_WORLD,
 	};
 
 	public enum EventType{
@@ -246,6 +291,8 @@ public enum School
 		METHODTYPE_INVALID = -1,
 		METHODTYPE_METHODMAIN = 0,
 		METHODTYPE_METHODUNIT,
+		METHODTYPE_SKILL = METHODTYPE_METHODMAIN,
+		METHODTYPE_CHASKILL = METHODTYPE_METHODMAIN,
 	};
 
 	public enum MethodUnitType
@@ -256,6 +303,7 @@ public enum School
 		METHODUNITTYPE_TOPOSITION,
 		METHODUNITTYPE_SURROUND,
 		METHODUNITTYPE_TRACESELF,
+		METHODUNITTYPE_FLIGHT,
 	};
 
 	public enum SkillType
@@ -289,6 +337,7 @@ public enum School
 		AI_USESKILLTYPE_DEAD,
 		AI_USESKILLTYPE_FLEE,
 		AI_USESKILLTYPE_AUTOATTACK,
+		TYPE_ALL,
 	}
 
 	/// <summary>
@@ -356,6 +405,7 @@ public enum School
 		TRIGGER_METHOD_ENABLEEQUIPVISUAL,
 		TRIGGER_METHOD_CALLSERVERSCRIPT,
 		TRIGGER_METHOD_FAKECOLLISIONJUDGE,
+		TRIGGER_METHOD_AFFECT,
 	};
 
 	public enum BuffType
@@ -373,6 +423,8 @@ public enum School
 		BUFFTYPE_FORCEFLOAT_PZ = 108,
 		BUFFTYPE_CANNOT_CHANGEMODE = 151,
 		BUFFTYPE_GETHERSPIRIT = 304,
+		NOB_BUFFTYPE_PZ = 109,
+		Status_Dead = 110,
 	}
 
 	public enum BuffClass
@@ -443,6 +495,7 @@ public enum School
                 HIDEWEAPON = 1028,
                 SKILL_FORCE_MOVE = 1029,
                 RoleFlagTypeEnd = 1030,
+		RoleFlagType_ExtraTar01 = 2300,
 	};
 
 	/// <summary>
@@ -464,6 +517,7 @@ public enum School
 	}
 	public enum AnimationEventType{
 		ANIMATIONEVENTTYPE_FOOTSTEP = 0,
+		Footstep = ANIMATIONEVENTTYPE_FOOTSTEP,
 	}
 
 	public enum PlayActType{
@@ -525,6 +579,10 @@ public enum School
 		EQUIPVISUAL_WEAPON = 0,
 		EQUIPVISUAL_ARMOR = 5,	//衣服
 		EQUIPVISUAL_MAX = 13,
+		EQUIPVISUAL_END = EQUIPVISUAL_MAX,
+		EQUIPVISUAL_MAXNUM = EQUIPVISUAL_MAX,
+		Num = EQUIPVISUAL_MAX,
+		Weapon = EQUIPVISUAL_WEAPON,
 	};
 
 	public const string PlayerSkillEffectPos2 = "SkillEffectPos2";
@@ -1049,7 +1107,21 @@ public enum School
         weelklyActiveIsBuyVIP   = 4134, //玩家本周活跃度购买VIP
         weelklyActiveBonusFreeIndex  = 4137, //玩家本周微信活跃度免费领取情况 二进制标识 领取 0 未领取 1
         weelklyActiveBonusVIPIndex   = 4140, //玩家本周微信活跃度VIP领取情况 二进制标识 领取 0 未领取 1
-
+		Count = PlayerMaxFlagNum,
+		TongSkillPearTree = TongSkill_Begin,
+		TongSkillCultivation = TongSkill_End,
+		AbandonMissionCount = AbandonMissionTongCount,
+		SkillGuide = NewPlayerSkillGuide,
+		VIPFirst = VIPLevelDataFlagStart,
+		VIPLast = VIPLevelDataFlagEnd,
+		KeepSignInStatus = 2400,
+		MancipationDay = 2431,
+		WNewWeekState = 2440,
+		WWeeklyCheckinStatus3 = 2443,
+		WWelfareCheckinDailyState = 2444,
+		WWelfareVipDailyState = 2445,
+		TongPacketNum = 2450,
+		NBeautyRedPointState = 2451,
 	}
 	// 全局自定义的世界标示--为了和角色的变量的切分出来
 	public enum PelreraWorldFlag
@@ -1245,6 +1317,7 @@ public enum School
 		STATE_PLAY_POSE,
 		STATE_END_SKILL,
 		STATE_COUNT,
+		STATE_MOVE = STATE_RUN,
 	};
 
 	public enum ObjDestroyType{	// 角色销毁的方式
@@ -1259,7 +1332,7 @@ public enum School
 		ObjDestroyType_DeadFloat ,			//死亡飘走
 		ObjDestroyType_Suicide ,			//自杀
 		ObjDestroyType_BreakUp,				//死亡碎裂（不播死亡动画）
-		
+		ObjDestroyType_INVALID = ObjDestroyType_Invalid,
 	};
 	/// <summary>
 	/// FORCEMOVELEVEL_PREDICTION follows NONE and takes 1; the numbers go up from NONE, through
@@ -1408,6 +1481,10 @@ public enum School
 		ToWareHouse,
 		ToQiHun,
 		ToBagMax,
+		BagDest = ToBag,
+		WarehouseDest = ToWareHouse,
+		QiHunBag = ToQiHun,
+		MaxDestBag = ToBagMax,
 	};
 
 	public enum ItemBindType
@@ -1617,6 +1694,7 @@ public enum School
 		SCENE_SHENWU3							= 198,	// 神舞3
 		SCENE_SHENWU4							= 199,	// 神舞4
 		SCENE_JIMOCHENG					    	= 207,// 束灵城魔澄湖
+		SCENE_NONE = -1,
 	}
 	public enum ScnTypeDefine
 	{
@@ -1642,4 +1720,61 @@ public enum School
 		TongLeague = 125,//帮会联盟
 		HuiZhanBaFang = 126,//会战八方
 	}
+	public const int MID_SIN_VALUE = 100;                 // sin at or above this is big sin
+	public const float DEFINE_MINUTE_TIME = 60f;
+	public const float DEFINE_30_SECOND_TIME = 30f;
+
+	// Attributes of a client-made character, as CharAtb indices.
+	public static class EUnitAttr2
+	{
+		public const int eUnitAttr2_Lv = (int)CharAtb.ChgAtb_Level, eUnitAttr2_HP = (int)CharAtb.ChgAtb_HP, eUnitAttr2_MP = (int)CharAtb.ChgAtb_MP;
+		public const int eUnitAttr2_PZ = (int)CharAtb.ChgAtb_PZ, eUnitAttr2_HPMax = (int)CharAtb.ChgAtb_MaxHP, eUnitAttr2_MPMax = (int)CharAtb.ChgAtb_MaxMP;
+		public const int eUnitAttr2_MaxHPBase = (int)CharAtb.ChgAtb_BaseMaxHP, eUnitAttr2_MoveSpd = (int)CharAtb.ChgAtb_RunSpeed;
+		public const int eUnitAttr2_RageCur = (int)CharAtb.ChgAtb_Dander, eUnitAttr2_RageMax = (int)CharAtb.ChgAtb_MaxDander;
+		public const int eUnitAttr2_PAtkBase = (int)CharAtb.ChgAtb_BaseAP, eUnitAttr2_MAtkBase = (int)CharAtb.ChgAtb_BaseFMAP;
+		public const int eUnitAttr2_PDefBase = (int)CharAtb.ChgAtb_BaseDP, eUnitAttr2_MDefBase = (int)CharAtb.ChgAtb_BaseFMDP;
+		public const int eUnitAttr2_CR = (int)CharAtb.ChgAtb_CritHit, eUnitAttr2_RI = (int)CharAtb.ChgAtb_Toughness;
+		public const int eUnitAttr2_CRDMGRate = (int)CharAtb.ChgAtb_CritHitDamage, eUnitAttr2_RIDMGReRate = (int)CharAtb.ChgAtb_CritHitDerate;
+		public const int eUnitAttr2_EquipWearScore = (int)CharAtb.ChgAtb_EquipWearScore;
+	}
+
+	public enum OBJECT_ATTR
+	{
+		ATTR_LV = CharAtb.ChgAtb_Level, ATTR_HP = CharAtb.ChgAtb_HP, ATTR_MP = CharAtb.ChgAtb_MP, ATTR_RAGE = CharAtb.ChgAtb_Dander,
+		ATTR_MAXHP1 = CharAtb.ChgAtb_MaxHP, ATTR_MAXMP1 = CharAtb.ChgAtb_MaxMP, ATTR_MAXRAGE = CharAtb.ChgAtb_MaxDander, ATTR_MSPD = CharAtb.ChgAtb_RunSpeed,
+	}
+
+	// A scene's PK mode (the g_iScenePKMode values).
+	public enum PKMode
+	{
+		PKMode_NoFight = g_iScenePKMode_Peace, PKMode_Team = g_iScenePKMode_Group, PKMode_Union = g_iScenePKMode_Tong,
+		PKMode_Specialist = g_iScenePKMode_Free, PKMode_All = g_iScenePKMode_AllEnemy, PKMode_Group = g_iScenePKMode_AiGroup,
+		PVP_ALL_MODE = g_iPKMode_AllEnemy,
+	}
+
+	// A player's own PK mode in a specialist scene (the g_iPKMode values).
+	public enum pkMode_Specialist
+	{
+		PkMode_Free = g_iPKMode_Peace, PkMode_Team = g_iPKMode_Group, PkMode_Union = g_iPKMode_Tong, PkMode_All = g_iPKMode_AllEnemy,
+	}
+
+	public enum WorldFlag { WorldFlagMax = WorldMaxFlagNum }
+
+	// Playing without a server is the local client connection.
+	public static class GameType { public const ClientNetConnectType SingleGame = ClientNetConnectType.Client_Local; }
+
+	public enum CarmeraDofState { CameraDOF_Off = 0, CameraDOF_On = 1 }
+	public enum CarmeraLookState { CameraLook_My = 0 }
+	public enum EItemOption { eItemOpt_Bag2Pos = 1 }
+	public enum ITEMBINDTYPE { ITEMBINDTYPE_AFTER = 2 }        // bound once equipped
+	public enum MonSterGenEffect { LOCAL_NOT_GEN = 0, LOCAL_AUTO_GEN = 1 }
+	public enum RoleAtb { ATB_KILL_COUNT = CharAtb.ChgAtb_DuelWin }
+	public enum ShowOrHide { HIDE = 0 }
+	public enum Revive_Type { RESURRECTION = 1 }               // bit flag
+	public enum TongFlagSkill { TongSkillMax = PelreraFlag.TongSkill_End - PelreraFlag.TongSkill_Begin + 1 }
+	public enum ActivityId { treasureHunting = 33 }            // ActiveValue_MiWuXunBao
+	public enum OtherHangingVisual { OTHERHANGINGVISUAL_MAXNUM = 8 }
+	public enum USER_ITEM_EQUIP { EQUIP_POS_ARM = EquipVisual.EQUIPVISUAL_WEAPON }
+	public enum eGameEffectId { Upgrade = 1 }                  // Tab_Effects row of the level-up effect
+	public enum StateLevel { STATE_LEVEL_NONE = 0 }
 }

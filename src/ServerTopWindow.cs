@@ -279,7 +279,7 @@ public class ServerTopWindow : MonoBehaviour
         // in game. isSendMsg is cleared in both cases.
         if (nLoginReturn != 0)
         {
-            LoginMessage.ShowLoginMessageBox(nLoginReturn);
+            LoginMessage.ShowLoginMessageBox(nLoginReturn, 1);
         }
         else
         {

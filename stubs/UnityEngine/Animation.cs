@@ -72,7 +72,8 @@ namespace UnityEngine
         internal static void Reset() { s_All.Clear(); }
     }
 
-    public sealed class AnimationState
+    public class TrackedReference { public static implicit operator bool(TrackedReference exists) { return !ReferenceEquals(exists, null); } }
+    public sealed class AnimationState : TrackedReference
     {
         readonly Animation m_Owner;
         internal AnimationState(Animation owner, AnimationClip clip, string name) { m_Owner = owner; this.clip = clip; this.name = name; wrapMode = clip.wrapMode; }

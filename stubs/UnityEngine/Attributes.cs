@@ -13,7 +13,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public sealed class RequireComponent : Attribute { public Type m_Type0, m_Type1, m_Type2; public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; } public RequireComponent(Type a, Type b) { m_Type0 = a; m_Type1 = b; } public RequireComponent(Type a, Type b, Type c) { m_Type0 = a; m_Type1 = b; m_Type2 = c; } }
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)] public sealed class ContextMenu : Attribute { public ContextMenu(string itemName) { } }
-    [AttributeUsage(AttributeTargets.Method)] public sealed class ImageEffectTransformsToLDR : Attribute { }
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)] public sealed class ImageEffectTransformsToLDR : Attribute { }
 }
 namespace UnityEngine.Scripting
 {

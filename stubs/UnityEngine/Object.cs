@@ -19,7 +19,7 @@ namespace UnityEngine
         public HideFlags hideFlags { get; set; }
         public int GetInstanceID() { return m_InstanceID; }
         public override int GetHashCode() { return m_InstanceID; }
-        public override bool Equals(object other) { var o = other as Object; return other != null && o == null ? false : this == o; }
+        public override bool Equals(object other) { return (other == null || other is Object) && this == (Object)other; }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
         static bool Alive(Object o) { return !ReferenceEquals(o, null) && !o.m_Destroyed; }
         public static bool operator ==(Object a, Object b) { bool x = Alive(a), y = Alive(b); return x && y ? ReferenceEquals(a, b) : x == y; }
@@ -58,7 +58,7 @@ namespace UnityEngine
             {
                 if (!go.activeInHierarchy) continue;
                 if (type.IsInstanceOfType(go)) r.Add(go);
-                foreach (var c in go.m_Components) if (type.IsInstanceOfType(c) && (!(c is Behaviour b) || b.enabled)) r.Add(c);
+                foreach (var c in go.m_Components) if (type.IsInstanceOfType(c)) r.Add(c);
             }
             return r.ToArray();
         }

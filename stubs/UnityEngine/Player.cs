@@ -37,6 +37,7 @@ namespace UnityEngine
             Time.BeginFrame(deltaTime);
             SceneManager.LoadPending();
             RunStarts();
+            if (Time.frameCount == 1) { BroadcastAll("OnApplicationPause", false); BroadcastAll("OnApplicationFocus", true); }
             s_FixedAccum += Time.deltaTime;
             for (int n = 0; s_FixedAccum >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0 && n < 20; n++)
             {

@@ -69,7 +69,7 @@ namespace UnityEngine
         {
             var text = message == null ? "Null" : message.ToString();
             if (stack == null && (type == LogType.Error || type == LogType.Assert)) stack = new StackTrace(2, true).ToString();
-            lock (s_Lock) Console.Out.WriteLine(type == LogType.Log ? text : "[" + type + "] " + text + (type == LogType.Exception ? Environment.NewLine + stack : ""));
+            lock (s_Lock) Console.Out.WriteLine(type == LogType.Log ? text : "[" + type + "] " + (type == LogType.Exception ? stack : text));
             if (s_InCallback) return;
             s_InCallback = true;
             try { Application.Dispatch(text, stack ?? "", type); }
