@@ -105,7 +105,6 @@ namespace UnityEngine
     {
         readonly List<AnimationEvent> m_Events = new List<AnimationEvent>();
         public float length { get; set; }
-        public float frameRate { get; set; } = 60f;
         public WrapMode wrapMode { get; set; }
         public void AddEvent(AnimationEvent evt) { m_Events.Add(evt); m_Events.Sort((a, b) => a.time.CompareTo(b.time)); }
         internal override void OnCloned(Object src, Dictionary<Object, Object> map) { m_Events.Clear(); m_Events.AddRange(((AnimationClip)src).m_Events); }
@@ -114,17 +113,13 @@ namespace UnityEngine
         {
             foreach (var e in m_Events.ToArray())
                 if (e.time > from && e.time <= to)
-                    owner.gameObject.SendMessage(e.functionName, e.m_Arg, e.messageOptions);
+                    owner.gameObject.SendMessage(e.functionName, null, SendMessageOptions.DontRequireReceiver);
         }
     }
     public sealed class AnimationEvent
     {
-        internal object m_Arg;
         public string functionName { get; set; }
         public float time { get; set; }
-        public SendMessageOptions messageOptions { get; set; } = SendMessageOptions.DontRequireReceiver;
-        public string stringParameter { get { return m_Arg as string; } set { m_Arg = value; } }
-        public int intParameter { get { return m_Arg is int i ? i : 0; } set { m_Arg = value; } }
     }
 
     public sealed class AnimationCurve
@@ -133,7 +128,6 @@ namespace UnityEngine
         public AnimationCurve(params Keyframe[] keys) { this.keys = keys ?? new Keyframe[0]; }
         public AnimationCurve() : this(new Keyframe[0]) { }
         public WrapMode preWrapMode { get; set; } = WrapMode.ClampForever;
-        public WrapMode postWrapMode { get; set; } = WrapMode.ClampForever;
         public int length { get { return keys.Length; } }
         public float Evaluate(float time)
         {
@@ -141,7 +135,7 @@ namespace UnityEngine
             float t0 = keys[0].time, t1 = keys[keys.Length - 1].time, span = t1 - t0;
             if (span > 0 && (time < t0 || time > t1))
             {
-                var w = time < t0 ? preWrapMode : postWrapMode;
+                var w = time < t0 ? preWrapMode : WrapMode.ClampForever;
                 if (w == WrapMode.Loop) time = t0 + Mathf.Repeat(time - t0, span);
                 else if (w == WrapMode.PingPong) time = t0 + Mathf.PingPong(time - t0, span);
             }
@@ -171,7 +165,6 @@ namespace UnityEngine
         public void SetFloat(string name, float value) { m_Params[name] = value; }
         public float GetFloat(string name) { object v; return m_Params.TryGetValue(name, out v) && v is float f ? f : 0f; }
         public void SetTrigger(string name) { m_Params[name] = true; }
-        public void ResetTrigger(string name) { m_Params.Remove(name); }
         public void Update(float deltaTime) { }
     }
 

@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine (Camera): perspective/orthographic projection between screen, viewport and world; Camera.main; nothing is rendered.
 using System;
-using System.Collections.Generic;
 namespace UnityEngine
 {
     public sealed class Camera : Behaviour
@@ -18,10 +17,8 @@ namespace UnityEngine
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
         public RenderTexture targetTexture { get; set; }
-        public Shader replacementShader { get; private set; }
-        public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; }
-        public void ResetReplacementShader() { replacementShader = null; }
-        public void Render() { }
+        Shader m_Replacement;
+        public void SetReplacementShader(Shader shader, string replacementTag) { m_Replacement = shader; }
 
         public static Camera main
         {
@@ -32,13 +29,9 @@ namespace UnityEngine
                 return null;
             }
         }
-        public static Camera[] allCameras { get { var r = new List<Camera>(); foreach (Camera c in FindObjectsOfType(typeof(Camera))) r.Add(c); return r.ToArray(); } }
 
         public Rect pixelRect { get { var r = rect; float w = targetTexture != null ? targetTexture.width : Screen.width, h = targetTexture != null ? targetTexture.height : Screen.height; return new Rect(r.x * w, r.y * h, r.width * w, r.height * h); } }
-        public int pixelWidth { get { return (int)pixelRect.width; } }
-        public int pixelHeight { get { return (int)pixelRect.height; } }
         public float aspect { get { if (m_Aspect > 0) return m_Aspect; var r = pixelRect; return r.height > 0 ? r.width / r.height : 1f; } set { m_Aspect = value; } }
-        public void ResetAspect() { m_Aspect = -1; }
         public Matrix4x4 projectionMatrix
         {
             get { float s = orthographicSize, a = aspect; return orthographic ? Matrix4x4.Ortho(-s * a, s * a, -s, s, nearClipPlane, farClipPlane) : Matrix4x4.Perspective(fieldOfView, a, nearClipPlane, farClipPlane); }

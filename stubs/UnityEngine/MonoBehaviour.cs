@@ -8,7 +8,6 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         internal bool m_Awoken, m_Started, m_StartQueued;
-        public bool useGUILayout { get; set; } = true;
         public static void print(object message) { Debug.Log(message); }
 
         internal override void HierarchyActivated(bool on)
@@ -40,7 +39,6 @@ namespace UnityEngine
         }
 
         public Coroutine StartCoroutine(IEnumerator routine) { return StartCoroutine(routine, null); }
-        [Obsolete] public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine, null); }
         public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
         public Coroutine StartCoroutine(string methodName, object value)
         {

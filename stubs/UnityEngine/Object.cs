@@ -17,7 +17,6 @@ namespace UnityEngine
         internal virtual string GetName() { return m_Name; }
         internal virtual void SetName(string v) { m_Name = v ?? ""; }
         public HideFlags hideFlags { get; set; }
-        public int GetInstanceID() { return m_InstanceID; }
         public override int GetHashCode() { return m_InstanceID; }
         public override bool Equals(object other) { return (other == null || other is Object) && this == (Object)other; }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }

@@ -135,7 +135,6 @@ namespace UnityEngine
         public bool detectCollisions { get; set; } = true;
         public float maxAngularVelocity { get; set; } = 7f;
         public Vector3 velocity { get; set; }
-        public Vector3 angularVelocity { get; set; }
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode) { }
         public void AddForceAtPosition(Vector3 force, Vector3 position) { }
@@ -159,7 +158,7 @@ namespace UnityEngine
 
     public static class Physics
     {
-        public const int IgnoreRaycastLayer = 4, DefaultRaycastLayers = -5, AllLayers = -1;
+        public const int DefaultRaycastLayers = -5, AllLayers = -1;
         static List<Collider> Colliders(int mask)
         {
             var r = new List<Collider>();

@@ -132,7 +132,6 @@ namespace UnityEngine
         public Texture GetTexture(int id) { return Get<Texture>(id, null); }
         public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
         public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
-        public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
     }
 
     public sealed class Shader : Object
@@ -161,11 +160,11 @@ namespace UnityEngine
         public TextureFormat format { get; private set; }
         public bool Resize(int width, int height) { this.width = Math.Max(0, width); this.height = Math.Max(0, height); m_Pixels = new Color[this.width * this.height]; return true; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) m_Pixels[y * width + x] = color; }
-        public Color GetPixel(int x, int y) { return width == 0 || height == 0 ? Color.clear : m_Pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)]; }
+        Color Pixel(int x, int y) { return width == 0 || height == 0 ? Color.clear : m_Pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)]; }
         public Color GetPixelBilinear(float u, float v)
         {
             float x = u * width - 0.5f, y = v * height - 0.5f; int x0 = Mathf.FloorToInt(x), y0 = Mathf.FloorToInt(y); float fx = x - x0, fy = y - y0;
-            return Color.Lerp(Color.Lerp(GetPixel(x0, y0), GetPixel(x0 + 1, y0), fx), Color.Lerp(GetPixel(x0, y0 + 1), GetPixel(x0 + 1, y0 + 1), fx), fy);
+            return Color.Lerp(Color.Lerp(Pixel(x0, y0), Pixel(x0 + 1, y0), fx), Color.Lerp(Pixel(x0, y0 + 1), Pixel(x0 + 1, y0 + 1), fx), fy);
         }
         public void Apply() { }
         // No frame is rendered: reading the screen gives black pixels.
@@ -174,8 +173,8 @@ namespace UnityEngine
             for (int y = 0; y < (int)source.height; y++) for (int x = 0; x < (int)source.width; x++) SetPixel(destX + x, destY + y, Color.black);
         }
         // The image file is written as PNG (lossless); there is no JPEG encoder in the stand-in.
-        public byte[] EncodeToJPG(int quality) { return EncodeToPNG(); }
-        public byte[] EncodeToPNG()
+        public byte[] EncodeToJPG(int quality) { return EncodePng(); }
+        byte[] EncodePng()
         {
             var raw = new MemoryStream();
             for (int y = height - 1; y >= 0; y--) { raw.WriteByte(0); for (int x = 0; x < width; x++) { Color32 c = m_Pixels[y * width + x]; raw.WriteByte(c.r); raw.WriteByte(c.g); raw.WriteByte(c.b); raw.WriteByte(c.a); } }
@@ -243,7 +242,7 @@ namespace UnityEngine
     }
     public enum BlendWeights { OneBone = 1, TwoBones = 2, FourBones = 4 }
     public enum ShadowQuality { Disable, HardOnly, All }
-    public sealed class LightmapData { public Texture2D lightmapLight { get; set; } public Texture2D lightmapDir { get; set; } }
+    public sealed class LightmapData { public Texture2D lightmapLight { get; set; } }
     public sealed class LightmapSettings : Object { public static LightmapData[] lightmaps { get; set; } = new LightmapData[0]; }
     public sealed class Graphics
     {
@@ -260,8 +259,6 @@ namespace UnityEngine
         public float time { get; set; }
         public Color startColor { get; set; } = Color.white;
         public bool isPlaying { get { return m_Playing && !m_Paused; } }
-        public bool isStopped { get { return !m_Playing; } }
-        public bool isPaused { get { return m_Paused; } }
         public MainModule main { get { return new MainModule(this); } }
         public void Play() { Play(true); }
         public void Play(bool withChildren) { ForEach(withChildren, p => { p.m_Playing = true; p.m_Paused = false; }); }

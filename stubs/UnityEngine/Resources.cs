@@ -76,13 +76,11 @@ namespace UnityEngine
             return typeof(Component).IsAssignableFrom(type) ? go.GetComponent(type) : null;
         }
         public Object mainAsset { get { return Convert(Player.Prefab(name), typeof(Object)); } }
-        public bool Contains(string name) { return Player.HasPrefab(name); }
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
         public Object LoadAsset(string name, Type type) { return Convert(Player.Prefab(name), type) ?? Convert(Player.Prefab(this.name), type); }
         public AssetBundleRequest LoadAssetAsync(string name, Type type) { return new AssetBundleRequest { asset = LoadAsset(name, type) }; }
         public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object { return LoadAssetAsync(name, typeof(T)); }
-        public Object[] LoadAllAssets() { var m = mainAsset; return m == null ? new Object[0] : new[] { m }; }
         public void Unload(bool unloadAllLoadedObjects) { m_Destroyed = true; }
     }
     public class AssetBundleRequest : AsyncOperation { public Object asset { get; internal set; } }

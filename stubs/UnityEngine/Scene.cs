@@ -7,22 +7,12 @@ namespace UnityEngine.SceneManagement
 
     public struct Scene
     {
-        readonly int m_Handle;
+        internal readonly int m_Handle;
         internal Scene(int handle) { m_Handle = handle; }
         SceneManager.Info Info { get { return SceneManager.Get(m_Handle); } }
-        public int handle { get { return m_Handle; } }
         public string name { get { return Info?.name; } }
-        public string path { get { return Info == null ? "" : "Assets/Scenes/" + Info.name + ".unity"; } }
-        public int buildIndex { get { return Info?.buildIndex ?? -1; } }
         public bool isLoaded { get { return Info != null && Info.loaded; } }
         public bool IsValid() { return Info != null; }
-        public int rootCount { get { return GetRootGameObjects().Length; } }
-        public GameObject[] GetRootGameObjects()
-        {
-            var r = new List<GameObject>();
-            foreach (var go in GameObject.s_Live.ToArray()) if (!go.m_Destroying && go.m_Transform.m_Parent == null && go.m_Scene == m_Handle) r.Add(go);
-            return r.ToArray();
-        }
         public static bool operator ==(Scene a, Scene b) { return a.m_Handle == b.m_Handle; }
         public static bool operator !=(Scene a, Scene b) { return a.m_Handle != b.m_Handle; }
         public override bool Equals(object o) { return o is Scene s && s.m_Handle == m_Handle; }
@@ -43,7 +33,7 @@ namespace UnityEngine.SceneManagement
         internal static void Reset() { s_Loaded.Clear(); s_Pending.Clear(); s_Next = 1; s_Active = s_Loading = 0; }
 
         public static Scene GetActiveScene() { return new Scene(s_Active); }
-        public static bool SetActiveScene(Scene scene) { if (!scene.isLoaded || scene.handle == DontDestroyHandle) return false; s_Active = scene.handle; return true; }
+        public static bool SetActiveScene(Scene scene) { if (!scene.isLoaded || scene.m_Handle == DontDestroyHandle) return false; s_Active = scene.m_Handle; return true; }
         public static Scene GetSceneByName(string name) { var i = s_Loaded.Find(s => s.name == name); return new Scene(i == null ? 0 : i.handle); }
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
         public static void LoadScene(string sceneName, LoadSceneMode mode) { s_Pending.Add(new KeyValuePair<string, LoadSceneMode>(sceneName, mode)); }
@@ -56,7 +46,7 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
         public static AsyncOperation UnloadSceneAsync(Scene scene)
         {
-            var i = Get(scene.handle); if (i == null || i.handle == DontDestroyHandle) return null;
+            var i = Get(scene.m_Handle); if (i == null || i.handle == DontDestroyHandle) return null;
             Unload(i);
             if (s_Active == i.handle) s_Active = s_Loaded.Count > 0 ? s_Loaded[0].handle : 0;
             return new AsyncOperation();

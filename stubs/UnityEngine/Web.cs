@@ -94,13 +94,10 @@ namespace UnityEngine.Networking
         byte[] m_Body;
         public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() }; }
-        public static UnityWebRequest Post(string uri, string postData) { return new UnityWebRequest(uri, "POST") { downloadHandler = new DownloadHandlerBuffer(), m_Body = Encoding.UTF8.GetBytes(postData ?? ""), m_Headers = { { "Content-Type", "application/x-www-form-urlencoded" } } }; }
-        public static UnityWebRequest Post(string uri, WWWForm form) { var r = Post(uri, ""); r.m_Body = form.data; return r; }
         public string url { get; set; }
         public string method { get; set; }
         public int timeout { get; set; }
         public DownloadHandler downloadHandler { get; set; }
-        public void SetRequestHeader(string name, string value) { m_Headers[name] = value; }
         [Obsolete] public AsyncOperation Send() { return SendWebRequest(); }
         public AsyncOperation SendWebRequest()
         {
@@ -120,8 +117,6 @@ namespace UnityEngine.Networking
         public bool isNetworkError { get { var r = Done; return r != null && r.code == 0 && r.error != null; } }
         [Obsolete] public bool isError { get { return isNetworkError; } }
         public string error { get { var r = Done; return r != null && r.code == 0 ? r.error : null; } }
-        public long responseCode { get { return Done?.code ?? -1; } }
-        public string GetResponseHeader(string name) { string v; var r = Done; return r != null && r.headers.TryGetValue(name.ToUpperInvariant(), out v) ? v : null; }
         public void Dispose() { }
     }
 }

@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine (Rect, Bounds, Ray, Plane, LayerMask): geometry values and layer names.
+// Stand-in for the Unity engine (Rect, Bounds, Ray, LayerMask): geometry values and layer names.
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 namespace UnityEngine
 {
@@ -8,7 +9,6 @@ namespace UnityEngine
         float m_X, m_Y, m_W, m_H;
         public Rect(float x, float y, float width, float height) { m_X = x; m_Y = y; m_W = width; m_H = height; }
         public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y) { }
-        public static Rect zero { get { return new Rect(0, 0, 0, 0); } }
         public float x { get { return m_X; } set { m_X = value; } }
         public float y { get { return m_Y; } set { m_Y = value; } }
         public float width { get { return m_W; } set { m_W = value; } }
@@ -24,15 +24,13 @@ namespace UnityEngine
         public float yMax { get { return Math.Max(m_Y, m_Y + m_H); } set { m_H = value - m_Y; } }
         public bool Contains(Vector2 p) { return p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax; }
         public bool Contains(Vector3 p) { return Contains((Vector2)p); }
-        public bool Overlaps(Rect o) { return o.xMax > xMin && o.xMin < xMax && o.yMax > yMin && o.yMin < yMax; }
         public void Set(float x, float y, float w, float h) { m_X = x; m_Y = y; m_W = w; m_H = h; }
-        public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax) { return new Rect(xmin, ymin, xmax - xmin, ymax - ymin); }
         public static bool operator ==(Rect a, Rect b) { return a.m_X == b.m_X && a.m_Y == b.m_Y && a.m_W == b.m_W && a.m_H == b.m_H; }
         public static bool operator !=(Rect a, Rect b) { return !(a == b); }
         public bool Equals(Rect o) { return this == o; }
         public override bool Equals(object o) { return o is Rect r && this == r; }
         public override int GetHashCode() { return m_X.GetHashCode() ^ (m_W.GetHashCode() << 2) ^ (m_Y.GetHashCode() >> 2) ^ (m_H.GetHashCode() >> 1); }
-        public override string ToString() { return string.Format("(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", m_X, m_Y, m_W, m_H); }
+        public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", m_X, m_Y, m_W, m_H); }
     }
 
     public struct Bounds : IEquatable<Bounds>
@@ -51,27 +49,12 @@ namespace UnityEngine
         public void Expand(Vector3 amount) { m_Extents += amount * 0.5f; }
         public bool Contains(Vector3 p) { var a = min; var b = max; return p.x >= a.x && p.y >= a.y && p.z >= a.z && p.x <= b.x && p.y <= b.y && p.z <= b.z; }
         public bool Intersects(Bounds o) { var a = min; var b = max; var c = o.min; var d = o.max; return a.x <= d.x && b.x >= c.x && a.y <= d.y && b.y >= c.y && a.z <= d.z && b.z >= c.z; }
-        public float SqrDistance(Vector3 p) { var c = ClosestPoint(p); return (c - p).sqrMagnitude; }
-        public Vector3 ClosestPoint(Vector3 p) { return Vector3.Max(min, Vector3.Min(max, p)); }
-        public bool IntersectRay(Ray ray) { float d; return IntersectRay(ray, out d); }
-        public bool IntersectRay(Ray ray, out float distance)
-        {
-            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity; var lo = min; var hi = max; distance = 0;
-            for (int i = 0; i < 3; i++)
-            {
-                float o = ray.origin[i], d = ray.direction[i];
-                if (Math.Abs(d) < 1e-8f) { if (o < lo[i] || o > hi[i]) return false; continue; }
-                float t1 = (lo[i] - o) / d, t2 = (hi[i] - o) / d; if (t1 > t2) { var t = t1; t1 = t2; t2 = t; }
-                tmin = Math.Max(tmin, t1); tmax = Math.Min(tmax, t2); if (tmin > tmax) return false;
-            }
-            if (tmax < 0) return false; distance = Math.Max(0, tmin); return true;
-        }
         public static bool operator ==(Bounds a, Bounds b) { return a.m_Center == b.m_Center && a.m_Extents == b.m_Extents; }
         public static bool operator !=(Bounds a, Bounds b) { return !(a == b); }
         public bool Equals(Bounds o) { return this == o; }
         public override bool Equals(object o) { return o is Bounds b && this == b; }
         public override int GetHashCode() { return m_Center.GetHashCode() ^ (m_Extents.GetHashCode() << 2); }
-        public override string ToString() { return string.Format("Center: {0}, Extents: {1}", m_Center, m_Extents); }
+        public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "Center: {0}, Extents: {1}", m_Center, m_Extents); }
     }
 
     public struct Ray
@@ -81,25 +64,9 @@ namespace UnityEngine
         public Vector3 origin { get { return m_Origin; } set { m_Origin = value; } }
         public Vector3 direction { get { return m_Direction; } set { m_Direction = value.normalized; } }
         public Vector3 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
-        public override string ToString() { return string.Format("Origin: {0}, Dir: {1}", m_Origin, m_Direction); }
+        public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "Origin: {0}, Dir: {1}", m_Origin, m_Direction); }
     }
 
-    public struct Plane
-    {
-        Vector3 m_Normal; float m_Distance;
-        public Plane(Vector3 inNormal, Vector3 inPoint) { m_Normal = inNormal.normalized; m_Distance = -Vector3.Dot(m_Normal, inPoint); }
-        public Plane(Vector3 inNormal, float d) { m_Normal = inNormal.normalized; m_Distance = d; }
-        public Vector3 normal { get { return m_Normal; } set { m_Normal = value; } }
-        public float distance { get { return m_Distance; } set { m_Distance = value; } }
-        public float GetDistanceToPoint(Vector3 p) { return Vector3.Dot(m_Normal, p) + m_Distance; }
-        public bool GetSide(Vector3 p) { return GetDistanceToPoint(p) > 0; }
-        public bool Raycast(Ray ray, out float enter)
-        {
-            float a = Vector3.Dot(ray.direction, m_Normal), n = -Vector3.Dot(ray.origin, m_Normal) - m_Distance;
-            if (Math.Abs(a) < 1e-6f) { enter = 0; return false; }
-            enter = n / a; return enter > 0;
-        }
-    }
 
     public struct LayerMask
     {
@@ -109,20 +76,19 @@ namespace UnityEngine
         public static implicit operator LayerMask(int v) { return new LayerMask { m_Mask = v }; }
         static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null };
         static readonly Dictionary<string, int> s_Layers = new Dictionary<string, int>();
-        static readonly string[] s_ByIndex = new string[32];
+        static readonly bool[] s_Taken = new bool[32];
         // The project's own layer names come from its settings, which are not here: each new name takes the next free user layer.
         public static int NameToLayer(string name)
         {
             if (string.IsNullOrEmpty(name)) return -1;
             lock (s_Layers)
             {
-                if (s_Layers.Count == 0) for (int i = 0; i < s_Names.Length; i++) if (s_Names[i] != null) { s_Layers[s_Names[i]] = i; s_ByIndex[i] = s_Names[i]; }
+                if (s_Layers.Count == 0) for (int i = 0; i < s_Names.Length; i++) if (s_Names[i] != null) { s_Layers[s_Names[i]] = i; s_Taken[i] = true; }
                 int l; if (s_Layers.TryGetValue(name, out l)) return l;
-                for (l = 8; l < 32; l++) if (s_ByIndex[l] == null) { s_ByIndex[l] = name; s_Layers[name] = l; return l; }
+                for (l = 8; l < 32; l++) if (!s_Taken[l]) { s_Taken[l] = true; s_Layers[name] = l; return l; }
                 return -1;
             }
         }
-        public static string LayerToName(int layer) { NameToLayer("Default"); return layer >= 0 && layer < 32 ? s_ByIndex[layer] ?? "" : ""; }
         public static int GetMask(params string[] names) { int m = 0; foreach (var n in names) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
     }
 }
