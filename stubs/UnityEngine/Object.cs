@@ -99,6 +99,7 @@ namespace UnityEngine
                 if (c is Transform) continue;
                 var nc = (Component)CreateInstance(c.GetType(), x => ((Component)x).m_GameObject = go);
                 go.m_Components.Add(nc); map[c] = nc;
+                if (nc is MonoBehaviour mb && !go.m_IsPrefab) Player.Register(mb);
             }
             foreach (var ch in st.m_Children) CloneTree(ch.gameObject, map).transform.SetParentRaw(t);
             return go;

@@ -32,8 +32,11 @@ namespace UnityEngine
         }
         public static void LoadScene(string name) { SceneManager.DoLoad(name, LoadSceneMode.Single); }
 
+        internal static System.Threading.Thread s_MainThread;
         public static void Frame(float deltaTime)
         {
+            s_MainThread = System.Threading.Thread.CurrentThread;
+            Debug.DispatchPending();
             Time.BeginFrame(deltaTime);
             SceneManager.LoadPending();
             RunStarts();

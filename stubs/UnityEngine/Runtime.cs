@@ -65,9 +65,17 @@ namespace UnityEngine
             var text = message == null ? "Null" : message.ToString();
             if (stack == null && (type == LogType.Error || type == LogType.Assert)) stack = new StackTrace(2, true).ToString();
             lock (s_Lock) Console.Out.WriteLine(type == LogType.Log ? text : "[" + type + "] " + (type == LogType.Exception ? stack : text));
+            if (Player.s_MainThread != null && System.Threading.Thread.CurrentThread != Player.s_MainThread) { s_Pending.Enqueue(Tuple.Create(text, stack ?? "", type)); return; }
+            Dispatch(text, stack ?? "", type);
+        }
+        // Handlers run on the thread that runs the frames; messages from other threads wait for the next frame.
+        static readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>> s_Pending = new System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>>();
+        internal static void DispatchPending() { Tuple<string, string, LogType> m; while (s_Pending.TryDequeue(out m)) Dispatch(m.Item1, m.Item2, m.Item3); }
+        static void Dispatch(string text, string stack, LogType type)
+        {
             if (s_InCallback) return;
             s_InCallback = true;
-            try { Application.Dispatch(text, stack ?? "", type); }
+            try { Application.Dispatch(text, stack, type); }
             catch (Exception e) { lock (s_Lock) Console.Out.WriteLine("[Exception] in log callback: " + e); }
             finally { s_InCallback = false; }
         }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (Transform, RectTransform): hierarchy (parent, children, Find with paths, siblings) and world/local placement.
+// Stand-in for the Unity engine (Transform, RectTransform): hierarchy (parent, children, Find with paths) and world/local placement.
 using System;
 using System.Collections;
 using System.Collections.Generic;
