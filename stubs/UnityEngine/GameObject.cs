@@ -122,9 +122,11 @@ namespace UnityEngine
             if (!any && options == SendMessageOptions.RequireReceiver) NoReceiver(methodName);
         }
         void NoReceiver(string m) { Debug.LogError("SendMessage " + m + " has no receiver!"); }
+        // Inactive objects get no messages; disabled scripts do.
         internal bool Deliver(string methodName, object value)
         {
             bool any = false;
+            if (!activeInHierarchy) return false;
             foreach (var c in m_Components.ToArray())
             {
                 if (!(c is MonoBehaviour mb) || c.m_Destroyed) continue;

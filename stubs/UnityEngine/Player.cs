@@ -71,7 +71,7 @@ namespace UnityEngine
             foreach (var go in GameObject.s_Live.ToArray()) if (go.m_Transform.m_Parent == null) go.DestroyNow();
             GameObject.s_Live.Clear(); s_Behaviours.Clear(); s_StartQueue.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_Destroys.Clear();
             s_Prefabs.Clear(); s_PrefabCache.Clear(); s_Scenes.Clear(); s_FixedAccum = 0; s_QuitSent = false; QuitRequested = false;
-            SceneManager.Reset(); Time.Reset(); PlayerPrefs.Unload(); Application.Reset(); Screen.Reset(); Random.Reset(); Animation.Reset();
+            s_MainThread = null; Debug.ClearPending(); SceneManager.Reset(); Time.Reset(); PlayerPrefs.Unload(); Application.Reset(); Screen.Reset(); Random.Reset(); Animation.Reset();
         }
 
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }

@@ -70,6 +70,7 @@ namespace UnityEngine
         }
         // Handlers run on the thread that runs the frames; messages from other threads wait for the next frame.
         static readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>> s_Pending = new System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>>();
+        internal static void ClearPending() { Tuple<string, string, LogType> m; while (s_Pending.TryDequeue(out m)) { } }
         internal static void DispatchPending() { Tuple<string, string, LogType> m; while (s_Pending.TryDequeue(out m)) Dispatch(m.Item1, m.Item2, m.Item3); }
         static void Dispatch(string text, string stack, LogType type)
         {
