@@ -16,7 +16,6 @@ namespace UnityEngine
         public bool isDone { get { return m_Done == null || m_Done(); } }
         public float progress { get { return isDone ? 1f : 0f; } }
         public int priority { get; set; }
-        public bool allowSceneActivation { get; set; } = true;
     }
 
     public sealed class Coroutine : YieldInstruction

@@ -90,7 +90,7 @@ namespace UnityEngine
         static GameObject CloneTree(GameObject src, Dictionary<Object, Object> map)
         {
             var go = new GameObject(src.name, true);
-            go.m_ActiveSelf = src.m_ActiveSelf; go.tag = src.tag; go.m_Layer = src.m_Layer; go.isStatic = src.isStatic;
+            go.m_ActiveSelf = src.m_ActiveSelf; go.tag = src.tag; go.m_Layer = src.m_Layer;
             map[src] = go; map[src.transform] = go.transform;
             var st = src.transform; var t = go.transform;
             t.m_LocalPosition = st.m_LocalPosition; t.m_LocalRotation = st.m_LocalRotation; t.m_LocalScale = st.m_LocalScale;

@@ -67,8 +67,6 @@ namespace UnityEngine
         internal static AssetBundle Named(string name) { return new AssetBundle { name = name ?? "" }; }
         static string NameOf(string path) { return Path.GetFileNameWithoutExtension((path ?? "").Replace('\\', '/').Split('?')[0]); }
         public static AssetBundle LoadFromFile(string path) { var n = NameOf(path); return File.Exists(path) || Player.HasPrefab(n) ? Named(n) : null; }
-        public static AssetBundle LoadFromMemory(byte[] binary) { return binary == null ? null : Named(""); }
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path) { return new AssetBundleCreateRequest { assetBundle = LoadFromFile(path) }; }
         internal static Object Convert(GameObject go, Type type)
         {
             if (go == null) return null;
@@ -79,10 +77,6 @@ namespace UnityEngine
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
         public Object LoadAsset(string name, Type type) { return Convert(Player.Prefab(name), type) ?? Convert(Player.Prefab(this.name), type); }
-        public AssetBundleRequest LoadAssetAsync(string name, Type type) { return new AssetBundleRequest { asset = LoadAsset(name, type) }; }
-        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object { return LoadAssetAsync(name, typeof(T)); }
         public void Unload(bool unloadAllLoadedObjects) { m_Destroyed = true; }
     }
-    public class AssetBundleRequest : AsyncOperation { public Object asset { get; internal set; } }
-    public class AssetBundleCreateRequest : AsyncOperation { public AssetBundle assetBundle { get; internal set; } }
 }
