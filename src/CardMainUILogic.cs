@@ -1,4 +1,5 @@
 using UnityEngine;
+using GCGame.UI;
 
 /// <summary>
 /// Root of the card screens; holds the containers and the top bar, and is reached by tabs through

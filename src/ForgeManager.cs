@@ -1,4 +1,5 @@
 using UnityEngine;
+using GCGame.UI;
 
 /// <summary>
 /// Forge screen holder; sets the "ditu" background on this layer at start.

@@ -3,7 +3,6 @@ using System.Collections;
 using GCGame.Table;
 using GCGame;
 using System;
-using PornDetect;
 using LuaInterface;
 using UnityEngine.UI;
 

@@ -1,5 +1,6 @@
 using UnityEngine;
 using GCGame.Table;
+using GCGame.UI;
 
 /// <summary>
 /// Full party window: member list, paged join requests, leave, dismiss, summon and the invite

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using GCGame.Table;
 using GCGame.Table;
+using GCGame.UI;
 
 /// <summary>
 /// Mailbox screen logic. Awake publishes the most recently woken instance through the static field,

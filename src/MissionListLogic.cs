@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Games.Mission;
 using GCGame;
 using GCGame.Table;
+using GCGame.UI;
 
 public class MissionListLogic : MonoBehaviour
 {

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using GCGame.UI;
 
 //坐骑
 public class MountMenuLogic : MonoBehaviour,INewBieGuide

@@ -7,7 +7,7 @@ using GCGame.Table;
 /// Resolves what happens when the player talks to an NPC: range check, then a completed quest or
 /// story scene, then an option dialog, then the default line.
 /// </summary>
-public class NPCDialogManager
+public class NPCDialogManager : Singleton<NPCDialogManager>
 {
     private ClientCha m_careCha;
     private ClientCha_NPC m_careNPC;

@@ -10,9 +10,10 @@ public class Navigation : MonoBehaviour
     const int TERRAIN_TILE_SIZE = 4;
     /// <summary>
     /// Native callbacks must be static methods marked MonoPInvokeCallback for AOT platforms.
-    /// Handlers are passed as delegates created for the call and not kept in fields.
+    /// The ready handler's delegate is kept in a static field, as the native side holds its pointer.
     /// </summary>
     public delegate void CallBack(uint ent);
+    static readonly CallBack s_OnPathReady = OnPathReady;
 
     [DllImport("pathfinder", EntryPoint = "InitTerrain")]
 	public static extern void InitTerrain(int width, int death, byte[] obstructs, bool bLocalCopyScn, bool bLowFindPath);
@@ -81,7 +82,7 @@ public class Navigation : MonoBehaviour
 	{
         // The ready callback is registered before the terrain is sent, so no early path result is
         // missed.
-        SetPathReadyCallback(OnPathReady);
+        SetPathReadyCallback(s_OnPathReady);
 		SetTerrainObstruction();
     }
 

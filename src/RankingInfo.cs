@@ -198,22 +198,22 @@ public struct ColumnValues
                     // value 13 gives score 3 and rank 1, which uses dictionary entry 10244.
                     int gradeScore = ((int)data.value >> 2);
                     int rank = ((int)data.value) & 0x3;
-                    object[] args = LuaFramework.LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "YunXiaoWarManager", null, "GetGradeName", gradeScore, rank);
+                    object[] args = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "YunXiaoWarManager", null, "GetGradeName", gradeScore, rank);
                     col_profession = GCGame.Table.StrDictionary.GetClientDictionaryString(10244 + rank - 1);
                     col_value = string.Format("{0}", (string)args[0]);
                 }
                 break;
             case RanklistType.JiuZhouDouSheng:
                 {
-                    object[] serverName = LuaFramework.LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetServerNameStr", data.occupation);
-                    object[] levelName = LuaFramework.LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetLevelStarStr", data.value);
+                    object[] serverName = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetServerNameStr", data.occupation);
+                    object[] levelName = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetLevelStarStr", data.value);
                     col_profession = string.Format("{0}", (string)serverName[0]);
                     col_value = string.Format("{0}", (string)levelName[0]);
                 }
                 break;
             case RanklistType.CrossServerTeam:
                 {
-                    object[] serverName = LuaFramework.LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetServerNameStr", data.occupation);
+                    object[] serverName = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "JiuZhouAthletics", null, "GetServerNameStr", data.occupation);
 
                     col_profession = string.Format("{0}", (string)serverName[0]);
                     col_value = string.Format("{0}", data.value);

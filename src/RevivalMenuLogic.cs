@@ -1,4 +1,5 @@
 using UnityEngine;
+using GCGame.UI;
 
 /// <summary>
 /// Rebirth panel, which also exposes its revival button to the newbie guide.

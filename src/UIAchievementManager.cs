@@ -1,6 +1,7 @@
 using UnityEngine;
 using GCGame;
 using GCGame.Table;
+using GCGame.UI;
 
 /// <summary>
 /// Root of the achievement window that holds the achievement and title tabs and the top bar.

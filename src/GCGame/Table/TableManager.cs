@@ -171,6 +171,7 @@ public class TableManager
     public static Tab_ItemIcon GetItemIconByID(int id, int index = 0) { return Row<Tab_ItemIcon>(id, index); }
     public static Dictionary<int, List<Tab_ItemRefine>> GetItemRefine() { return Table<Tab_ItemRefine>.All; }
     public static Tab_ItemRefine GetItemRefineByID(int id, int index = 0) { return Row<Tab_ItemRefine>(id, index); }
+    public static Tab_ItemReinfoce GetItemReinfoceByID(int id, int index = 0) { return Row<Tab_ItemReinfoce>(id, index); }
     public static Dictionary<int, List<Tab_ItemRoleJueXing>> GetItemRoleJueXing() { return Table<Tab_ItemRoleJueXing>.All; }
     public static Tab_ItemRoleJueXing GetItemRoleJueXingByID(int id, int index = 0) { return Row<Tab_ItemRoleJueXing>(id, index); }
     public static Tab_ItemRoleSuite GetItemRoleSuiteByID(int id, int index = 0) { return Row<Tab_ItemRoleSuite>(id, index); }

@@ -104,8 +104,10 @@ public class Tab_ItemBase
     public bool CanNotBatchUse, IsCanStore;
     public int CdType, DropModelID, GemLv, HasParpare, Id, IsFastUse, Quality, RefineLimit, ReinforceLimit, RoleLimit,
             RoleSuite, SellCurrencyType, SellValue, StackNum, Type;
-    public string Name;
+    public string Name, TipsDesc;
+    public int[] RefineInitial, RandomAtb, RandomMin, RandomMax;
     int[] Basis, Initial;
+    public int getBasisCount() { return Basis.Length; }
     public int GetBasisbyIndex(int i) { return Basis[i]; }
     public int GetInitialbyIndex(int i) { return Initial[i]; }
 }
@@ -124,7 +126,7 @@ public class Tab_ItemEvent
 }
 public class Tab_ItemIcon { public string IconAtlasName, IconName; }
 public class Tab_ItemRefine { public int Materials1; }
-public class Tab_ItemReinfoce { }
+public class Tab_ItemReinfoce { public int[] AddValue; }
 public class Tab_ItemRoleJueXing { public int EquipId, ResultEquip, TotalNum; }
 public class Tab_ItemRoleSuite { public string ItemList, PosList; public int SuiteEffect, TipsDesc; }
 public class Tab_ItemRoleSuiteEffect { public int EffectDesc; }

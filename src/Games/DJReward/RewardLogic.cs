@@ -3,6 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using GCGame.Table;
 using Assets.DJMain.DJScript;
+using GCGame.UI;
 
 
 namespace Games.DJReward

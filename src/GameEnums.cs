@@ -1,0 +1,60 @@
+// Small game-wide enums that several areas share.
+
+// Scene ids compared with GameManager.RunningScene.
+public enum SCENE_TYPE
+{
+    ST_LOGIN_MENU = GlobalDefine.SCENE_DEFINE.SCENE_LOGIN,
+    ST_CHALLENGEBOSS_HELL = 300,
+}
+
+// A player's own PK mode as the server sends it (GC_OBJPKMODE).
+public enum ObjPKMode
+{
+    PK_NORMAL_MODE = GlobalDefine.g_iPKMode_Peace,
+    PK_MASS_MODE = GlobalDefine.g_iPKMode_Group,
+    PK_SIN_MODE = GlobalDefine.g_iPKMode_Tong,
+    PK_FORCE_MODE = GlobalDefine.g_iPKMode_AllEnemy,
+}
+
+public enum ITEM_EQUIP_POS
+{
+    gemSpiritInfoMax = 4,                                   // properties per gem spirit
+    gemSpiritMax = 8,                                       // gem spirit slots
+    PackEquipMax = GlobalDefine.EquipVisual.EQUIPVISUAL_MAX,
+}
+
+// Bag positions of the eight gem spirit slots.
+public enum ITEM_BAG_POS
+{
+    gemSpirit1 = 200,
+    gemSpirit8 = 207,
+}
+
+public enum ItemLoadState
+{
+    LOADSTATE_INVALID = 0,
+    LOADSTATE_READY_TO_LOAD,
+    LOADSTATE_LOADING,
+    LOADSTATE_LOAD_FINISH,
+}
+
+// Why a buff ends.
+public enum BuffRemoveType
+{
+    NormalRemove = 0,
+    TimeUp,
+    ExcludeRemove,
+    Die,
+    JustClientRemove,
+}
+
+public enum ITEM_ATT
+{
+    ITEM_ATT_MONEY = GlobalDefine.CharBigAtb.ChgBigAtb_Money,
+}
+
+// Item count filter by bind state; ALL counts bound and unbound items.
+public enum EBindType
+{
+    ALL = 255,
+}
