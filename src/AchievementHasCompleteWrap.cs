@@ -1,5 +1,6 @@
 using System;
 using LuaInterface;
+using LuaFramework;
 
 public class AchievementHasCompleteWrap
 {

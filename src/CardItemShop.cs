@@ -92,7 +92,7 @@ public class CardItemShop : MonoBehaviour {
         }
 
         //卡牌类型
-        if (ci.cardManager.card.shopItems[_itemIndex].goodType == CG_Card_Operation.CardShopGoodType.CardShopGood_Card)
+        if (ci.cardManager.card.shopItems[_itemIndex].goodType == CardManager.GoodsType.GOODSTYPE_CARD)
         {
             Tab_CardMain cardTab = CardManager.GetCardMainTab(ci.cardManager.card.shopItems[_itemIndex].goodID);
             if (cardTab == null)
@@ -167,7 +167,7 @@ public class CardItemShop : MonoBehaviour {
         }
 
         //策划没有单独设计道具，这里不处理道具
-        if (ci.cardManager.card.shopItems[itemIndex].goodType == CG_Card_Operation.CardShopGoodType.CardShopGood_Card)
+        if (ci.cardManager.card.shopItems[itemIndex].goodType == CardManager.GoodsType.GOODSTYPE_CARD)
         {
             if (goodsID <= 0 || goodsID > 100)
             {
@@ -228,7 +228,7 @@ public class CardItemShop : MonoBehaviour {
             return;
         }
 
-        if (ci.cardManager.card.shopItems[itemIndex].goodType == CG_Card_Operation.CardShopGoodType.CardShopGood_Card)
+        if (ci.cardManager.card.shopItems[itemIndex].goodType == CardManager.GoodsType.GOODSTYPE_CARD)
         {
             if (goodsID <= 0 || goodsID > 100)
             {

@@ -10,7 +10,7 @@ using AIToolkit;
 using EvveMex;
 using HotfixCore;
 
-public class ClientCha :  ModelObjPELRERA
+public partial class ClientCha :  ModelObjPELRERA
 {
     public enum ModelCommandType
     {

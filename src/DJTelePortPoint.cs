@@ -111,7 +111,7 @@ public class DJTelePortPoint : MonoBehaviour
         //显示控件，正常打开控件
         if (HeadInfoLogic != null)
         {
-            HeadInfoLogic.SetNameBoardAndBloodState(true);
+            HeadInfoLogic.SetNameBoardAndBloodState(true, false);
         }
     }
 
@@ -120,7 +120,7 @@ public class DJTelePortPoint : MonoBehaviour
         //显示控件，关闭控件
         if (HeadInfoLogic != null)
         {
-            HeadInfoLogic.SetNameBoardAndBloodState(false);
+            HeadInfoLogic.SetNameBoardAndBloodState(false, false);
         }
     }
 

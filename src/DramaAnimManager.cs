@@ -588,7 +588,7 @@ public class DramaAnimManager : MonoBehaviour
             if (pTable.ScnType == (int)SceneType.SCENE_TYPE_RAND_FUBEN && oldClientNetType != GlobalDefine.ClientNetConnectType.OffLine)
             {
                 // 发送切换合法场景包
-                ClientNetMng.GetInstance().clientCI.SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 2);
+                ClientNetMng.GetInstance().clientCI.SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 2, 0);
             }
             //完成第一次加点剧情动画后显示加点界面
             else if (pTable.Id == 14)

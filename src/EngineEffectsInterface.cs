@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using AreaTOD;
 using VegetationCollision;
 
-public class EngineEffectsInterface
+public partial class EngineEffectsInterface
 {
     public const string defaultConfig = "DefaultConfig";
     public const string lowMemConfig = "LowMemConfig";
@@ -217,7 +217,7 @@ public class EngineEffectsInterface
     private static void InitGL2DeviceConfig(ConfigParaser paraser)
     {
         Dictionary<string, string> configDict = null;
-        configDict = paraser.GetConfigList(playerPref);
+        configDict = paraser.GetConfigList(playerPref, false);
         if (configDict == null || configDict.Count == 0)
         {
             return;

@@ -187,7 +187,7 @@ public class ItemTipsCmpManager : MonoBehaviour
         if (ci == null)
             return false;
 
-        Tab_ItemBase itemBase = TableManager.GetItemBaseByID(itemData.ModelID, 0);
+        Tab_ItemBase itemBase = TableManager.GetItemBaseByID((int)itemData.ModelID, 0);
         if (itemBase == null)
             return false;
 

@@ -84,6 +84,13 @@ public class ItemTipsManager : MonoBehaviour, INewBieGuide
         ChangeFuShi,
     }
 
+    // Bits of the tip style (see InitTipsContent); ItemIcon shows an item with its gems and no buttons.
+    public enum ItemTipsStyle
+    {
+        ItemIcon = 2,
+        Flag_Show_ArrowButton = 8,
+    }
+
     public enum DrinkType : int
     {
         DrinkHP = 5,

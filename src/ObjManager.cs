@@ -852,7 +852,7 @@ public class ObjManager : Singleton<ObjManager>
         
         if (LuaManager.GetInstance() != null)
         {
-            LuaManager.GetInstance().CallLuaFunctionScript("OnMainPlayerCreated");
+            LuaManager.GetInstance().CallFunction("OnMainPlayerCreated");
             LuaManager.GetInstance().CallLuaFunctionScript("OnUIEvent", "PlayerFrameLogic", null, "UpdateData");  
         }
 

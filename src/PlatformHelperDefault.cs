@@ -25,17 +25,17 @@ public class PlatformHelperDefault : PlatformHelperInterface {
 
 	public override string getResDonwloadUrl()
 	{
-        return "http://res.game.example/pc";
+        return WellaTra.GameConfig.HOST + "/pc";
     }
 	
     public override string getServerListUrl()
     {
-        return "http://res.game.example/ceshi";
+        return WellaTra.GameConfig.HOST + "/ceshi/";
     }
 
     public override string getSecondResDownloadUrl()
     {
-		return "http://res2.game.example/pc";
+		return WellaTra.GameConfig.HOST + "/pc";
     }
 
     public override bool isEnableUpdate()
@@ -45,7 +45,7 @@ public class PlatformHelperDefault : PlatformHelperInterface {
 	
 	public override string getUpdateAppUrl()
 	{
-		return "http://res.game.example/pc";
+		return WellaTra.GameConfig.HOST + "/pc";
 	}
 
 	public override int getBatteryLevel()

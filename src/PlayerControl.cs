@@ -199,11 +199,11 @@ public partial class PlayerControl : MonoBehaviour
             {
                 // Players use the CityCha layer; other targets use their own layer so the same
                 // cameras render the marker.
-                targetEffect.transform.SetMeAndChildLayer(LayerMask.NameToLayer("CityCha"));
+                GlobalFunction.SetMeAndChildLayer(targetEffect.transform, LayerMask.NameToLayer("CityCha"));
             }
             else
             {
-                targetEffect.transform.SetMeAndChildLayer(targetCha.cachedGameObject.layer);
+                GlobalFunction.SetMeAndChildLayer(targetEffect.transform, targetCha.cachedGameObject.layer);
             }
 
             float scale = targetCha.GetRadiusWithScale();

@@ -47,7 +47,7 @@ public class PopLayer : UILayer
 
         if (null != BackGroundLogic.Instance)
         {
-            BackGroundLogic.Instance.SetBackground(UIPathData.UIType.TYPE_POP, "ditu", nUIID);
+            BackGroundLogic.Instance.SetBackground((int)UIPathData.UIType.TYPE_POP, "ditu", nUIID);
         }
 
         return result;
@@ -98,7 +98,7 @@ public class PopLayer : UILayer
                     if (null != BackGroundLogic.Instance &&
                         BackGroundLogic.Instance.background.activeInHierarchy)
                     {
-                        BackGroundLogic.Instance.SetBackground(UIPathData.UIType.TYPE_BASE, "ditu");
+                        BackGroundLogic.Instance.SetBackground((int)UIPathData.UIType.TYPE_BASE, "ditu");
                     }
 
 					if (UIManager.moduleStack != null)
@@ -166,7 +166,7 @@ public class PopLayer : UILayer
 
             if (null != BackGroundLogic.Instance)
             {
-                BackGroundLogic.Instance.SetBackground(UIPathData.UIType.TYPE_BASE, "ditu");
+                BackGroundLogic.Instance.SetBackground((int)UIPathData.UIType.TYPE_BASE, "ditu");
             }
         }
     }

@@ -1,7 +1,7 @@
 using System;
 using LuaInterface;
-using com.cyou.porndetect.Http;
-using com.cyou.porndetect;
+using com.ixrinia.porndetect.Http;
+using com.ixrinia.porndetect;
 
 /// <summary>
 /// Lua binding for the image moderation helper; it registers the type with its library base class
@@ -11,7 +11,7 @@ public class PornDetectWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(PornDetect), typeof(com.cyou.porndetect.PornDetect), null);
+		L.BeginClass(typeof(PornDetect), typeof(com.ixrinia.porndetect.PornDetect), null);
 		L.RegFunction("SetDetect", SetDetect);
 		L.RegFunction("HttpCallbackaaaa", HttpCallbackaaaa);
 		L.RegFunction("CallFuction", CallFuction);

@@ -8,7 +8,7 @@ using GCGame.Table;
 /// 技能触发对象
 /// </summary>
 [System.Serializable]
-public class SkillTrigger
+public partial class SkillTrigger
 {
     public int[] triggerCondition = new int[5];
 

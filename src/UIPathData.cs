@@ -7,9 +7,11 @@ using System.Collections.Generic;
 /// </summary>
 public class UIPathData
 {
+    /// <summary>Each layer's value is also its Unity layer: 14 is the base layer and 15 the pop layer
+    /// (BackGroundLogic's default and the pop background of ModuleStack).</summary>
     public enum UIType
     {
-        TYPE_ITEM, TYPE_UI, TYPE_NGUI, TYPE_TIPTOP, TYPE_BASE, TYPE_POP, TYPE_STORY, TYPE_TIP, TYPE_MENUPOP,
+        TYPE_ITEM = 10, TYPE_UI, TYPE_NGUI, TYPE_TIPTOP, TYPE_BASE, TYPE_POP, TYPE_STORY, TYPE_TIP, TYPE_MENUPOP,
         TYPE_MESSAGE, TYPE_DEATH, TYPE_BG, TYPE_HIDE, TYPE_FAKEMODEL, TYPE_DRAMAACTOR, TYPE_MAX,
     }
 

@@ -51,7 +51,7 @@ public class UITakeMedicine : TabPanel
         ClientCha playerCha = Singleton<ObjManager>.GetInstance().PlayerCha;
         if (playerCha != null && playerCha.GetClientCI() != null)
         {
-            flag = playerCha.GetClientCI().GetFlag((uint)eClientCIDestFlag.ECCI_AUTODRINK_HP);
+            flag = playerCha.GetClientCI().GetFlag((int)eClientCIDestFlag.ECCI_AUTODRINK_HP);
             return flag;
         }
         else
@@ -66,7 +66,7 @@ public class UITakeMedicine : TabPanel
         ClientCha playerCha = Singleton<ObjManager>.GetInstance().PlayerCha;
         if (playerCha != null && playerCha.GetClientCI() != null)
         {
-            flag = playerCha.GetClientCI().GetFlag((uint)eClientCIDestFlag.ECCI_AUTODRINK_MP);
+            flag = playerCha.GetClientCI().GetFlag((int)eClientCIDestFlag.ECCI_AUTODRINK_MP);
         }
         return flag;
     }

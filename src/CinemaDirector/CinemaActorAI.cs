@@ -54,7 +54,7 @@ namespace CinemaDirector {
             if (CanChangeState(ai))
 			{
 				// Any other aiType stays idle forever.
-				if(ai.aiType == CinemaAIType.pathfinding)
+				if(ai.aiType == CinemaAIType.autobattle)
 				{
 					ai.ChangeState(CinemaAIState.pathfinding,0);
 				}else if(ai.aiType == CinemaAIType.walkaround)

@@ -10,7 +10,7 @@ namespace LuaFramework
     {
         public void Refresh(object data)
         {
-            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", UILogicModule.NullName, this.TableInLua, "Refresh", new object[] { data });
+            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", NullName, this.TableInLua, "Refresh", new object[] { data });
         }
     }
 }

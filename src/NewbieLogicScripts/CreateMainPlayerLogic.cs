@@ -29,9 +29,9 @@ namespace NewbieLogicScripts
             Tab_NewbieRoleConfig newbieRoleConfig = GCGame.Table.TableManager.GetNewbieRoleConfigByID(initData.m_nProfession, 0);
             // newbieRoleConfig is not null-checked here, so a profession without a config row
             // throws a NullReferenceException at this point.
-            Singleton<ObjManager>.Instance.PlayerCha.GetPKMode = (PKMode)newbieRoleConfig.PKMode;
+            Singleton<ObjManager>.Instance.PlayerCha.GetPKMode = newbieRoleConfig.PKMode;
             Singleton<ObjManager>.Instance.PlayerCha.ragePoint = 0;
-            Singleton<ObjManager>.Instance.PlayerCha.GetGroup = (TeamOrGuild.SETeam)newbieRoleConfig.Group;
+            Singleton<ObjManager>.Instance.PlayerCha.GetGroup = newbieRoleConfig.Group;
 
             // Second bind: PlayerCha now exists, so this call links the player and the CI in both
             // directions.

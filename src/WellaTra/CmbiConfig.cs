@@ -10,9 +10,9 @@ namespace WellaTra
         /// </summary>
         internal static readonly string APP_PATH = Application.persistentDataPath;
         /// <summary>
-        /// Backslash separators are joined by hand, so paths are Windows-style.
+        /// Separators are joined by hand; "/" serves both Windows and Linux.
         /// </summary>
-        internal static readonly string LOG_PATH = APP_PATH + "\\cmbilog\\";
+        internal static readonly string LOG_PATH = APP_PATH + "/cmbilog/";
         internal const string ACTIVE_LOG_FILENAME = "active.log";
         internal const string ACTIVE_LOG_CODE = "1001";
         internal const string REGISTER_BUTTON_LOG_FILENAME = "registerbut.log";
@@ -37,7 +37,7 @@ namespace WellaTra
         /// </summary>
         internal const string GAME_EVENT_NEW_LOG_CODE = "";
         internal const string LOG_VERSION = "v2.1";
-        internal const string POST_FILE_URL = "http://logs.example:81/AppServer/UploadFileServlet";
+        internal static string POST_FILE_URL { get { return GameConfig.HOST + "/AppServer/UploadFileServlet"; } }
         /// <summary>
         /// One minute in milliseconds; UploadTask sets its own interval of 60000 and does not use
         /// this.

@@ -110,10 +110,10 @@ namespace WellaTra
                 try
                 {
                     JsonData obj = JsonMapper.ToObject(www.text);
-                    if (obj.Contains("status"))
+                    if (obj.ContainsKey("status"))
                     {
                         string qr_url = obj["data"].ToString();
-                        string code = obj.Contains("code") ? obj["code"].ToString() : String.Empty;
+                        string code = obj.ContainsKey("code") ? obj["code"].ToString() : String.Empty;
                         string sn = obj["sn"].ToString();
                         qr.Code = sn;
                         qr.Step = 0;
@@ -173,9 +173,9 @@ namespace WellaTra
                 try
                 {
                     JsonData obj = JsonMapper.ToObject(www.text);
-                    if (obj.Contains("status"))
+                    if (obj.ContainsKey("status"))
                     {
-                        string code = obj.Contains("code") ? obj["code"].ToString() : String.Empty;
+                        string code = obj.ContainsKey("code") ? obj["code"].ToString() : String.Empty;
                         string sn = obj["sn"].ToString();
                         int status = (int)obj["status"];
                         qr.Code = sn;
@@ -262,7 +262,7 @@ namespace WellaTra
                 try
                 {
                     JsonData obj = JsonMapper.ToObject(data);
-                    if (obj.Contains("ret"))
+                    if (obj.ContainsKey("ret"))
                     {
                         string ret = obj["ret"].ToString();
                         string code = obj["qrcode"].ToString();
@@ -319,7 +319,7 @@ namespace WellaTra
                 try
                 {
                     JsonData obj = JsonMapper.ToObject(www.text);
-                    if (obj.Contains("ret"))
+                    if (obj.ContainsKey("ret"))
                     {
                         string ret = obj["ret"].ToString();
                         string code = obj["code"].ToString();

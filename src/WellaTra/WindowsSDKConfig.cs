@@ -10,7 +10,7 @@ namespace WellaTra
         /// <summary>
         /// 正式网关
         /// </summary>
-        public const string GATEWAY = "http://gateway.example/gateway";
+        public static string GATEWAY { get { return GameConfig.HOST + "/gateway"; } }
 
         /// <summary>
         /// 拉取商品列表
@@ -28,7 +28,7 @@ namespace WellaTra
         public const string GET_HOST = "/ixrinia/serverlist/query.json";
 
         // 登录二维码
-        public const string QR_LOGIN_URL = "https://qr.example";
+        public static string QR_LOGIN_URL { get { return GameConfig.HOST; } }
 
         public const string QR_LOGIN_URL_DEBUG = "http://qr-debug.example";
 

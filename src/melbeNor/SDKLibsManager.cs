@@ -133,6 +133,8 @@ namespace melbeNor
 /// </summary>
 public static class SYVETRALibs
 {
+    public enum ShareCallbackType { IMG_FILE }
+
     private static GCGame.Table.Tab_WechatSDKInfo pWeChatInfo = null;
     static bool inited = false;
 

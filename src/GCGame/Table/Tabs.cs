@@ -242,7 +242,8 @@ public class Tab_NPCOptionDialogNew
 }
 public class Tab_NPCSpeech
 {
-    public int ExistTime, Id, RandNum, RoleAttrID, Text, TriggerType, VoiceID;
+    public int ExistTime, Id, RandNum, RoleAttrID, TriggerType, VoiceID;
+    public string Text;
     int[] TriggerParam;
     public int GetTriggerParambyIndex(int i) { return TriggerParam[i]; }
 }

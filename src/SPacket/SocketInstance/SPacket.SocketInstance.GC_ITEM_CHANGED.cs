@@ -30,7 +30,7 @@ namespace SPacket.SocketInstance
           clientCi.RemoveItem(itemIndex);
           if (itemById != null)
           {
-            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "ItemEventLogicManager", (object) null, "OnItemChanged", (object) itemById, (object) itemById.Pos, (object) gc_Item_Changed.NChangeDesc);
+            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "ItemEventLogicManager", null, "OnItemChanged", (object) itemById, (object) itemById.Pos, (object) gc_Item_Changed.NChangeDesc);
             if ((UnityEngine.Object) FastUseItemManager.Instance != (UnityEngine.Object) null)
               FastUseItemManager.Instance.RefreshUIOnItemChange();
           }
@@ -144,7 +144,7 @@ namespace SPacket.SocketInstance
               if ((UnityEngine.Object) GameManager.gameManager != (UnityEngine.Object) null && (UnityEngine.Object) UIManager.Instance().GetUIGameObject(UIInfo.ForgeMenu) != (UnityEngine.Object) null)
                 GameManager.gameManager.SoundManager.PlaySoundEffect(273, 1f);
             }
-            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "ItemEventLogicManager", (object) null, "OnItemChanged", (object) siu, (object) pos, (object) gc_Item_Changed.NChangeDesc);
+            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "ItemEventLogicManager", null, "OnItemChanged", (object) siu, (object) pos, (object) gc_Item_Changed.NChangeDesc);
           }
         }
       }

@@ -4,7 +4,6 @@ using UnityEngine;
 using GCGame.Table;
 using Games.DJReward;
 using GCGame;
-using TalkingDataGA;
 using Protocol;
 
 namespace SPacket.SocketInstance
