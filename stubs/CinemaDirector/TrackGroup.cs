@@ -8,7 +8,6 @@ namespace CinemaDirector
         public Cutscene Cutscene { get { return GetComponentInParent<Cutscene>(); } }
     }
 
-    [TrackGroup("Actor Track Group", TimelineTrackGenre.ActorTrack)]
     public class ActorTrackGroup : TrackGroup
     {
         [SerializeField]
