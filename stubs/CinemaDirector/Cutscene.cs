@@ -1,11 +1,11 @@
-// Stand-in for the Cinema Director asset (CinemaDirector.Cutscene): a timeline advanced by Update with Time.deltaTime; events fire at their firetime, actions run Trigger/UpdateTime/End in time order; Stop (skip) or the end calls stopCallBack.
+// Stand-in for the Cinema Director asset (CinemaDirector.Cutscene): a timeline advanced by Update with Time.deltaTime; events fire at their firetime, actions run Trigger/UpdateTime/End in time order; Stop (skip) or the end calls stopCallBack. The game's additions are in GameAdditions.cs.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
 namespace CinemaDirector
 {
-    public class Cutscene : MonoBehaviour
+    public partial class Cutscene : MonoBehaviour
     {
         public delegate void CustomAction();
         public delegate void CustomAction2(float value);
@@ -13,8 +13,6 @@ namespace CinemaDirector
         enum State { Inactive, Loading, Playing, Paused }
 
         public float Duration = 30f;
-        // The game's addition: the first camera shot may start where the camera already is.
-        public bool firstPointPosFromCurrentCamera = false;
 
         public CustomAction playCallBack;
         public CustomAction pauseCallBack;
@@ -24,7 +22,6 @@ namespace CinemaDirector
         State state = State.Inactive;
         float runningTime;
         List<TimelineItem> items;
-        CameraPathShot firstShot;
         float arriveTime;
         CustomAction arriveCallBack;
         bool arriveAnyway;
@@ -87,31 +84,13 @@ namespace CinemaDirector
             arriveAnyway = triggerAnyway;
         }
 
-        public void RegistFirstShot(CameraPathShot shot)
-        {
-            firstShot = shot;
-        }
-
-        // The closest actor of another AI group, measured between the spawned characters.
-        public InitActor GetNearestTarget(InitActor self)
-        {
-            if (self == null || self.ClientChar == null) return null;
-            InitActor best = null;
-            float bestDist = float.MaxValue;
-            foreach (InitActor other in GetComponentsInChildren<InitActor>())
-            {
-                if (other == self || other.AIGroup == self.AIGroup || other.ClientChar == null) continue;
-                float d = (other.ClientChar.transform.position - self.ClientChar.transform.position).sqrMagnitude;
-                if (d < bestDist) { bestDist = d; best = other; }
-            }
-            return best;
-        }
-
         void Update()
         {
             if (state == State.Loading)
             {
-                if (!ActorsLoaded()) return;
+                bool loaded = true;
+                LoadActors(ref loaded);
+                if (!loaded) return;
                 if (items == null) Optimize();
                 state = State.Playing;
                 runningTime = 0f;
@@ -130,16 +109,8 @@ namespace CinemaDirector
             }
         }
 
-        bool ActorsLoaded()
-        {
-            bool loaded = true;
-            foreach (InitActor actor in GetComponentsInChildren<InitActor>())
-            {
-                if (actor.actor == null) actor.InitActorObject();
-                if (!actor.IsActorLoaded()) loaded = false;
-            }
-            return loaded;
-        }
+        // The game's addition (GameAdditions.cs): the actors are spawned before the timeline starts.
+        partial void LoadActors(ref bool loaded);
 
         // Fires the events and starts and ends the actions due up to time, earliest first, then
         // updates the running actions with their local time.

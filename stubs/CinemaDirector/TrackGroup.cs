@@ -8,15 +8,11 @@ namespace CinemaDirector
         public Cutscene Cutscene { get { return GetComponentInParent<Cutscene>(); } }
     }
 
-    public class ActorTrackGroup : TrackGroup
+    public partial class ActorTrackGroup : TrackGroup
     {
         [SerializeField]
         Transform actor;
-        // The game's addition: the actor of this group is spawned by the InitActor beside it, and
-        // the animation event that last played on it is kept here.
-        public CharacterPlayAnimEvent CurrentAnim;
 
         public Transform Actor { get { return actor; } set { actor = value; } }
-        public InitActor initActor { get { return GetComponent<InitActor>(); } }
     }
 }
