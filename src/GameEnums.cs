@@ -18,16 +18,16 @@ public enum ObjPKMode
 
 public enum ITEM_EQUIP_POS
 {
-    gemSpiritInfoMax = 4,                                   // properties per gem spirit
+    gemSpiritInfoMax = 16,                                  // properties per gem spirit slot (4 gems x 4)
     gemSpiritMax = 8,                                       // gem spirit slots
     PackEquipMax = GlobalDefine.EquipVisual.EQUIPVISUAL_MAX,
 }
 
-// Bag positions of the eight gem spirit slots.
+// Item positions of the eight gem spirit slots: the equip slots 551..558.
 public enum ITEM_BAG_POS
 {
-    gemSpirit1 = 200,
-    gemSpirit8 = 207,
+    gemSpirit1 = GlobalDefine.ItemPos_EquipBegin,
+    gemSpirit8 = GlobalDefine.ItemPos_EquipEnd,
 }
 
 public enum ItemLoadState
@@ -57,4 +57,10 @@ public enum ITEM_ATT
 public enum EBindType
 {
     ALL = 255,
+}
+
+// The scene-id argument of an ExitFB request; leaving a copy scene sends 2, as FunctionRootLogic and DramaAnimManager do.
+public enum EStoryChangeType
+{
+    ST_Type_Null = 2,
 }

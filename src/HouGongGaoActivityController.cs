@@ -5,6 +5,7 @@ public enum HouGongGaoOpenState
 {
 	BTN_GONGGAO,
 	BTN_HUODONG, 
+	RealOpen,
 };
 public class HouGongGaoActivityWatcher : MonoBehaviour{
     /// <summary>

@@ -79,8 +79,8 @@ public class MonsterGenerator : MonoBehaviour
 
     public void OnMainPlayerReady()
     {
-        _hpSetting = player.GetClientCI().GetFlag((int)EFlag.FT_NOBLOOD);
-        _mpSetting = player.GetClientCI().GetFlag((int)EFlag.FT_NOMAIGC);
+        _hpSetting = player.GetClientCI().GetFlag((int)eClientCIDestFlag.ECCI_AUTODRINK_HP);
+        _mpSetting = player.GetClientCI().GetFlag((int)eClientCIDestFlag.ECCI_AUTODRINK_MP);
     }
 
     /// <summary>

@@ -278,7 +278,7 @@ public class PlayerFrameLogic : MonoBehaviour
         if (null != ClientNetMng.GetInstance() && null != ClientNetMng.GetInstance().clientCI)
         {
 
-            int lev = ClientNetMng.GetInstance().clientCI.GetAtb((int)Attr.ATTR_LEVEL);
+            int lev = ClientNetMng.GetInstance().clientCI.GetAtb((int)GlobalDefine.CharAtb.ChgAtb_Level);
             // Each 100 levels is one realm, and grade is the level within it. For example, level
             // 250 gives realm 2 and grade 50. Level 100 gives realm 0, and level 101 gives realm 1
             // and grade 1.
@@ -386,7 +386,7 @@ public class PlayerFrameLogic : MonoBehaviour
 
         if (null != player.GetClientCI())
         {
-            ChangeZhandouli(player.GetClientCI().GetFlags((int)Flags.FLAG_GS_SKILLDATA, 4));
+            ChangeZhandouli(player.GetClientCI().GetFlags((int)GlobalDefine.PelreraFlag.BattlePower, 4));
         }
 
         // The captain mark is only ever turned on here. Clearing it depends on a
@@ -418,7 +418,7 @@ public class PlayerFrameLogic : MonoBehaviour
 
    public void OnClickMenu( GameObject go )
    {
-      if (GameManager.gameManager.ClientNetType == GameClientNetType.Local)
+      if (GameManager.gameManager.ClientNetType == GlobalDefine.ClientNetConnectType.Client_Local)
          return;
       // IsFinished blocks a second toggle until TweenFinishHandler reports that the fold tween has
       // ended.

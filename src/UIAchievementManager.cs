@@ -41,7 +41,7 @@ public class UIAchievementManager : MonoBehaviour
         }
         this.m_TopBar.SetUIPathData(UIInfo.TongFlagEditor);
         string[] goName = new string[] { StrDictionary.GetClientDictionaryString(5554) };
-        this.m_TopBar.SetStatusValue(StatusComponentID.SC_CenterTitle, (object)goName);
+        this.m_TopBar.SetStatusValue(StatusComponentID.SC_CenterTitle, new object[] { goName });
         if (this.m_TopBar.CloseTrigger != null)
         {
             this.m_TopBar.CloseTrigger.onClick = CloseHandler;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol = CommonProtocol;
 
 /// <summary>
 /// Quantity chooser with step, maximum and confirm/cancel. Instance() returns the most recently

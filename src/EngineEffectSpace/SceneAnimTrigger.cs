@@ -245,7 +245,7 @@ namespace EngineEffectSpace
                     if (Time.timeSinceLevelLoad - m_fTriggeredTime > m_fIntervalTime)
                     {
                         m_CurrentState = LogicState.Over;
-                        if (playType == PlayType.Onetime)
+                        if (playType == PlayType.Once)
                         {
                             EngineEffectsInterface.UnRegisiterUpdateEffect(this);
                             EngineEffectsInterface.UnRegisiterEngineEffect(this);

@@ -65,7 +65,7 @@ public class GC_CHARATBCHANGEHandler : Ipacket
                         object [] showReviveUIReturn = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "FunctionRootLogic", null,"IsShowRevivalButton");
                         if (showReviveUIReturn != null && showReviveUIReturn.Length > 0)
                         {
-                            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "FunctionRootLogic", null, "ShowDynamicButtonForLua",(int)FunctionType.MENU_OPEN_REVIVE_UI,System.Convert.ToBoolean(showReviveUIReturn[0]));
+                            LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "FunctionRootLogic", null, "ShowDynamicButtonForLua",(int)FunctionRootLogic.DynamicButton.REVIVAL,System.Convert.ToBoolean(showReviveUIReturn[0]));
                         }
 
                         //人物级别达到30级，关闭免费改名按钮小红点

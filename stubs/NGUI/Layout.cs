@@ -133,6 +133,7 @@ public class UITable : UIWidgetContainer
     public Sorting sorting = Sorting.None;
     public bool hideInactive = true;
     public Vector2 padding = Vector2.zero;
+    public UIWidget.Pivot cellAlignment = UIWidget.Pivot.TopLeft;
     public OnReposition onReposition;
     public Comparison<Transform> onCustomSort;
 
@@ -190,12 +191,15 @@ public class UITable : UIWidgetContainer
             rowH[i / cols] = Mathf.Max(rowH[i / cols], b[i].size.y);
         }
         float sign = direction == Direction.Down ? -1f : 1f;
+        Vector2 po = NGUIMath.GetPivotOffset(cellAlignment);
         for (int i = 0; i < children.Count; ++i)
         {
             int c = i % cols, r = i / cols;
             float x = padding.x, y = padding.y;
             for (int k = 0; k < c; ++k) x += colW[k] + padding.x * 2f;
             for (int k = 0; k < r; ++k) y += rowH[k] + padding.y * 2f;
+            x += (colW[c] - b[i].size.x) * po.x;
+            y += (rowH[r] - b[i].size.y) * (direction == Direction.Down ? 1f - po.y : po.y);
             Transform t = children[i];
             Vector3 pos = t.localPosition;
             pos.x = x - b[i].min.x;

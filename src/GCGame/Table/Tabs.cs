@@ -28,7 +28,7 @@ public class Tab_BuffTable
     public int[] ExcludBuffIDs, ValueTableID;
     public float Time;
 }
-public class Tab_BuffValue { public int AppendValue, ValueType; public bool IsCent; public float Time, Value; }
+public class Tab_BuffValue { public int AppendValue, ValueType, Value; public bool IsCent; public float Time; }
 public class Tab_BuildingLevelUpB { public int NPC1Id; }
 public class Tab_CardAttr { public int AttrID, AttrValue, Cent; }
 public class Tab_CardLevel { public int[] ActiveAttrIDs, BaseAttrIDs; public int NeedPieces; }
