@@ -258,7 +258,7 @@ public class UIWrapContent : MonoBehaviour
         WrapContent();
     }
 
-    public void SortBasedOnScrollMovement()
+    public virtual void SortBasedOnScrollMovement()
     {
         if (!CacheScrollView()) return;
         CollectChildren();
@@ -274,7 +274,7 @@ public class UIWrapContent : MonoBehaviour
         ResetChildPositions();
     }
 
-    void CollectChildren()
+    protected void CollectChildren()
     {
         mChildren.Clear();
         for (int i = 0; i < mTrans.childCount; ++i)
@@ -295,7 +295,7 @@ public class UIWrapContent : MonoBehaviour
         return true;
     }
 
-    void ResetChildPositions()
+    protected virtual void ResetChildPositions()
     {
         for (int i = 0; i < mChildren.Count; ++i)
         {
@@ -306,7 +306,7 @@ public class UIWrapContent : MonoBehaviour
     }
 
     /// <summary>Moves the children that left the clip area to the other end (within minIndex..maxIndex) and initialises them for their new index.</summary>
-    public void WrapContent()
+    public virtual void WrapContent()
     {
         if (mPanel == null || mTrans == null || mChildren.Count == 0) return;
         float extents = itemSize * mChildren.Count * 0.5f;
