@@ -497,7 +497,7 @@ public class FunctionRootLogic : MonoBehaviour, INewBieGuide
     public void OnRevivalButton()
     {
         // The guide click is reported before the menu opens.
-        NewBieGuideManager.Instance.ClickEvent_Trigger( NewBieGuideManager.MainUIUpButtons, (int)NewBieGuideManager.MainUIButtonIndex.Revival );
+        NewBieGuideManager.Instance.ClickEvent_Trigger( NewBieGuideManager.MainUIUpButtons, (int)FunctionRootLogic.playerGuideButtonId.Revival );
         UIManager.ShowUI(UIInfo.RevivalMenu);
     }
 

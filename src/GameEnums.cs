@@ -64,3 +64,12 @@ public enum EStoryChangeType
 {
     ST_Type_Null = 2,
 }
+
+// Buff ids of the escort states that MountMng.CheckEscortIcon looks for. The ids are nowhere in the code or the
+// shipped tables, so they are numbered plainly.
+public enum SpcaliBuffEffectTriggeCondition
+{
+    Escort_Lv2 = 1,
+    Escort_Lv3,
+    Robber,
+}

@@ -88,7 +88,7 @@ namespace CinemaDirector
             string name = GCGame.Table.StrDictionary.GetClientDictionaryString(NameStringID);
 
             LuaManager.GetInstance().CallFunction("CutSceneNameLogic.SetName", name);
-            LuaManager.GetInstance().CallFunction<Vector3>("CutSceneNameLogic.SetPos", posName, posBg);
+            LuaManager.GetInstance().CallFunction("CutSceneNameLogic.SetPos", posName, posBg);
 
             var uiGameObject = UIManager.Instance().GetUIGameObject(uiPathData);
             if (uiGameObject == null)

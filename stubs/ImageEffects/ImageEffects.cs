@@ -29,7 +29,7 @@ public class ScreenBlurEffect : MonoBehaviour
 
 public class RadialBlurEffect : MonoBehaviour
 {
-    public float blurFactor;
+    public Vector2 blurFactor;
 }
 
 public class DepthOfFiled : MonoBehaviour
