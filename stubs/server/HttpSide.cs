@@ -21,7 +21,7 @@ static class HttpSide
         var l = new HttpListener();
         l.Prefixes.Add(Host + "/");
         l.Start();
-        new Thread(() => { for (;;) { HttpListenerContext c = l.GetContext(); ThreadPool.QueueUserWorkItem(_ => Serve(c)); } }) { IsBackground = true }.Start();
+        new Thread(() => { for (;;) { HttpListenerContext c = l.GetContext(); ThreadPool.QueueUserWorkItem(_ => { try { Serve(c); } catch (Exception e) { Program.Log("HTTP error: " + e.Message); } }); } }) { IsBackground = true }.Start();
     }
 
     static void Serve(HttpListenerContext c)

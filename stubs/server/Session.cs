@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using Google.ProtocolBuffers;
+using Games.GlobeDefine;
 using HotfixCore;
 
 class Session
@@ -17,8 +18,6 @@ class Session
     const ushort CHARCMD_CREATE = 0, CHARCMD_GETALL = 1, CHARCMD_SELECT = 2, CHARCMD_DELETE = 3;
     const int RST_FAILINVALIDPARAM = -10, RST_FAILEXITST = -11, RST_FAILNOTEXITST = -12, RST_FAILPLACETAKEN = -13, RST_FAILBADSLOT = -23;
     const byte PACKET_BYTE = 11, BYTE_INIT_SCN_OK = 23;
-    // Games.GlobeDefine.enumErrorCode
-    const int ERRCODE_BAD_VERSION = -2, ERR_LOGON_BAD_RESULT = -102, ERRCODE_LOGIN_ACCOUNT_ERROR = -103, QUEUED = 3;
     const int MaxSlots = 3, MaxNameBytes = 31;
 
     readonly TcpClient client;
@@ -133,14 +132,14 @@ class Session
         int code, pos = 0;
         lock (World.Lock)
         {
-            if (ver / 1000 < Program.AppVersionExceptPatch) code = ERRCODE_BAD_VERSION;
-            else if (mode != 0 && (mode == 1 || token != "")) code = (uid = TokenUid(token)) != null ? 0 : ERR_LOGON_BAD_RESULT;
-            else if (user == "") code = ERRCODE_LOGIN_ACCOUNT_ERROR;
+            if (ver / 1000 < Program.AppVersionExceptPatch) code = (int)enumErrorCode.ERRCODE_BAD_VERSION;
+            else if (mode != 0 && (mode == 1 || token != "")) code = (uid = TokenUid(token)) != null ? 0 : (int)enumErrorCode.ERR_LOGON_BAD_RESULT;
+            else if (user == "") code = (int)enumErrorCode.ERRCODE_LOGIN_ACCOUNT_ERROR;
             else
             {
                 Account known;
                 bool ok = pwd != "" && (!World.Accounts.TryGetValue(user, out known) || known.Password == pwd);
-                code = ok ? 0 : ERR_LOGON_BAD_RESULT;
+                code = ok ? 0 : (int)enumErrorCode.ERR_LOGON_BAD_RESULT;
                 if (ok) { uid = user; World.GetAccount(uid).Password = pwd; }
             }
             if (code == 0)
@@ -148,7 +147,7 @@ class Session
                 Account a = World.GetAccount(uid);
                 int online = 0;
                 foreach (Account o in World.Accounts.Values) if (o.Online != null && o != a) online++;
-                if (!resume && online >= Program.MaxPlayers) { code = QUEUED; pos = online - Program.MaxPlayers + 1; }
+                if (!resume && online >= Program.MaxPlayers) { code = (int)enumErrorCode.ERRCODE_NONEED_REPLY; pos = online - Program.MaxPlayers + 1; }
                 else
                 {
                     if (a.Online != null && a.Online != this) a.Online.Drop();
