@@ -165,7 +165,7 @@ public class ServerTopWindow : MonoBehaviour
         {
             if (serverListData[index].serverName == m_ServerPopList.value)
             {
-                CurServerIp = serverListData[index].ip;
+                CurServerIp = new System.Uri(WellaTra.GameConfig.HOST).Host; // the dev list names a server; the URL setting decides the machine
                 PlayerPreferenceData.LastServerIP = CurServerIp;
                 labelCurServer.text = m_ServerPopList.value;
                 LoginServerName = m_ServerPopList.value;
