@@ -28,3 +28,7 @@ function GetMinJoyStickRotation() return 30 end
 function GetStuckResetDistance() return 6 end
 function GetLongPathPreSendLong() return 5 end
 function IsEnableLocalDirSmooth() return true end
+
+-- The game's Lua ClientCI module (not in the tree) is where the C# reports the main character
+-- (ClientCI.CreateMainClientCI, InitWhenCreate, OnMainChaReady…); as in the game, it hides the C# class of that name.
+ClientCI = {}

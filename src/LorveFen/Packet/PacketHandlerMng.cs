@@ -12,13 +12,19 @@ namespace LorveFen.Packet
             return m_Instance;
         }
 
+        private readonly System.Collections.Generic.Dictionary<uint, IPacketHandler> m_Handlers = new System.Collections.Generic.Dictionary<uint, IPacketHandler>
+        {
+            { (uint)PNLCMD.PNLCMD_PLAYER_CHARACTER_RPL, new PlayerCharacterRplHandler() },
+            { (uint)PNLCMD.PNLCMD_ENTERSCN, new EnterSceneHandler() },
+        };
+
         /// <summary>
-        /// This client has no IPacketHandler implementation, so no legacy type is handled here and such
-        /// packets are dropped (null).
+        /// The handler of a legacy command (character replies, enter scene); other legacy packets are dropped (null).
         /// </summary>
         public IPacketHandler GetPacketHandler(uint packetType)
         {
-            return null;
+            IPacketHandler handler;
+            return m_Handlers.TryGetValue(packetType, out handler) ? handler : null;
         }
     }
 
