@@ -1,6 +1,4 @@
 // The start: the player runs against the server stand-in (in this process) until the main player stands in the world.
-using System.Net;
-using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
@@ -10,16 +8,10 @@ public class StartTests
     [Fact]
     public void PlayerReachesTheWorldAsTheServerSentIt()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int http = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        var main = System.Reflection.Assembly.Load("Server").EntryPoint;
-        new Thread(() => main.Invoke(null, new object[] { new[] { "3100", "--http", http.ToString() } })) { IsBackground = true }.Start();
-        for (int i = 0; i < 50 && !Listening(http); i++) Thread.Sleep(100);
-
+        World.StartServer();
         Player.Reset();
-        Boot.Setup("http://127.0.0.1:" + http);
+        File.Delete(Path.Combine(Player.DataFolder, "PlayerPrefs.txt")); // a fresh install: no last account or settings
+        Boot.Setup(World.Http);
         for (int i = 0; i < 40 && (ObjManager.Instance.PlayerCha == null || GameManager.gameManager.RunningScene == 0); i++) Boot.Run(30, 1f / 30);
 
         var me = ObjManager.Instance.PlayerCha;
@@ -30,11 +22,5 @@ public class StartTests
         Application.Quit();
         Player.Frame(1f / 30);
         Player.Reset();
-    }
-
-    static bool Listening(int port)
-    {
-        try { using (new TcpClient("127.0.0.1", port)) return true; }
-        catch (SocketException) { return false; }
     }
 }
