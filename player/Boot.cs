@@ -5,7 +5,7 @@ using System.Reflection;
 using UnityEngine;
 using Games.Scene;
 
-public static class Boot
+public static partial class Boot
 {
     // The widgets and objects a window's serialized fields point at, made as named children (a blank asset's hierarchy).
     static readonly Type[] s_Parts = { typeof(GameObject), typeof(Transform), typeof(Camera), typeof(Animation), typeof(UILabel), typeof(UISprite),
@@ -63,6 +63,7 @@ public static class Boot
         Prefab("Prefab/Model/PlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer);
         Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
+        ItemAndSocialWindows();
 
         Player.RegisterScene("Login", LoginScene);
         // The role scenes the login screen loads beside it: each holds its <race>_xuanren_scene with NewPlayerSceneInfo.

@@ -1765,8 +1765,8 @@ public enum School
 
 	public enum CarmeraDofState { CameraDOF_Off = 0, CameraDOF_On = 1 }
 	public enum CarmeraLookState { CameraLook_My = 0 }
-	public enum EItemOption { eItemOpt_Bag2Pos = 1 }
-	public enum ITEMBINDTYPE { ITEMBINDTYPE_AFTER = 2 }        // bound once equipped
+	public enum EItemOption { eItemOpt_Bag2Pos = 2 }       // = ItemOperateType.EquipItem (operation 2 equips, as the item tips send it)
+	public enum ITEMBINDTYPE { ITEMBINDTYPE_AFTER = 3 }        // bound once equipped (the item tips confirm bind type 3; 2 is already bound)
 	public enum MonSterGenEffect { LOCAL_NOT_GEN = 0, LOCAL_AUTO_GEN = 1 }
 	public enum RoleAtb { ATB_KILL_COUNT = CharAtb.ChgAtb_DuelWin }
 	public enum ShowOrHide { HIDE = 0 }

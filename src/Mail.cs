@@ -867,10 +867,11 @@ public class CG_Mail : PacketDistributed
 		if (HasCurCount) {
         	size += pb::CodedOutputStream.ComputeInt32Size(4, CurCount);
 		}
-		// CurMailID is always sized, even when HasCurMailID is false. A null CurMailID throws here
-		// and in WriteTo.
+		// CurMailID is optional (IsInitialized checks it only when set): sized only when set.
+		if (HasCurMailID) {
 		int curMailIDSize = CurMailID.SerializedSize();
 		size += pb::CodedOutputStream.ComputeTagSize(5) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)curMailIDSize) + curMailIDSize;
+		}
 		
         memoizedSerializedSize = size;
         return size;
@@ -898,11 +899,12 @@ public class CG_Mail : PacketDistributed
 		if (HasCurCount) {
       			output.WriteInt32(4, CurCount);
       		}
-		// Field 5 tag with wire type 2. This is written unconditionally to mirror the size
-		// calculation.
+		// Field 5 tag with wire type 2, written when set, as the size calculation counts it.
+		if (HasCurMailID) {
 		output.WriteTag(5, pb::WireFormat.WireType.LengthDelimited);
 		output.WriteRawVarint32((uint)CurMailID.SerializedSize());
 		CurMailID.WriteTo(output);
+		}
 		
   }  
  #endregion   

@@ -1,0 +1,136 @@
+// The start program's placeholders for the windows of the item, achievement, card, ranking, mail, team and guild features
+// that the code opens by prefab name: each the window's own components, with the widgets and parts its fields point at.
+using UnityEngine;
+
+public static partial class Boot
+{
+    static void ItemAndSocialWindows()
+    {
+        Prefab(UIInfo.FastUseItemUI.path, go =>
+        {
+            var c = go.AddComponent<FastUseItemManager>();
+            c.fastUseItemUIParam.itemIconCell = Part<ItemCell>(go, "ItemCell");
+            c.fastUseItemUIParam.title = Part<UILabel>(go, "Title");
+            c.fastUseItemUIParam.btnName = Part<UILabel>(go, "BtnName");
+        });
+        Prefab(UIInfo.ItemEventUI.path, go => Fill(go.AddComponent<ItemEventLogic>()));
+        Prefab(UIInfo.ItemBatchFunc.path, go =>
+        {
+            var c = Fill(go.AddComponent<ItemBatchFunc>());
+            c.m_uitable = Part<UITable>(go, "Table");
+            c.m_item.root = Child(go, "Item");
+            c.m_item.itemcellContainer = Child(c.m_item.root, "Cell");
+            c.m_item.itemName = Part<UILabel>(c.m_item.root, "Name");
+            c.m_item.itemNum = Part<UILabel>(c.m_item.root, "Num");
+            c.m_item.itemcell_Prefab = Part<ItemCell>(go, "CellPrefab").gameObject;
+            c.m_item.itemcell_Prefab.SetActive(false);
+            c.m_number.root = Child(go, "Number");
+            c.m_number.InputNum = Part<UILabel>(c.m_number.root, "Input");
+            c.m_number.InputNum.text = "1";
+            c.m_number.lb_max = Part<UILabel>(c.m_number.root, "Max");
+            c.m_price.root = Child(go, "Price");
+            c.m_price.lb_text = Part<UILabel>(c.m_price.root, "Text");
+            c.m_price.sp_money = Part<UISprite>(c.m_price.root, "Money");
+            c.m_price.lb_cost = Part<UILabel>(c.m_price.root, "Cost");
+            c.m_func.root = Child(go, "Func");
+            c.m_func.lb_okbtn = Part<UILabel>(c.m_func.root, "Ok");
+            c.m_func.lb_cancelbtn = Part<UILabel>(c.m_func.root, "Cancel");
+        });
+        // The achievement window: the achievement tab (one category button, four rows) and the title tab.
+        Prefab(UIInfo.Archievement.path, go =>
+        {
+            var c = Fill(go.AddComponent<UIAchievementManager>());
+            var list = c.AchievementLogic = Part<UIAchievementLogic>(go, "Achievement");
+            var button = Part<UIAchievementButton>(list.gameObject, "All");
+            button.AchievementLogic = list;
+            list.ItemScrollView = Part<UIScrollView>(list.gameObject, "Scroll");
+            list.ItemScrollView.gameObject.AddComponent<UIPanel>();
+            list.ItemsLayout = Part<UIGrid>(list.ItemScrollView.gameObject, "Grid");
+            list.ItemsParent = list.ItemsLayout.gameObject;
+            list.wrapContentLogic = list.ItemsParent.AddComponent<UIWrapContent>();
+            list.allItems = new AchievementItemLogic[4];
+            for (int i = 0; i < list.allItems.Length; i++)
+            {
+                var row = list.allItems[i] = Part<AchievementItemLogic>(list.ItemsParent, "Row" + i);
+                row.ProgressBarLogic = Part<UIProgressBar>(row.gameObject, "Progress");
+                row.ItemCell_BackPack = Part<ItemCell>(row.gameObject, "CellPrefab").gameObject;
+                row.ItemCell_BackPack.SetActive(false);
+            }
+            var title = c.AchievementTitleLogic = Part<UIAchievementTitleLogic>(go, "Title");
+            title.ProgressBarLogic = Part<UIProgressBar>(title.gameObject, "Progress");
+            title.CurrentTitleInfo = Part<UIAchievementTitleInfo>(title.gameObject, "Current");
+            title.TargetScrollView = Part<UIScrollView>(title.gameObject, "Scroll");
+            title.TargetScrollView.gameObject.AddComponent<UIPanel>();
+            title.LayoutLogic = Part<UIGrid>(title.TargetScrollView.gameObject, "Grid");
+            title.WrapContentLogic = title.LayoutLogic.gameObject.AddComponent<UIWrapContent>();
+            title.CenterOnChild = title.LayoutLogic.gameObject.AddComponent<UICenterOnChild>();
+            title.RecyclyItems = new UIAchievementTitleInfo[3];
+            for (int i = 0; i < title.RecyclyItems.Length; i++) title.RecyclyItems[i] = Part<UIAchievementTitleInfo>(title.LayoutLogic.gameObject, "Row" + i);
+        });
+        // The ranking window: the navigation bar (a category prototype with its sub-category prototype) and the list
+        // (scroll view, wrapped rows, the player's own bar).
+        Prefab(UIInfo.RankingList.path, go =>
+        {
+            go.AddComponent<RankingListLogic>();
+            var list = go.AddComponent<RankingInfoList>();
+            var scroll = Child(go, "Scroll");
+            scroll.AddComponent<UIPanel>();
+            scroll.AddComponent<UIScrollView>();
+            var wrap = Child(scroll, "Wrap").AddComponent<UIWrapContent>();
+            wrap.itemSize = 68;
+            for (int i = 0; i < 6; i++)
+            {
+                var row = Child(wrap.gameObject, "Row" + i).AddComponent<RankingInfo>();
+                row.Labels = Labels(row.gameObject, 4);
+                Fill(row);
+            }
+            var bar = Child(go, "MyRank").AddComponent<MainPlayerInfoBar>();
+            bar.Labels = Labels(bar.gameObject, 3);
+            bar.Sprites = new UISprite[0];
+            var nav = Child(go, "Nav");
+            nav.SetActive(false);
+            var category = Part<RankingCategory>(nav, "Category");
+            category.gameObject.SetActive(false);
+            category.tweener = category.gameObject.AddComponent<TweenScale>();
+            category.playTween = category.gameObject.AddComponent<UIPlayTween>();
+            category.table = Part<UITable>(category.gameObject, "Table");
+            var sub = category.prototype = Part<RankingSubCategory>(category.gameObject, "Sub");
+            sub.gameObject.SetActive(false);
+            sub.RankInfoList = list;
+            sub.title_labels = Labels(sub.gameObject, 5);
+            nav.AddComponent<RankNavigationBar>().prototype = category;
+            nav.SetActive(true);
+        });
+        // The card window: one container whose third tab is the draw tab.
+        Prefab(UIInfo.CardMainUI.path, go =>
+        {
+            var container = Child(go, "Container").AddComponent<CardContainer>();
+            container.cardTabs = new CardTab[4];
+            container.cardTabs[2] = Part<CardTabTenDraw>(container.gameObject, "TenDraw");
+            go.AddComponent<CardMainUILogic>().cardContainers = new[] { container };
+        });
+        // The mail window: the list (a row template), the open mail with its attachment grid.
+        Prefab(UIInfo.MailMenu.path, go =>
+        {
+            var c = Fill(go.AddComponent<MenuMailLogic>(), typeof(UIGrid), typeof(UIScrollView));
+            c.MailTemp = Part<MailUnitLogic>(go, "MailTemp").gameObject;
+            c.MailTemp.SetActive(false);
+            c.m_itemCell_BackPack_Prefab = Part<ItemCell>(go, "CellPrefab");
+            c.m_itemCell_BackPack_Prefab.gameObject.SetActive(false);
+        });
+        // The team window: member and application panels.
+        Prefab(UIInfo.Group.path, go => Fill(go.AddComponent<MenuGroupLogic>(), typeof(UIGrid), typeof(UIPanel)));
+    }
+
+    static UILabel[] Labels(GameObject parent, int n)
+    {
+        var labels = new UILabel[n];
+        for (int i = 0; i < n; i++) labels[i] = Part<UILabel>(parent, "Label" + i);
+        return labels;
+    }
+
+    static T Part<T>(GameObject parent, string name) where T : Component
+    {
+        return Fill(Child(parent, name).AddComponent<T>());
+    }
+}
