@@ -1,0 +1,67 @@
+// Jobs 3, 4 and 6 (issue 9): the game's ClientNetMng against the server stand-in through the native library — login,
+// character list and enter game as the start path drives them, a refused login's message, the ping that syncs the server time.
+using System.Text;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class NetworkTests
+{
+    [Fact]
+    public void LoginCharacterListAndEnterGameReachTheClient()
+    {
+        World.Enter();
+        Assert.Equal("1001", Encoding.UTF8.GetString(ClientNetMng.serverID).TrimEnd('\0')); // the login answer
+        Assert.Equal(0, ClientNetMng.GetSlotStatus());
+        LoginData.PlayerRoleData role = LoginData.loginRoleList.Find(r => r.name == Hand.RoleName); // the character list
+        Assert.NotNull(role);
+        Assert.Equal(1, role.level);
+        Assert.Equal((long)role.guid, ClientNetMng.GetInstance().clientCI.GetCharID()); // GC_INIT_CLIENTCI after enter game
+        Assert.True(ClientNetLogic.GetInstance().IsInGame());
+    }
+
+    [Fact]
+    public void RefusedLoginShowsItsMessage()
+    {
+        ClientCha me = World.Enter();
+        Assert.Equal("127.0.0.1", PlayerPreferenceData.LastServerIP); // the server the player chose: this machine
+        string account = Encoding.UTF8.GetString(ClientNetMng.gameUID).TrimEnd('\0');
+        try
+        {
+            // As ServerTopWindow's login does: the last server, the app's version, then the result's message box.
+            int ret = ClientNetMng.SendLogin(account, "not-the-password", "", 3100, GameManager.AppVersion.GetServerVersion());
+            LoginMessage.ShowLoginMessageBox(ret, 1);
+            Assert.Equal((int)Games.GlobeDefine.enumErrorCode.ERR_LOGON_BAD_RESULT, ret);
+            Assert.True(World.RunUntil(() => UIManager.Instance().IsUIShow(UIInfo.MessageBox) && MessageBoxLogic.Instance().m_LabelText.text != ""));
+            Assert.Equal("账号或密码错误", MessageBoxLogic.Instance().m_LabelText.text);
+            Assert.Equal("提示", MessageBoxLogic.Instance().m_LabelTitle.text);
+        }
+        finally
+        {
+            // The refused login closed the game link: back to the login screen as the game does (ReLogin), the player logs in again.
+            GameManager.gameManager.ReLogin();
+            World.RunUntil(() => ServerChooseController.Instance() != null);
+            ClientNetLogic.GetInstance().SetIsInGame(false); // the hand waits for this login, not the old session's flag
+            new GameObject("Hand").AddComponent<Hand>();
+            World.RunUntil(() => World.InWorld && ObjManager.Instance.PlayerCha != me, 900);
+        }
+    }
+
+    [Fact]
+    public void PingSetsTheServerTime()
+    {
+        World.Enter();
+        object timer = typeof(EvveMex.TSingleton<>).MakeGenericType(TimerType).GetProperty("instance").GetValue(null);
+        object sync = TimerType.GetField("timesync").GetValue(timer);
+        sync.GetType().GetField("time_elapse").SetValue(sync, -1); // no sync yet
+        TimerType.GetField("ServerTimeStamp").SetValue(timer, 0.0);
+
+        TimerType.GetMethod("ReqTimeSync").Invoke(timer, new object[] { true });
+        Assert.True(World.RunUntil(() => (ulong)TimerType.GetMethod("GetServerTimeMS").Invoke(timer, null) != 0)); // SyncTime ran
+        Assert.InRange(UtilsForLua.GetServerTime(), DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 5, DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 1);
+        Assert.InRange((int)TimerType.GetMethod("GetLag").Invoke(timer, null), 0, 1000);
+    }
+
+    // AIToolkit.GameTimer is internal to the game assembly.
+    static readonly Type TimerType = typeof(GameManager).Assembly.GetType("AIToolkit.GameTimer");
+}
