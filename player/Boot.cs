@@ -5,7 +5,7 @@ using System.Reflection;
 using UnityEngine;
 using Games.Scene;
 
-public static class Boot
+public static partial class Boot
 {
     // The widgets and objects a window's serialized fields point at, made as named children (a blank asset's hierarchy).
     static readonly Type[] s_Parts = { typeof(GameObject), typeof(Transform), typeof(Camera), typeof(Animation), typeof(UILabel), typeof(UISprite),
@@ -30,6 +30,9 @@ public static class Boot
             cam.tag = "UIMainCarema";
             cam.AddComponent<Camera>();
             cam.AddComponent<UICamera>();
+            var msgCam = Child(go, "Camera-JoyStick");   // the message and tip layers' camera (UIManager.UIMsgCamera)
+            msgCam.AddComponent<Camera>();
+            msgCam.AddComponent<UICamera>();
         });
         Prefab("atlasset", go => go.AddComponent<UIAtlasManager>().AtlasList = new UIAtlas[0]);
         Prefab("Prefab/UI/BackGroud", go => Fill(go.AddComponent<BackGroundLogic>()));
@@ -60,6 +63,7 @@ public static class Boot
             foreach (Transform panel in go.transform) panel.gameObject.AddComponent<UIPanel>();
         });
         Prefab("Prefab/UI/HeadInfoItem", go => Fill(go.AddComponent<UIHeadInfo>(), typeof(UITongFlagEditorPreviewLogic)));
+        MissionAndChatWindows();
         Prefab("Prefab/Model/PlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer);
         Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });

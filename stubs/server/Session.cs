@@ -50,6 +50,8 @@ class Session
 
     public void Drop() { client.Close(); }
 
+    internal void Push(MessageID id, PacketDistributed p) { Send(id, p); }
+
     byte[] Read()
     {
         byte[] h = ReadAll(4);
@@ -405,6 +407,7 @@ class Session
         byte[] body = new byte[m.Length - 4];
         Buffer.BlockCopy(m, 4, body, 0, body.Length);
         if (m[0] == 253 || m[0] == 1) { Program.Log("lua packet " + (m[2] << 8 | m[3]) + " length " + body.Length); return; }
+        Relay.Heard(id, body);
         Character c = Ch;
         bool inGame = c != null && acc.InGame;
         switch (id)
