@@ -171,6 +171,6 @@ public partial class DelegateFactory
         // There is no guard here, so calling Init more than once runs Register again each time;
         // whether that is harmless depends on Register, which lives elsewhere in the partial
         // class.
-        Register();
+        lock (dict) Register(); // each LuaManager binds on its own thread (LuaManager.BindLua)
     }
 }

@@ -23,15 +23,21 @@ function WaitForSeconds(t) return suspend(1, t) end
 function WaitForEndOfFrame() return suspend(2) end
 function Yield(o) return suspend(3, o) end";
 
+        // A state that LuaManager.OnDestroy closed (and nulled) while its bind thread ran gets nothing.
         public static void Register(LuaState state, MonoBehaviour mb)
         {
-            behaviour = mb;
-            Lua l = state.lua;
-            int top = l.GetTop();
-            l.LoadString(Script, "@LuaCoroutine");
-            state.PushFunction(state.L, Wait);
-            state.PCallTop(1);
-            l.SetTop(top);
+            if (state == null) return;
+            lock (state.sync)
+            {
+                if (state.disposed) return;
+                behaviour = mb;
+                Lua l = state.lua;
+                int top = l.GetTop();
+                l.LoadString(Script, "@LuaCoroutine");
+                state.PushFunction(state.L, Wait);
+                state.PCallTop(1);
+                l.SetTop(top);
+            }
         }
 
         static int Wait(IntPtr L)

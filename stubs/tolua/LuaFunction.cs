@@ -57,6 +57,7 @@ namespace LuaInterface
         // The stack then holds: traceback handler, this function, the arguments pushed next.
         public void BeginPCall()
         {
+            if (!IsAlive) throw new LuaException("Lua function " + name + " is not alive");
             luaState.Collect();
             frames.Push(new[] { oldTop, pos });
             Lua l = luaState.lua;
@@ -266,8 +267,6 @@ namespace LuaInterface
         public Delegate func;
         public Type type;
 
-        static readonly Dictionary<KeyValuePair<Type, IntPtr>, Delegate> made = new Dictionary<KeyValuePair<Type, IntPtr>, Delegate>();
-
         public EventObject(Type t) { type = t; }
 
         internal static int Add(IntPtr L) { return Op(L, EventOp.Add); }
@@ -281,8 +280,8 @@ namespace LuaInterface
             if (LuaDLL.S(L).Type(2) == LuaType.Function)
             {
                 var key = new KeyValuePair<Type, IntPtr>(ev.type, LuaDLL.S(L).ToPointer(2));
-                lock (made)
-                    if (!made.TryGetValue(key, out d)) made[key] = d = ToLua.CheckDelegate(ev.type, L, 2);
+                var made = LuaState.Get(L).events;
+                if (!made.TryGetValue(key, out d)) made[key] = d = ToLua.CheckDelegate(ev.type, L, 2);
             }
             else d = ToLua.CheckDelegate(ev.type, L, 2);
             ToLua.Push(L, new EventObject(ev.type) { op = op, func = d });

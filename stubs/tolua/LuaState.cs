@@ -16,6 +16,10 @@ namespace LuaInterface
         internal int wrapRef, indexRef, newindexRef, rootRef, bindthisRef, tracebackRef, getRef, setRef, printerRef, uboxRef, gcRef;
         internal readonly int[] structMeta = new int[ToLua.StructKinds];
         internal bool disposed;
+        // LuaManager binds on a worker thread and OnDestroy may dispose meanwhile: registration and Dispose take
+        // turns on this lock, and registration into a closed state does nothing.
+        internal readonly object sync = new object();
+        internal readonly Dictionary<KeyValuePair<Type, IntPtr>, Delegate> events = new Dictionary<KeyValuePair<Type, IntPtr>, Delegate>();
 
         static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
         static LuaState mainState;
@@ -342,9 +346,12 @@ namespace LuaInterface
 
         public void Dispose()
         {
-            if (disposed) return;
-            disposed = true;
-            lua.Close();
+            lock (sync)
+            {
+                if (disposed) return;
+                disposed = true;
+                lua.Close();
+            }
             lock (states)
             {
                 var keys = new List<IntPtr>();
@@ -378,23 +385,35 @@ namespace LuaInterface
 
         public void BeginModule(string name)
         {
-            if (name == null) lua.PushGlobalTable();
-            else PushNamed(Top, name, true);
-            modules.Add(lua.Ref(LuaRegistry.Index));
+            lock (sync)
+            {
+                if (disposed) return;
+                if (name == null) lua.PushGlobalTable();
+                else PushNamed(Top, name, true);
+                modules.Add(lua.Ref(LuaRegistry.Index));
+            }
         }
 
         public void EndModule()
         {
-            lua.Unref(LuaRegistry.Index, Top);
-            modules.RemoveAt(modules.Count - 1);
+            lock (sync)
+            {
+                if (disposed) return;
+                lua.Unref(LuaRegistry.Index, Top);
+                modules.RemoveAt(modules.Count - 1);
+            }
         }
 
         public void BeginPreLoad()
         {
-            lua.GetGlobal("package");
-            lua.GetField(-1, "preload");
-            lua.Remove(-2);
-            modules.Add(lua.Ref(LuaRegistry.Index));
+            lock (sync)
+            {
+                if (disposed) return;
+                lua.GetGlobal("package");
+                lua.GetField(-1, "preload");
+                lua.Remove(-2);
+                modules.Add(lua.Ref(LuaRegistry.Index));
+            }
         }
 
         public void EndPreLoad() { EndModule(); }
@@ -410,27 +429,31 @@ namespace LuaInterface
         // The third argument is the Lua-side name (a string) or null.
         public int BeginClass(Type t, Type baseType, object name = null)
         {
-            string luaName = name as string ?? GetTypeName(t);
-            if (modules.Count > 0) PushNamed(Top, luaName, true);
-            else lua.NewTable();
-            Set("__index", indexRef);
-            Set("__newindex", newindexRef);
-            Set("__gc", gcRef);
-            LuaDLL.PushStr(lua, t != null ? t.FullName : luaName);
-            lua.SetField(-2, "__name");
-            PushFunction(L, ToLua.op_ToString);
-            lua.SetField(-2, "__tostring");
-            lua.NewTable();
-            lua.SetField(-2, ".get");
-            lua.NewTable();
-            lua.SetField(-2, ".set");
-            lua.RawGetInteger(LuaRegistry.Index, rootRef);
-            lua.SetMetaTable(-2);
-            int reference = lua.Ref(LuaRegistry.Index);
-            if (t != null) classes[t] = reference;
-            modules.Add(reference);
-            metaCache.Clear();
-            return reference;
+            lock (sync)
+            {
+                if (disposed) return 0;
+                string luaName = name as string ?? GetTypeName(t);
+                if (modules.Count > 0) PushNamed(Top, luaName, true);
+                else lua.NewTable();
+                Set("__index", indexRef);
+                Set("__newindex", newindexRef);
+                Set("__gc", gcRef);
+                LuaDLL.PushStr(lua, t != null ? t.FullName : luaName);
+                lua.SetField(-2, "__name");
+                PushFunction(L, ToLua.op_ToString);
+                lua.SetField(-2, "__tostring");
+                lua.NewTable();
+                lua.SetField(-2, ".get");
+                lua.NewTable();
+                lua.SetField(-2, ".set");
+                lua.RawGetInteger(LuaRegistry.Index, rootRef);
+                lua.SetMetaTable(-2);
+                int reference = lua.Ref(LuaRegistry.Index);
+                if (t != null) classes[t] = reference;
+                modules.Add(reference);
+                metaCache.Clear();
+                return reference;
+            }
         }
 
         void Set(string key, int reference)
@@ -441,20 +464,24 @@ namespace LuaInterface
 
         public void EndClass()
         {
-            modules.RemoveAt(modules.Count - 1);
-            // link every class to its nearest registered base class (registration order is free)
-            foreach (var kv in classes)
+            lock (sync)
             {
-                int b = rootRef;
-                for (Type t = kv.Key.BaseType; t != null; t = t.BaseType)
+                if (disposed) return;
+                modules.RemoveAt(modules.Count - 1);
+                // link every class to its nearest registered base class (registration order is free)
+                foreach (var kv in classes)
                 {
-                    int r;
-                    if (classes.TryGetValue(t, out r)) { b = r; break; }
+                    int b = rootRef;
+                    for (Type t = kv.Key.BaseType; t != null; t = t.BaseType)
+                    {
+                        int r;
+                        if (classes.TryGetValue(t, out r)) { b = r; break; }
+                    }
+                    lua.RawGetInteger(LuaRegistry.Index, kv.Value);
+                    lua.RawGetInteger(LuaRegistry.Index, b);
+                    lua.SetMetaTable(-2);
+                    lua.Pop(1);
                 }
-                lua.RawGetInteger(LuaRegistry.Index, kv.Value);
-                lua.RawGetInteger(LuaRegistry.Index, b);
-                lua.SetMetaTable(-2);
-                lua.Pop(1);
             }
         }
 
@@ -465,28 +492,40 @@ namespace LuaInterface
 
         public void RegFunction(string name, LuaCSFunction func)
         {
-            lua.RawGetInteger(LuaRegistry.Index, Top);
-            LuaDLL.PushStr(lua, name);
-            PushFunction(L, func);
-            lua.RawSet(-3);
-            lua.Pop(1);
+            lock (sync)
+            {
+                if (disposed) return;
+                lua.RawGetInteger(LuaRegistry.Index, Top);
+                LuaDLL.PushStr(lua, name);
+                PushFunction(L, func);
+                lua.RawSet(-3);
+                lua.Pop(1);
+            }
         }
 
         public void RegVar(string name, LuaCSFunction get, LuaCSFunction set)
         {
-            lua.RawGetInteger(LuaRegistry.Index, Top);
-            if (get != null) { lua.GetField(-1, ".get"); LuaDLL.PushRaw(L, get); lua.SetField(-2, name); lua.Pop(1); }
-            if (set != null) { lua.GetField(-1, ".set"); LuaDLL.PushRaw(L, set); lua.SetField(-2, name); lua.Pop(1); }
-            lua.Pop(1);
+            lock (sync)
+            {
+                if (disposed) return;
+                lua.RawGetInteger(LuaRegistry.Index, Top);
+                if (get != null) { lua.GetField(-1, ".get"); LuaDLL.PushRaw(L, get); lua.SetField(-2, name); lua.Pop(1); }
+                if (set != null) { lua.GetField(-1, ".set"); LuaDLL.PushRaw(L, set); lua.SetField(-2, name); lua.Pop(1); }
+                lua.Pop(1);
+            }
         }
 
         public void RegConstant(string name, double d)
         {
-            lua.RawGetInteger(LuaRegistry.Index, Top);
-            LuaDLL.PushStr(lua, name);
-            LuaDLL.lua_pushnumber(L, d);
-            lua.RawSet(-3);
-            lua.Pop(1);
+            lock (sync)
+            {
+                if (disposed) return;
+                lua.RawGetInteger(LuaRegistry.Index, Top);
+                LuaDLL.PushStr(lua, name);
+                LuaDLL.lua_pushnumber(L, d);
+                lua.RawSet(-3);
+                lua.Pop(1);
+            }
         }
 
         // Registry reference of the class table that objects of type t get as metatable.

@@ -1,6 +1,6 @@
 -- Stand-in for tolua#'s Lua side: raises the errors C# functions report, indexes the registered classes.
 local E = ...
-local rawget, type, error, select, getmetatable, setmetatable, tostring = rawget, type, error, select, getmetatable, setmetatable, tostring
+local rawget, rawequal, type, error, select, getmetatable, setmetatable, tostring = rawget, rawequal, type, error, select, getmetatable, setmetatable, tostring
 
 -- A C# function that failed returns E and its message: raise it at the caller of the C# function.
 local function chk(...)
@@ -22,7 +22,7 @@ end
 local function index(t, k)
 	local c = type(t) == "table" and t or getmetatable(t)
 	local num = type(k) == "number"
-	while c and c ~= Root do
+	while c and not rawequal(c, Root) do -- raw: a base class may define __eq
 		if num then
 			local g = rawget(c, ".geti")
 			if g then return g(t, k) end
@@ -41,7 +41,7 @@ end
 local function newindex(t, k, v)
 	local c = type(t) == "table" and t or getmetatable(t)
 	local num = type(k) == "number"
-	while c and c ~= Root do
+	while c and not rawequal(c, Root) do
 		if num then
 			local s = rawget(c, ".seti")
 			if s then return s(t, k, v) end
