@@ -1,4 +1,5 @@
-// The start: the player runs against the server stand-in (in this process) until the main player stands in the world.
+// The start: the player runs against the server stand-in (in this process) until the main player stands in the world (one
+// boot per test run: the game's own statics outlive Player.Reset, so a second boot in the same process cannot log in).
 using UnityEngine;
 using Xunit;
 
