@@ -30,6 +30,9 @@ public static class Boot
             cam.tag = "UIMainCarema";
             cam.AddComponent<Camera>();
             cam.AddComponent<UICamera>();
+            var msgCam = Child(go, "Camera-JoyStick");
+            msgCam.AddComponent<Camera>();
+            msgCam.AddComponent<UICamera>();
         });
         Prefab("atlasset", go => go.AddComponent<UIAtlasManager>().AtlasList = new UIAtlas[0]);
         Prefab("Prefab/UI/BackGroud", go => Fill(go.AddComponent<BackGroundLogic>()));
@@ -63,12 +66,29 @@ public static class Boot
         Prefab("Prefab/Model/PlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer);
         Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
+        Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
+        Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect
+        // The cutscenes the code plays (CutScenePath rows): CutsceneInit on a Cinema Director timeline of the project's items, blank
+        // where the asset holds art: a fade in from black on the director group, then a shot on the track group bound to the main camera.
+        foreach (int id in new[] { 7, 13, 15, 30, 31, 35, 36, 37, 38, 39, 50, 61, 75 })
+            Prefab("Cutscene/Cutscene" + id, go =>
+            {
+                go.AddComponent<CinemaDirector.Cutscene>().Duration = 2f;
+                go.AddComponent<CutsceneInit>();
+                var camera = Child(go, "Main Camera Track Group");
+                camera.AddComponent<CinemaDirector.ActorTrackGroup>();
+                Child(Child(camera, "Shot Track"), "Shot").AddComponent<CinemaDirector.SetPositionEvent>().Firetime = 1f;
+                var director = Child(go, "Director Group");
+                director.AddComponent<CinemaDirector.DirectorGroup>();
+                Child(Child(director, "Fade Track"), "Fade In").AddComponent<CinemaDirector.ColorTransition>().Duration = 0.5f;
+            });
 
         Player.RegisterScene("Login", LoginScene);
         // The role scenes the login screen loads beside it: each holds its <race>_xuanren_scene with NewPlayerSceneInfo.
         foreach (var race in new[] { "RenZu", "YaoZu", "XianZu", "FeiYu", "QuanShi" })
             Player.RegisterScene("Login_" + race, () => Build(race.ToLowerInvariant() + "_xuanren_scene", go => Fill(go.AddComponent<NewPlayerSceneInfo>())));
-        foreach (var name in new[] { "NewGuide", "XiTang", "ZhuCheng" }) Player.RegisterScene(name, GameScene);
+        foreach (var name in new[] { "XiTang", "ZhuCheng" }) Player.RegisterScene(name, GameScene);
+        Player.RegisterScene("NewGuide", NewGuideScene);
         Player.LoadScene("Login");
         new GameObject("Hand").AddComponent<Hand>();
     }
@@ -104,6 +124,22 @@ public static class Boot
         cam.tag = "MainCamera";
         cam.AddComponent<Camera>();
         new GameObject("SceneLogic").AddComponent<SceneLogic>();
+    }
+
+    // The newbie scene: the objects the tutorial steps look up by tag, and the holder of the ones they show and hide by index.
+    static void NewGuideScene()
+    {
+        GameScene();
+        new GameObject("ShiJian").tag = "ShiJian";
+        var cam = new GameObject("Xinshoucun_ShiJian_Camera");
+        cam.tag = "Xinshoucun_ShiJian_Camera";
+        cam.AddComponent<Camera>();
+        Build("SceneObjHolder", go =>
+        {
+            var holder = go.AddComponent<NewbieLogicScripts.SceneObjHolder>();
+            holder.AllSceneObj = new GameObject[6];
+            for (int i = 0; i < 6; i++) holder.AllSceneObj[i] = Child(go, "SceneObj" + i);
+        });
     }
 
     // The Login scene: SceneLogic first, then the login screen's LoginUILogic with the widgets it drives.

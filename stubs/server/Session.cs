@@ -420,6 +420,7 @@ class Session
             case MessageID.PACKET_CG_CHAR_REVIVE_REQ: if (inGame) Revive(c, Parse<CG_Char_Revive_Req>(body)); return;
             case MessageID.PACKET_CG_SCENENOTIFY: if (inGame) LineList(c, Parse<CG_SceneNotify>(body)); return;
             case MessageID.PACKET_CG_CHANGESCENE: if (inGame) ChangeScene(c, Parse<CG_ChangeScene>(body)); return;
+            case MessageID.PACKET_CG_CUTSCENESKIPORFINISH: if (inGame) CutScene(c, Parse<CG_CutSceneSkipOrFinish>(body)); return;
         }
         Program.Log((m[0] == 254 ? "" : "srs ") + id + " length " + body.Length + " (acknowledged)");
     }
@@ -550,6 +551,13 @@ class Session
         p.SetNotifyType(req.ReqType);
         if (req.ReqType == 0) { p.AddLineIndex(1); p.AddLineUniqID(c.Scene * 100 + 1); }
         Send(MessageID.PACKET_GC_SCENENOTIFY, p);
+    }
+
+    // The character skipped or finished a cutscene: noted, nothing is answered.
+    void CutScene(Character c, CG_CutSceneSkipOrFinish req)
+    {
+        Program.Log("CUTSCENE " + req.CutSceneId + " skip/finish " + req.IsSkipOrFinish + " char=" + c.Guid);
+        CutScenesSeen.Add(c.Guid, req.CutSceneId);
     }
 
     // A scene of SceneInfo: the character is sent there.

@@ -91,3 +91,13 @@ static class World
         return false;
     }
 }
+
+// The cutscenes the clients reported skipped or finished (character guid, cutscene id), readable by a host that runs this server in its process.
+public static class CutScenesSeen
+{
+    static readonly List<KeyValuePair<long, int>> s_Seen = new List<KeyValuePair<long, int>>();
+
+    public static void Add(long guid, int cutSceneId) { lock (s_Seen) s_Seen.Add(new KeyValuePair<long, int>(guid, cutSceneId)); }
+
+    public static int Count(long guid, int cutSceneId) { lock (s_Seen) return s_Seen.FindAll(p => p.Key == guid && p.Value == cutSceneId).Count; }
+}
