@@ -60,9 +60,15 @@ public static class Boot
             foreach (Transform panel in go.transform) panel.gameObject.AddComponent<UIPanel>();
         });
         Prefab("Prefab/UI/HeadInfoItem", go => Fill(go.AddComponent<UIHeadInfo>(), typeof(UITongFlagEditorPreviewLogic)));
-        Prefab("Prefab/Model/PlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer);
+        Prefab("Prefab/Model/PlayerRoot", go =>
+        {
+            go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer;
+            go.AddComponent<PlayerControl>();
+        });
         Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
+        Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
+        Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
 
         Player.RegisterScene("Login", LoginScene);
         // The role scenes the login screen loads beside it: each holds its <race>_xuanren_scene with NewPlayerSceneInfo.

@@ -33,6 +33,8 @@ public class LoadingWindow
             Debug.LogError("LoadScene: no scene info " + sceneID);
             return;
         }
+        // The map's cells come first: the new scene's SceneLogic builds Navigation from them (ResetInit(true) loads none).
+        Singleton<SceneMng>.GetInstance().InitSceneMapData((int)sceneID);
         gameManager.StartCoroutine(DoLoadScene(sceneInfo.FileName));
     }
 

@@ -127,7 +127,7 @@ namespace EvveMex
     /// <summary>
     /// Updates all its children in the same tick. Evaluation: AND = every child must pass, OR = one is
     /// enough (only passing children run). Running status: AND = finished as soon as one child finishes,
-    /// OR = running while any child still runs. Both default to AND.
+    /// OR = running while any child still runs (in this tick). Both default to AND.
     /// </summary>
     public class TBTActionParallel : TBTAction
     {
@@ -179,8 +179,7 @@ namespace EvveMex
             bool any = false, all = true;
             for (int i = 0; i < GetChildCount(); ++i)
             {
-                // A child that already finished stays finished until the whole parallel ends.
-                bool ok = TBTRunningStatus.IsFinished(context.runningStatus[i]) || GetChild<TBTAction>(i).Evaluate(wData);
+                bool ok = GetChild<TBTAction>(i).Evaluate(wData);
                 context.evaluationStatus[i] = ok;
                 any |= ok;
                 all &= ok;
@@ -194,14 +193,15 @@ namespace EvveMex
             bool anyFinished = false, anyRunning = false;
             for (int i = 0; i < GetChildCount(); ++i)
             {
+                // A child whose evaluation fails leaves; one that finished on an earlier tick starts again while the
+                // parallel still runs (a loop beside it keeps it going, as the AI trees rely on).
                 if (!context.evaluationStatus[i])
                 {
+                    GetChild<TBTAction>(i).Transition(wData);
+                    context.runningStatus[i] = TBTRunningStatus.EXECUTING;
                     continue;
                 }
-                if (TBTRunningStatus.IsExecuting(context.runningStatus[i]))
-                {
-                    context.runningStatus[i] = GetChild<TBTAction>(i).Update(wData);
-                }
+                context.runningStatus[i] = GetChild<TBTAction>(i).Update(wData);
                 if (TBTRunningStatus.IsFinished(context.runningStatus[i]))
                 {
                     anyFinished = true;

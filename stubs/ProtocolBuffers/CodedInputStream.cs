@@ -7,6 +7,7 @@ namespace Google.ProtocolBuffers
     public sealed class CodedInputStream
     {
         private const int RecursionLimit = 64;
+        // Locked: the server stand-in, in the same process in tests, reads and writes messages on its own threads.
         private static readonly Stack<CodedInputStream> pool = new Stack<CodedInputStream>();
         private byte[] buffer;
         private int position;
@@ -21,7 +22,8 @@ namespace Google.ProtocolBuffers
         /// <summary>Reads from buffer[offset, offset + length).</summary>
         public static CodedInputStream CreateInstance(byte[] buffer, int offset, int length)
         {
-            CodedInputStream s = pool.Count > 0 ? pool.Pop() : new CodedInputStream();
+            CodedInputStream s;
+            lock (pool) s = pool.Count > 0 ? pool.Pop() : new CodedInputStream();
             s.buffer = buffer;
             s.position = offset;
             s.bufferEnd = s.currentLimit = offset + length;
@@ -33,7 +35,7 @@ namespace Google.ProtocolBuffers
         public static void RecycleInst(CodedInputStream s)
         {
             s.buffer = null;
-            pool.Push(s);
+            lock (pool) pool.Push(s);
         }
 
         /// <summary>

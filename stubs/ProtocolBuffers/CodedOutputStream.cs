@@ -7,6 +7,7 @@ namespace Google.ProtocolBuffers
 {
     public sealed class CodedOutputStream
     {
+        // Locked: the server stand-in, in the same process in tests, reads and writes messages on its own threads.
         private static readonly Stack<CodedOutputStream> pool = new Stack<CodedOutputStream>();
         private byte[] buffer;
         private int position;
@@ -17,7 +18,8 @@ namespace Google.ProtocolBuffers
         /// <summary>Writes into buffer[offset, offset + length).</summary>
         public static CodedOutputStream CreateInstance(byte[] buffer, int offset, int length)
         {
-            CodedOutputStream s = pool.Count > 0 ? pool.Pop() : new CodedOutputStream();
+            CodedOutputStream s;
+            lock (pool) s = pool.Count > 0 ? pool.Pop() : new CodedOutputStream();
             s.buffer = buffer;
             s.position = offset;
             s.limit = offset + length;
@@ -27,7 +29,7 @@ namespace Google.ProtocolBuffers
         public static void RecycleInst(CodedOutputStream s)
         {
             s.buffer = null;
-            pool.Push(s);
+            lock (pool) pool.Push(s);
         }
 
         /// <summary>Throws unless exactly the announced number of bytes was written.</summary>

@@ -505,16 +505,19 @@ class Session
         Send(MessageID.PACKET_GC_USE_SKILL, p);
     }
 
-    // The server takes the reported position: a stop is confirmed as a sure stop, other moves as a position adjustment.
+    // The server takes the reported position; only a stop is answered to the mover (a sure stop there): a move toward a
+    // point is the client's own path, which the mover walks itself.
     void Move(Character c, CG_Client_Obj_Move req)
     {
         c.X = req.Posx / 100f;
         c.Z = req.Posz / 100f;
         if (req.HasFDirRad) c.Dir = (int)req.FDirRad;
         bool stop = req.MoveType == (uint)ClientCha.MoveTypeDataDef.MoveTypeValue_Stop;
+        Program.Log("MOVE type " + req.MoveType + " to " + c.X + "," + c.Z);
+        if (!stop) return;
         var p = new GC_Server_Obj_Move();
         p.SetWID(c.ObjID);
-        p.SetMoveType((uint)(stop ? ClientCha.MoveMode.MD_SURESTOP : ClientCha.MoveMode.MD_ADJUST_POS));
+        p.SetMoveType((uint)ClientCha.MoveMode.MD_SURESTOP);
         p.SetPosx(req.Posx);
         p.SetPosz(req.Posz);
         if (req.HasDx) { p.SetDx(req.Dx); p.SetDy(req.Dy); }

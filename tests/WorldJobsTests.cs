@@ -1,0 +1,442 @@
+// The world (jobs 8-13): objects, the main player's data, movement, skills, buffs and AI, driven as the server drives them.
+using System.Text;
+using Google.ProtocolBuffers;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+// The world boots once per test run and only from a fresh process: the game's statics (the SDK's sign-in among them) outlive
+// Player.Reset, so a boot after PlatformTests' own SDK sign-in fails. The engine collection therefore runs first.
+[assembly: TestCollectionOrderer("EngineFirst", "Tests")]
+
+public class EngineFirst : ITestCollectionOrderer
+{
+    public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections)
+    {
+        return collections.OrderBy(c => c.DisplayName == "Engine" ? 0 : 1).ThenBy(c => c.DisplayName, StringComparer.Ordinal);
+    }
+}
+
+[Collection("Engine")]
+public class WorldJobsTests
+{
+    // A GC packet as the native library hands the server's frame on ([251][0][ID in host order][body]), put into the client's
+    // receive buffer for its next frame.
+    static void Recv(MessageID id, PacketDistributed p)
+    {
+        int n = p.SerializedSize();
+        var frame = new byte[8 + n];
+        BitConverter.GetBytes(4 + n).CopyTo(frame, 0);
+        frame[4] = 251; BitConverter.GetBytes((ushort)id).CopyTo(frame, 6);
+        var cos = CodedOutputStream.CreateInstance(frame, 8, n);
+        p.WriteTo(cos);
+        var buf = ClientNetRecvBuf.GetInstance();
+        buf.Clear();
+        frame.CopyTo(buf.DataBuffer, 0);
+        buf.SetCurDataSize(frame.Length);
+        Boot.Run(2, 1f / 30);
+    }
+
+    // What the server stand-in (in this process) prints about the requests it got.
+    static readonly List<string> s_ServerLog = new List<string>();
+    class Tee : TextWriter
+    {
+        readonly TextWriter inner;
+        public Tee(TextWriter inner) { this.inner = inner; }
+        public override Encoding Encoding => inner.Encoding;
+        public override void Write(char c) => inner.Write(c);
+        public override void WriteLine(string s) { lock (s_ServerLog) s_ServerLog.Add(s); inner.WriteLine(s); }
+    }
+    static WorldJobsTests() { Console.SetOut(new Tee(Console.Out)); }
+    static int ServerSaw(string text) { lock (s_ServerLog) return s_ServerLog.Count(l => l.Contains(text)); }
+
+    static GC_Create_Obj Obj(uint id, int roleAttr, long charId, float x, float z, string name, uint group = 0)
+    {
+        var p = new GC_Create_Obj();
+        p.SetNID(id); p.SetNRoleAttrID((uint)roleAttr); p.SetNGroup(group); p.SetFDirRad(0); p.SetNInitSpr(0);
+        p.SetFPosX((uint)(x * 100)); p.SetFPosY((uint)(z * 100)); p.SetCharID((ulong)charId); p.SetITongID(0); p.SetNLevel(1); p.SetNServerGroupID(0);
+        foreach (int v in new[] { 1000, 1000, 100, 100, 10, 5, 1, 500, 0, 1, 0, 0 }) p.AddNCharAtb((uint)v);
+        p.SetBytesStrName(ByteString.CopyFrom(Encoding.GetEncoding(936).GetBytes(name)));
+        p.SetNCurrState((uint)GlobalDefine.RoleState.STATE_IDLE); p.SetNCurrStateTime(0); p.SetNIsDef(0); p.SetNIsDie(0);
+        p.SetNProfession(1); p.SetNRoleModelID(1); p.SetNSex(0);
+        return p;
+    }
+
+    static float Dist2D(Vector3 a, float x, float z) => new Vector2(a.x - x, a.z - z).magnitude;
+
+    // Job 8: other players, collectables and drops arrive, move, turn, are pushed and go; a drop flies to the main player and is picked up.
+    [Fact]
+    public void ObjectsFollowTheServer()
+    {
+        var me = World.Enter();
+        var om = ObjManager.Instance;
+        float x = me.transform.position.x, z = me.transform.position.z;
+        Recv(MessageID.PACKET_GC_CREATE_OBJ, Obj(60001, 1, 900001, 4, 20, "Other"));
+        var other = om.GetObj(60001);
+        Assert.True(other != null && other.IsPlayer() && !other.IsMainPlayer());
+        Assert.Equal("Other", other.Name);
+
+        var move = new GC_Server_Obj_Move();
+        move.SetWID(60001); move.SetMoveType((uint)ClientCha.MoveMode.MDAMMO); move.SetPosx(800); move.SetPosz(2000);
+        Recv(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move);
+        Assert.True(World.RunUntil(() => Dist2D(other.transform.position, 8, 20) < 0.5f, 150));
+
+        var turn = new GC_Change_Rotation();
+        turn.SetWID(60001); turn.SetFDirRad(1571); turn.SetBImmediately(1);
+        Recv(MessageID.PACKET_GC_CHANGE_ROTATION, turn);
+        Assert.InRange(other.transform.eulerAngles.y, 89f, 91f);
+
+        var push = new GC_Force_Move();
+        push.SetObjID(60001); push.SetDesX(800); push.SetDesY(2300); push.SetTotalTime(500);
+        Recv(MessageID.PACKET_GC_FORCE_MOVE, push);
+        Assert.True(World.RunUntil(() => Dist2D(other.transform.position, 8, 23) < 0.3f, 60));
+
+        var gone = new GC_Destroy_Obj();
+        gone.SetWID(60001); gone.SetNType(1);
+        Recv(MessageID.PACKET_GC_DESTROY_OBJ, gone);
+        World.RunUntil(() => false, 5);
+        Assert.Null(om.GetObj(60001));
+
+        var collect = new GC_Create_CollectObj();
+        collect.SetNID(60002); collect.SetNAttrID(1); collect.SetFPosX(60000); collect.SetFPosY(240000); collect.SetFDir(0);
+        Recv(MessageID.PACKET_GC_CREATE_COLLECTOBJ, collect);
+        Assert.True(om.allCollectObjIdInScene.ContainsKey(60002));
+
+        var drop = new GC_Create_Item();
+        drop.SetNID(60003); drop.SetNModelID(1); drop.SetFPosX((int)x * 10000); drop.SetFPosY(((int)z - 2) * 10000); drop.SetNNum(2); drop.SetNItemColor(1);
+        Recv(MessageID.PACKET_GC_CREATE_ITEM, drop);
+        Assert.True(om.allItemObjIdInScene.ContainsKey(60003));
+        Assert.True(World.RunUntil(() => ServerSaw("PICKUP unknown drop 60003") > 0, 150));
+        Assert.False(om.allItemObjIdInScene.ContainsKey(60003));
+    }
+
+    // Job 9: the main player's client info from GC_INIT_CLIENTCI, then attribute, flag, state and equipment changes.
+    [Fact]
+    public void MainPlayerDataFollowsTheServer()
+    {
+        var me = World.Enter();
+        var ci = ClientNetMng.GetInstance().clientCI;
+        Assert.Equal(me.GetcharID(), ci.GetCharID());
+        Assert.Same(me, ci.GetClientCha());
+
+        int level = ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_Level);
+        var up = new GC_CharAtbChange();
+        up.SetNID((uint)me.objID); up.SetIIsSourceChar(1); up.SetNAtbType((uint)GlobalDefine.CharAtb.ChgAtb_Level); up.SetNAtbValue((uint)level + 1); up.SetNAtbPercent(0);
+        Recv(MessageID.PACKET_GC_CHARATBCHANGE, up);
+        Assert.Equal(level + 1, ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_Level));
+        Assert.Equal(level + 1, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_Level));
+
+        var many = new GC_CharAtbChange_Big();
+        many.SetNID((uint)me.objID); many.SetIIsSourceChar(1);
+        foreach (uint v in new uint[] { (uint)GlobalDefine.CharAtb.ChgAtb_MaxHP, 2000, (uint)GlobalDefine.CharAtb.ChgAtb_HP, 1500 }) many.AddNAtbArray(v);
+        Recv(MessageID.PACKET_GC_CHARATBCHANGE_BIG, many);
+        Assert.Equal(2000, ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_MaxHP));
+        Assert.Equal(1500, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP));
+
+        // A 4-byte flag sent byte by byte reads back as one int.
+        int at = (int)GlobalDefine.PelreraFlag.AbandonMissionStartTimeTick;
+        var flags = new GC_CharFlagChange_Big();
+        flags.SetNID(me.objID);
+        foreach (int v in new[] { at, 0x78, at + 1, 0x56, at + 2, 0x34, at + 3, 0x12 }) flags.AddNFlagArray(v);
+        Recv(MessageID.PACKET_GC_CHARFLAGCHANGE_BIG, flags);
+        Assert.Equal(0x12345678, ci.GetFlags(at, 4));
+        var flag = new GC_Char_Flag_Changed();
+        flag.SetNType((uint)GlobalDefine.PelreraFlag.VipLevel); flag.SetNValue(3);
+        Recv(MessageID.PACKET_GC_CHAR_FLAG_CHANGED, flag);
+        Assert.Equal(3, ci.GetFlag(GlobalDefine.PelreraFlag.VipLevel));
+
+        var state = new GC_Change_State();
+        state.SetWID(me.objID); state.SetNStateType((int)GlobalDefine.RoleState.STATE_PLAY_ACT); state.SetNStateTime(2000);
+        Recv(MessageID.PACKET_GC_CHANGE_STATE, state);
+        Assert.Equal(GlobalDefine.RoleState.STATE_PLAY_ACT, me.stateManager.GetCurrStateType());
+
+        var equip = new GC_Change_Equip();
+        equip.SetNID(me.objID);
+        for (int i = 0; i < 13; i++) equip.AddNVisualID(i == 0 ? 7 : -1);
+        Recv(MessageID.PACKET_GC_CHANGE_EQUIP, equip);
+        Assert.Equal(7, ci.chaEquipVisual[0]);
+        Assert.Equal(7, GameManager.gameManager.PlayerDataPool.currentRoleData.chaEquipVisual[0]);
+    }
+
+    // The server puts a character at a point (GC_SERVER_OBJ_MOVE MD_SETPOS).
+    static void Place(ClientCha cha, float x, float z)
+    {
+        var move = new GC_Server_Obj_Move();
+        move.SetWID((uint)cha.objID); move.SetMoveType((uint)ClientCha.MoveMode.MD_SETPOS); move.SetPosx((uint)(x * 100)); move.SetPosz((uint)(z * 100));
+        Recv(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move);
+    }
+
+    // Job 10: an auto path to a point behind XiTang's wall (x 20, z 0-15): the native pathfinder goes round its end, the
+    // main player walks it without crossing, and the move goes to the server; then an auto path to an NPC ends beside it.
+    [Fact]
+    public void MainPlayerWalksRoundTheWallAndToAnNpc()
+    {
+        var me = World.Enter();
+        var ci = ClientCI.GetClientCI();
+        Place(me, 16, 8);
+        int moves = ServerSaw("MOVE type 1");
+        Assert.True(AutoSearchManager.instance.SearchToTarget(-1, new Vector3(24, 0, 8)));
+        Assert.True(World.RunUntil(() => ci.GetMainPlayerPathPoint().Length > 0, 30));
+        Assert.Contains(ci.GetMainPlayerPathPoint(), p => p.z >= 15.5f);
+        bool crossed = false;
+        Assert.True(World.RunUntil(() =>
+        {
+            var p = me.transform.position;
+            crossed |= Mathf.Abs(p.x - 20) < 0.5f && p.z < 15.5f;
+            return Dist2D(p, 24, 8) < 0.1f;
+        }, 240), "at " + me.transform.position);
+        Assert.False(crossed);
+        Assert.True(ServerSaw("MOVE type 1") > moves);
+
+        ClientCha npc = null;
+        foreach (var o in ObjManager.Instance.allClientChaIdInScene.Values) if (o.objAttrID == 100) npc = (ClientCha)o;
+        Place(npc, 27, 3);
+        ObjPELRERA reached = null;
+        Assert.True(AutoSearchManager.instance.SearchToTarget(-1, npc.transform.position, -1, npc.objID, delFinish: (o, a, b) => reached = o));
+        Assert.True(World.RunUntil(() => reached != null, 150));
+        Assert.Same(npc, reached);
+        Assert.InRange(Dist2D(me.transform.position, 27, 3), 0.5f, 2.5f);
+    }
+
+    // Goals the path cannot reach: one inside the wall ends on the nearest free cell beside it; one in the walled pocket is
+    // unreachable, so the main player stays where it is and the auto path ends.
+    [Fact]
+    public void BlockedAndUnreachableGoals()
+    {
+        var me = World.Enter();
+        Place(me, 16, 8);
+        me.RunTo(new Vector3(20.2f, 0, 8.5f));
+        Assert.True(World.RunUntil(() => !me.PathFinderIns.IsAutoPath(), 120));
+        Assert.InRange(me.transform.position.x, 19f, 19.99f);
+        var at = me.transform.position;
+        me.RunTo(new Vector3(28.5f, 0, 28.5f));
+        Assert.True(World.RunUntil(() => !me.PathFinderIns.IsAutoPath(), 30));
+        Assert.True(Dist2D(me.transform.position, at.x, at.z) < 0.01f);
+    }
+
+    // The skill the game's Lua skill data gives the main player: skill 2 (method group 2: a circle hit of radius 3, cooldown
+    // slot 1), learned and put on the skill bar's first button.
+    static ClientCha ReadyToFight(out ClientCha bandit)
+    {
+        var me = World.Enter();
+        var ci = ClientCI.GetClientCI();
+        ci.SkillManager.SetSkillLevel(2, 1);
+        ci.SkillManager.OwnSkillInfo[0] = 2;
+        ci.SkillManager.SetCoolDown(1, 0);
+        bandit = null;
+        foreach (var o in ObjManager.Instance.allClientChaIdInScene.Values) if (o.objAttrID == 200) bandit = (ClientCha)o;
+        Place(me, 5, 25);
+        Place(bandit, 6.5f, 25);
+        me.SetChaRotation(Quaternion.LookRotation(Vector3.right));
+        bandit.attackCha = null;
+        World.RunUntil(() => me.currMethod == null, 60);
+        return me;
+    }
+
+    // Job 11: the skill button sends CG_USE_SKILL; the server's GC_USE_SKILL plays the method, whose timed collision trigger
+    // finds the bandit in range and hits it.
+    [Fact]
+    public void SkillButtonUsesTheSkillAndItsTriggerHits()
+    {
+        var me = ReadyToFight(out var bandit);
+        Assert.True(PlayerControl.Instance.OnSkillButton(0));
+        Assert.True(World.RunUntil(() => ServerSaw("SKILL 2 ") > 0, 30));
+        Assert.True(World.RunUntil(() => bandit.attackCha == me, 60));
+        Assert.True(ClientCI.GetClientCI().SkillManager.GetCoolDown(1) > 0);
+    }
+
+    // The skill button's conditions: an unlearned skill is not used; a used one waits out its cooldown (1.5 s) before the
+    // next press sends again.
+    [Fact]
+    public void SkillNeedsLearningAndItsCooldown()
+    {
+        var me = ReadyToFight(out _);
+        var skills = ClientCI.GetClientCI().SkillManager;
+        int sent = ServerSaw("SKILL 2 ");
+        skills.SetSkillLevel(2, 0);
+        Assert.False(PlayerControl.Instance.OnSkillButton(0));
+        skills.SetSkillLevel(2, 1);
+        Assert.True(PlayerControl.Instance.OnSkillButton(0));
+        Assert.True(World.RunUntil(() => skills.GetCoolDown(1) > 0, 30));
+        Assert.False(PlayerControl.Instance.OnSkillButton(0));
+        Assert.True(World.RunUntil(() => skills.GetCoolDown(1) == 0, 60));
+        Assert.True(PlayerControl.Instance.OnSkillButton(0));
+        Assert.True(World.RunUntil(() => ServerSaw("SKILL 2 ") == sent + 2, 30));
+        World.RunUntil(() => false, 10);
+        Assert.Equal(sent + 2, ServerSaw("SKILL 2 "));
+    }
+
+    // Local-copy scenes (ClientNetType Client_Local, as SceneLogic sets for scene 14) reckon hits on the client: the skill
+    // takes a bandit's HP down and a lethal hit kills it; a lethal hit on the main player leaves it at half its max HP.
+    [Fact]
+    public void LocalCopyDamageDeathAndRevive()
+    {
+        var me = ReadyToFight(out var bandit);
+        Place(bandit, 3, 20);
+        As(GlobalDefine.ClientNetConnectType.Client_Local, () =>
+        {
+            var foe = Spawn(60010);
+            SetHp(foe, 1000, 1000);
+            Assert.True(PlayerControl.Instance.OnSkillButton(0));
+            Assert.True(World.RunUntil(() => foe.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP) < 1000, 60));
+            Assert.False(foe.IsDie());
+
+            Assert.True(World.RunUntil(() => ClientCI.GetClientCI().SkillManager.GetCoolDown(1) == 0 && me.currMethod == null, 90));
+            SetHp(foe, 1000, 1);
+            Assert.True(PlayerControl.Instance.OnSkillButton(0));
+            Assert.True(World.RunUntil(() => foe.IsDie(), 60));
+            Assert.Equal(0, foe.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP));
+
+            var striker = Spawn(60011);
+            SetHp(me, 2000, 1);
+            Assert.True(striker.SendSkill(2, new Vector3(-1, 0, 0), (uint)me.objID));
+            Assert.True(World.RunUntil(() => me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP) != 1, 60));
+            Assert.Equal(1000, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP));
+            Assert.False(me.IsDie());
+        });
+    }
+
+    // Plays the body as the client of a scene of that kind (GameManager.ClientNetType), then online again.
+    static void As(GlobalDefine.ClientNetConnectType kind, Action body)
+    {
+        try { GameManager.gameManager.ClientNetType = kind; body(); }
+        finally { GameManager.gameManager.ClientNetType = GlobalDefine.ClientNetConnectType.OnLine; }
+    }
+
+    // A bandit (RoleAttr 200, group 2) in front of the main player, as the server creates one.
+    static ClientCha Spawn(uint id)
+    {
+        Recv(MessageID.PACKET_GC_CREATE_OBJ, Obj(id, 200, 0, 6.5f, 25, "Bandit", 2));
+        return ObjManager.Instance.GetObj((int)id);
+    }
+
+    // HP and max HP as the server sends them (GC_CHARATBCHANGE_BIG).
+    static void SetHp(ClientCha cha, int max, int hp)
+    {
+        var p = new GC_CharAtbChange_Big();
+        p.SetNID((uint)cha.objID); p.SetIIsSourceChar(cha.IsMainPlayer() ? 1u : 0u);
+        foreach (int v in new[] { (int)GlobalDefine.CharAtb.ChgAtb_MaxHP, max, (int)GlobalDefine.CharAtb.ChgAtb_HP, hp }) p.AddNAtbArray((uint)v);
+        Recv(MessageID.PACKET_GC_CHARATBCHANGE_BIG, p);
+    }
+
+    static void AddBuff(ClientCha to, int guid, int type, int seconds)
+    {
+        var p = new GC_Server_Obj_AddBuff();
+        p.SetIBuffGUID(guid); p.SetWID(to.objID); p.SetWBuffID(type); p.SetFDuration(seconds); p.SetISrcID(to.objID); p.SetIValue(0);
+        Recv(MessageID.PACKET_GC_SERVER_OBJ_ADDBUFF, p);
+    }
+
+    static void RemoveBuff(ClientCha from, int guid)
+    {
+        var p = new GC_Server_Obj_RemoveBuff();
+        p.SetIBuffGUID(guid); p.SetWID(from.objID);
+        Recv(MessageID.PACKET_GC_SERVER_OBJ_REMOVEBUFF, p);
+    }
+
+    // Job 12: buffs the server puts on the main player: one of group 7 gives way to the next of its group; a removal by GUID
+    // takes it off.
+    [Fact]
+    public void BuffIsReplacedByItsGroup()
+    {
+        var me = World.Enter();
+        var buffs = me.buffManager;
+        AddBuff(me, 101, 10, 10);
+        Assert.True(buffs.HasBuff(10));
+        AddBuff(me, 102, 11, 10);
+        Assert.False(buffs.HasBuff(10));
+        Assert.Equal(102, buffs.GetBuff(11).guid);
+        RemoveBuff(me, 102);
+        Assert.False(buffs.HasBuff(11));
+    }
+
+    // The add rules: a Replace buff gives way only to a longer one; in local-copy play (Simulation) a buff another excludes is
+    // refused, one that excludes others clears them, and a buff runs out by itself; online a buff stays until the server
+    // removes it.
+    [Fact]
+    public void BuffReplaceExcludeAndExpiry()
+    {
+        var me = World.Enter();
+        var buffs = me.buffManager;
+        AddBuff(me, 201, 12, 8);
+        AddBuff(me, 202, 12, 5);
+        Assert.Equal(201, buffs.GetBuff(12).guid);
+        AddBuff(me, 203, 12, 12);
+        Assert.Equal(203, buffs.GetBuff(12).guid);
+        RemoveBuff(me, 203);
+
+        As(GlobalDefine.ClientNetConnectType.Simulation, () =>
+        {
+            buffs.AddBuff(BuffFactory.CreateBuff(13, me, 10));
+            buffs.AddBuff(BuffFactory.CreateBuff(14, me, 10));
+            Assert.True(buffs.HasBuff(13));
+            Assert.False(buffs.HasBuff(14));
+            buffs.AddBuff(BuffFactory.CreateBuff(15, me, 10));
+            Assert.False(buffs.HasBuff(13));
+            buffs.AddBuff(BuffFactory.CreateBuff(14, me, 0.3f));
+            Assert.True(buffs.HasBuff(14));
+            Assert.True(World.RunUntil(() => !buffs.HasBuff(14), 30));
+            buffs.RemoveBuff(15);
+        });
+
+        AddBuff(me, 204, 14, 1);
+        World.RunUntil(() => false, 45);
+        Assert.True(buffs.HasBuff(14));
+        RemoveBuff(me, 204);
+        Assert.False(buffs.HasBuff(14));
+    }
+
+    // Auto fight as its button starts it, with an auto-fight range of 6 (the player's setting), stopped again after the body.
+    static void AutoFighting(Action body)
+    {
+        var ci = ClientCI.GetClientCI();
+        int range = PlayerPreferenceData.AutoFightRange;
+        try { PlayerPreferenceData.AutoFightRange = 6; ci.BeginAutoFight(); body(); }
+        finally { ci.StopAutoFight(); PlayerPreferenceData.AutoFightRange = range; }
+    }
+
+    // Job 13: auto fight is the main player's behaviour tree, ticked by GameUpdater: with no enemy within the auto-fight range
+    // it stays at its start point and attacks nothing; once the bandit comes within range it takes it as its target, runs
+    // up to it and attacks it (CG_USE_SKILL aimed at it).
+    [Fact]
+    public void AutoFightIdlesThenAttacksTheEnemyInRange()
+    {
+        var me = ReadyToFight(out var bandit);
+        Place(me, 28, 20);
+        Place(bandit, 28, 5);
+        string aimed = "SKILL 2 target=" + bandit.objID;
+        int before = ServerSaw(aimed);
+        AutoFighting(() =>
+        {
+            World.RunUntil(() => false, 45);
+            Assert.Null(me.aiEntity.AITarget);
+            Assert.Equal(before, ServerSaw(aimed));
+            Assert.True(Dist2D(me.transform.position, 28, 20) < 0.1f);
+
+            Place(bandit, 24.5f, 20);
+            Assert.True(World.RunUntil(() => ServerSaw(aimed) > before, 150));
+            Assert.Same(bandit, me.aiEntity.AITarget);
+            Assert.True(Dist2D(me.transform.position, 24.5f, 20) < 3f);
+        });
+    }
+
+    // The auto-fight tree's order: once the main player has strayed beyond the auto-fight range from its start point,
+    // walking back takes priority over the enemy next to it.
+    [Fact]
+    public void AutoFightWalksBackBeforeFightingWhenStrayed()
+    {
+        var me = ReadyToFight(out var bandit);
+        Place(me, 28, 20);
+        Place(bandit, 17, 25);
+        string aimed = "SKILL 2 target=" + bandit.objID;
+        int before = ServerSaw(aimed);
+        AutoFighting(() =>
+        {
+            World.RunUntil(() => false, 5);
+            Place(me, 20.5f, 24);
+            Assert.True(World.RunUntil(() => Dist2D(me.transform.position, 28, 20) < 0.6f, 150), "at " + me.transform.position);
+            World.RunUntil(() => false, 15);
+            Assert.Equal(before, ServerSaw(aimed));
+            Assert.False(me.aiEntity.GetBBValue("NeedReturnToInit", true));
+        });
+    }
+}
