@@ -64,9 +64,15 @@ public static partial class Boot
         });
         Prefab("Prefab/UI/HeadInfoItem", go => Fill(go.AddComponent<UIHeadInfo>(), typeof(UITongFlagEditorPreviewLogic)));
         MissionAndChatWindows();
-        Prefab("Prefab/Model/PlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer);
+        Prefab("Prefab/Model/PlayerRoot", go =>
+        {
+            go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer;
+            go.AddComponent<PlayerControl>();
+        });
         Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
+        Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
+        Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
         ItemAndSocialWindows();
         Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
         Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect

@@ -131,9 +131,10 @@ public class MainCameraControl : MonoBehaviour
         transform.rotation = rotation;
     }
 
+    // Leaves the camera's transform to others (a cutscene drives it) until InvalidMainCameraParam.
     public void SetCameraTransformFree()
     {
-        m_Fixed = false;
+        m_Fixed = true;
     }
 
     public void ShakeCamera(Vector3 direction, float duration)

@@ -259,10 +259,10 @@ public class HeadInfoTests
 
         var vip = new GC_RefreshVIP();
         vip.SetObjID((uint)me.objID);
-        vip.SetVipLevel(3);
-        Assert.True(Serve.Send(MessageID.PACKET_GC_REFRESHVIP, vip, () => board.Vip.spriteName == "zuanshi-3"));
+        vip.SetVipLevel(5);   // not a level that an earlier flag change may have shown
+        Assert.True(Serve.Send(MessageID.PACKET_GC_REFRESHVIP, vip, () => board.Vip.spriteName == "zuanshi-5"));
         Assert.True(board.Vip.gameObject.activeSelf);
-        Assert.Equal(3, me.vipLevel);
+        Assert.Equal(5, me.vipLevel);
     }
 
     [Fact]
