@@ -1,14 +1,12 @@
-// Issue 14: the PC platform SDK glue against a local stand-in of its sign-in, billing and log services
-// (GameConfig.HOST points at it), and the render config shipped in Data/Resources/Config; then their error
-// paths. Not driven here: the game-server login with the token (SDKCallback.LoginAndShowMessage ->
-// ClientNetMng.SendLoginALL through the native library) needs the server stand-in on port 3100.
+// Issue 14: the PC platform SDK glue against the HTTP side of the server stand-in (GameConfig.HOST points at it), and the
+// render config shipped in Data/Resources/Config; then their error paths, against a local server that answers as told.
+// The QR sign-in reaching the game login with the stand-in's token is the start test's path (StartTests).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using LitJson;
@@ -21,15 +19,17 @@ public class PlatformTests
     static readonly List<JsonData> s_Results = new List<JsonData>();
     static readonly List<string> s_Paths = new List<string>();
     static Func<string, byte[], string> s_Answer;
+    static readonly string s_Fake;
 
     static PlatformTests()
     {
+        World.StartServer();
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
-        GameConfig.HOST = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+        s_Fake = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
         HttpListener http = new HttpListener();
-        http.Prefixes.Add(GameConfig.HOST + "/");
+        http.Prefixes.Add(s_Fake + "/");
         http.Start();
         new Thread(() =>
         {
@@ -47,8 +47,10 @@ public class PlatformTests
         PlatformGame.game().initSDK(json => { lock (s_Results) s_Results.Add(JsonMapper.ToObject(json)); });
     }
 
-    static void Serve(Func<string, byte[], string> answer)
+    // The SDK's services: the server stand-in, or (for the error paths) the local server answering as told.
+    static void Serve(Func<string, byte[], string> answer = null)
     {
+        GameConfig.HOST = answer == null ? World.Http : s_Fake;
         s_Answer = answer;
         lock (s_Results) s_Results.Clear();
     }
@@ -70,24 +72,6 @@ public class PlatformTests
     }
 
     [Fact]
-    public void QRLoginGivesTheGameLoginToken()
-    {
-        Serve((path, body) => path.Contains("generateQRCode4Login") ? "{\"ret\":\"0\",\"qrcode\":\"c1\",\"qrimg\":\"http://qr/img\"}"
-            : "{\"ret\":\"login\",\"code\":\"c1\",\"cyid\":\"7001\",\"cysid\":\"sid9\",\"ext\":\"{\\\"channel\\\":\\\"2002\\\",\\\"version\\\":\\\"1.0.0\\\"}\"}");
-        PlatformGame.game().login();
-        JsonData ok = WaitFor(300);
-        Assert.Equal(new List<int> { 303, 305, 300 }, Codes());
-
-        SDKCallback.Instance().onResult(ok.ToJson());   // the game's dispatcher: LoginCallback -> DoLogin
-        string validateInfo = (string)JsonMapper.ToObject(SDKCallback.Instance().token)["validateInfo"];
-        Assert.Equal((string)ok["data"]["validateInfo"], validateInfo);
-        Assert.Equal("2002", SDKCallback.Instance().channelId);
-        string identity = Des("CHANGEME", validateInfo);
-        Assert.Contains("\"uid\":\"7001\"", identity);
-        Assert.Contains("\"token\":\"sid9\"", identity);
-    }
-
-    [Fact]
     public void QRLoginExpiredGivesNoToken()
     {
         Serve((path, body) => path.Contains("generateQRCode4Login") ? "{\"ret\":\"0\",\"qrcode\":\"c2\",\"qrimg\":\"img\"}" : "{\"ret\":\"expire\",\"code\":\"c2\"}");
@@ -102,38 +86,40 @@ public class PlatformTests
     [Fact]
     public void HostAndGoodsFromTheGateway()
     {
-        Serve((path, body) => path.Contains("serverlist/query.json")
-            ? "{\"host\":\"127.0.0.1\",\"desp\":\"\",\"port\":\"3100\",\"serverlist_url\":\"u\",\"resource_url\":\"r\",\"status\":1}"
-            : "[{\"goods_name\":\"gift\",\"goods_number\":60,\"goods_id\":11,\"goods_register_id\":\"g11\",\"goods_price\":6,\"goods_icon\":\"i\",\"type\":1,\"goods_describe\":\"d\"}]");
+        Serve();
         PlatformGame.game().getHost();
-        Assert.Equal("127.0.0.1", (string)WaitFor(1101)["data"]["host"]);
+        Assert.Equal("3100", (string)WaitFor(1101)["data"]["port"]);
         PlatformGame.game().goodsData();
         SDKCallback.Instance().onResult(WaitFor(800).ToJson());
-        Assert.Equal(6.0, GoodsDataManager.GetGoodsByGoodsName("gift").getGoodsPrice());
-        Assert.Equal("11", GoodsDataManager.GetGoodsByGoodsName("gift").getGoodsId());
+        Assert.Equal(6.0, GoodsDataManager.GetGoodsByGoodsName("60元宝").getGoodsPrice());
+        Assert.Equal("1", GoodsDataManager.GetGoodsByGoodsName("60元宝").getGoodsId());
 
         Serve((path, body) => "<html>busy</html>");
         PlatformGame.game().goodsData();
         SDKCallback.Instance().onResult(WaitFor(801).ToJson());
-        Assert.Null(GoodsDataManager.GetGoodsByGoodsName("gift"));
+        Assert.Null(GoodsDataManager.GetGoodsByGoodsName("60元宝"));
     }
 
     [Fact]
     public void PayIsAnsweredUnpaid()
     {
-        int polls = 0;
+        Serve();
+        PlatformGame.game().tokenVerify(true, "10001", "oid", "acc");
+        PlatformGame.game().enterServer(1, "S1");
+        PlatformGame.game().gameStarted("r1", "role", 10, "", 0, 0, 0);
+        PlatformGame.game().pay(new Goods("60元宝", 60, "1", "goods.1", 6).setPushInfo("r1"), 0, 0);
+        WaitFor(103);
+        for (int i = 0; i < 150; i++) { Player.Frame(0.02f); Thread.Sleep(20); }   // three seconds of polls: never scanned, never paid
+        Assert.Equal(new List<int> { 103 }, Codes());
+
         string order = null;
         Serve((path, body) =>
         {
             if (path.Contains("create.json")) { order = Encoding.UTF8.GetString(body); return "{\"status\":0,\"data\":\"http://qr/pay\",\"sn\":\"sn1\"}"; }
-            return ++polls < 3 ? "{\"status\":0,\"sn\":\"sn1\"}" : "{\"status\":-2,\"sn\":\"sn1\"}";
+            return "{\"status\":-2,\"sn\":\"sn1\"}";
         });
-        PlatformGame.game().tokenVerify(true, "7001", "oid", "acc");
-        PlatformGame.game().enterServer(1, "S1");
-        PlatformGame.game().gameStarted("r1", "role", 10, "", 0, 0, 0);
         PlatformGame.game().pay(new Goods("gift", 60, "11", "g11", 6).setPushInfo("r1"), 0, 0);
-        WaitFor(106);
-        Assert.Equal(new List<int> { 103, 106 }, Codes());
+        WaitFor(106);   // the order expired
         Assert.Equal("11", (string)JsonMapper.ToObject(order)["goods_id"]);
 
         PlatformGame.game().logout();
@@ -145,8 +131,7 @@ public class PlatformTests
     public void LogsZippedAndPosted()
     {
         byte[] upload = null;
-        bool accept = false;
-        Serve((path, body) => { upload = body; return accept ? "{\"success\":true}" : "{\"success\":false}"; });
+        Serve((path, body) => { upload = body; return "{\"success\":false}"; });
         string logDir = Application.persistentDataPath + "/cmbilog";
 
         PlatformGame.game().gameEvent("10001");
@@ -155,10 +140,14 @@ public class PlatformTests
         Assert.Contains(logDir + "/gameevent_new.log", Directory.GetFiles(logDir));   // refused: the logs stay for the next upload
         Assert.Empty(Directory.GetFiles(logDir, "*.zip"));
 
-        accept = true;
+        Serve();   // the stand-in keeps the zip under uploads/
+        string kept = Path.Combine(AppContext.BaseDirectory, "uploads");
+        Directory.CreateDirectory(kept);
+        foreach (string f in Directory.GetFiles(kept)) File.Delete(f);
         StopUploadTask();
-        Assert.Contains("gameevent_new.log", ZipNames(upload));
         Assert.Empty(Directory.GetFiles(logDir));
+        using (ZipArchive zip = ZipFile.OpenRead(Assert.Single(Directory.GetFiles(kept))))
+            Assert.Contains("gameevent_new.log", new List<ZipArchiveEntry>(zip.Entries).ConvertAll(e => e.Name));
     }
 
     [Fact]
@@ -189,14 +178,5 @@ public class PlatformTests
         int start = text.IndexOf("PK\u0003\u0004"), end = text.LastIndexOf("\r\n--");
         using (ZipArchive zip = new ZipArchive(new MemoryStream(multipart, start, end - start)))
             return new List<ZipArchiveEntry>(zip.Entries).ConvertAll(e => e.Name);
-    }
-
-    static string Des(string key, string hex)
-    {
-        using (DES des = DES.Create())
-        {
-            des.Key = Encoding.UTF8.GetBytes(key);
-            return Encoding.UTF8.GetString(des.DecryptEcb(Convert.FromHexString(hex), PaddingMode.PKCS7));
-        }
     }
 }

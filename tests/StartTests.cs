@@ -9,8 +9,9 @@ public class StartTests
     [Fact]
     public void PlayerReachesTheWorldAsTheServerSentIt()
     {
-        var me = World.Enter();
+        var me = World.Enter();   // signed in by the SDK's QR flow on the stand-in's HTTP side, then its token logs in to the game server
         Assert.NotNull(me);
+        Assert.False(SDKCallback.Instance().isTokenNull());
         Assert.Equal(Hand.RoleName, me.Name);
         Assert.Equal((long)LoginData.loginRoleList[0].guid, me.GetcharID());
         Assert.Equal(15, GameManager.gameManager.RunningScene);
