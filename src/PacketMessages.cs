@@ -1,58 +1,48 @@
 // The message classes that GameManager pools and PacketDistributed.CreatePacket hand out but the tree lacked, in the shape of
 // their siblings. No caller reads or sets a field of the five plain ones (the scripts send and read those bodies), so they
-// carry none; a body that arrives is read through, its fields skipped.
+// are bodiless.
 using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 
+/// <summary>A message whose fields no caller reads or sets: it carries none; a body that arrives is read through, its fields skipped.</summary>
 [Serializable]
-public class CG_AppraiseTeacher : PacketDistributed
+public abstract class BodilessPacket : PacketDistributed
 {
     public override int SerializedSize() { return 0; }
     public override void WriteTo(CodedOutputStream output) { }
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) { while (input.ReadTag() != 0) { } return _base; }
     public override bool IsInitialized() { return true; }
+}
+
+[Serializable]
+public class CG_AppraiseTeacher : BodilessPacket
+{
     public override void ResetAndRecycle() { GameManager.CG_AppraiseTeacherPool.Release(this); }
 }
 
 [Serializable]
-public class CG_SRS_SendTaskInfo_Req : PacketDistributed
+public class CG_SRS_SendTaskInfo_Req : BodilessPacket
 {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(CodedOutputStream output) { }
-    public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) { while (input.ReadTag() != 0) { } return _base; }
-    public override bool IsInitialized() { return true; }
     public override void ResetAndRecycle() { GameManager.CG_SRS_SendTaskInfo_ReqPool.Release(this); }
 }
 
 [Serializable]
-public class CG_ShiTuGiftBagOpType : PacketDistributed
+public class CG_ShiTuGiftBagOpType : BodilessPacket
 {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(CodedOutputStream output) { }
-    public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) { while (input.ReadTag() != 0) { } return _base; }
-    public override bool IsInitialized() { return true; }
     public override void ResetAndRecycle() { GameManager.CG_ShiTuGiftBagOpTypePool.Release(this); }
 }
 
 [Serializable]
-public class CG_UnlockGemSpirit : PacketDistributed
+public class CG_UnlockGemSpirit : BodilessPacket
 {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(CodedOutputStream output) { }
-    public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) { while (input.ReadTag() != 0) { } return _base; }
-    public override bool IsInitialized() { return true; }
     public override void ResetAndRecycle() { GameManager.CG_UnlockGemSpiritPool.Release(this); }
 }
 
 [Serializable]
-public class GC_PBShiTuRelationAllData : PacketDistributed
+public class GC_PBShiTuRelationAllData : BodilessPacket
 {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(CodedOutputStream output) { }
-    public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) { while (input.ReadTag() != 0) { } return _base; }
-    public override bool IsInitialized() { return true; }
     public override void ResetAndRecycle() { GameManager.GC_PBShiTuRelationAllDataPool.Release(this); }
 }
 
