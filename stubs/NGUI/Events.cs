@@ -82,32 +82,19 @@ public class UICamera : MonoBehaviour
     public static Camera mainCamera { get { UICamera mouse = eventHandler; return mouse != null ? mouse.cachedCamera : null; } }
     public static UICamera eventHandler { get { for (int i = 0; i < list.size; ++i) { UICamera cam = list[i]; if (cam != null && cam.enabled && cam.gameObject.activeInHierarchy) return cam; } return null; } }
 
-    public static GameObject hoveredObject
-    {
-        get { return mHover; }
-        set
-        {
-            if (mHover == value) return;
-            GameObject old = mHover;
-            mHover = null;
-            if (old != null) Notify(old, "OnHover", false);
-            mHover = value;
-            if (mHover != null) Notify(mHover, "OnHover", true);
-        }
-    }
+    public static GameObject hoveredObject { get { return mHover; } set { Change(ref mHover, value, "OnHover"); } }
 
-    public static GameObject selectedObject
+    public static GameObject selectedObject { get { return mSelected; } set { Change(ref mSelected, value, "OnSelect"); } }
+
+    // Moves a hover or selection: the old object hears message(false) while none is held, then the new one message(true).
+    static void Change(ref GameObject current, GameObject value, string message)
     {
-        get { return mSelected; }
-        set
-        {
-            if (mSelected == value) return;
-            GameObject old = mSelected;
-            mSelected = null;
-            if (old != null) Notify(old, "OnSelect", false);
-            mSelected = value;
-            if (mSelected != null) Notify(mSelected, "OnSelect", true);
-        }
+        if (current == value) return;
+        GameObject old = current;
+        current = null;
+        if (old != null) Notify(old, message, false);
+        current = value;
+        if (current != null) Notify(current, message, true);
     }
 
     public static MouseOrTouch GetTouch(int id, bool createIfMissing = false)

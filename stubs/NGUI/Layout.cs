@@ -25,9 +25,11 @@ public class UIGrid : UIWidgetContainer
     public bool repositionNow { set { if (value) { mReposition = true; enabled = true; } } }
 
     /// <summary>Children in layout order: inactive ones are left out when hideInactive is set.</summary>
-    public List<Transform> GetChildList()
+    public List<Transform> GetChildList() { return ChildList(transform, hideInactive, sorting, onCustomSort); }
+
+    /// <summary>The children of a grid or table in layout order (UITable.Sorting has these members in this order).</summary>
+    internal static List<Transform> ChildList(Transform myTrans, bool hideInactive, Sorting sorting, Comparison<Transform> onCustomSort)
     {
-        Transform myTrans = transform;
         List<Transform> list = new List<Transform>();
         for (int i = 0; i < myTrans.childCount; ++i)
         {
@@ -142,21 +144,7 @@ public class UITable : UIWidgetContainer
 
     public bool repositionNow { set { if (value) { mReposition = true; enabled = true; } } }
 
-    public List<Transform> GetChildList()
-    {
-        Transform myTrans = transform;
-        List<Transform> list = new List<Transform>();
-        for (int i = 0; i < myTrans.childCount; ++i)
-        {
-            Transform t = myTrans.GetChild(i);
-            if (!hideInactive || (t != null && t.gameObject.activeSelf)) list.Add(t);
-        }
-        if (sorting == Sorting.Alphabetic) list.Sort(UIGrid.SortByName);
-        else if (sorting == Sorting.Horizontal) list.Sort(UIGrid.SortHorizontal);
-        else if (sorting == Sorting.Vertical) list.Sort(UIGrid.SortVertical);
-        else if (sorting == Sorting.Custom && onCustomSort != null) list.Sort(onCustomSort);
-        return list;
-    }
+    public List<Transform> GetChildList() { return UIGrid.ChildList(transform, hideInactive, (UIGrid.Sorting)sorting, onCustomSort); }
 
     protected virtual void Start()
     {
@@ -305,30 +293,33 @@ public class UIWrapContent : MonoBehaviour
         }
     }
 
+    /// <summary>Size of one line of children in the scroll direction, and how many lines there are.</summary>
+    protected virtual float lineSize { get { return itemSize; } }
+    protected virtual int lineCount { get { return mChildren.Count; } }
+
     /// <summary>Moves the children that left the clip area to the other end (within minIndex..maxIndex) and initialises them for their new index.</summary>
     public virtual void WrapContent()
     {
         if (mPanel == null || mTrans == null || mChildren.Count == 0) return;
-        float extents = itemSize * mChildren.Count * 0.5f;
+        float size = lineSize;
+        float ext2 = size * lineCount;
+        float extents = ext2 * 0.5f;
         Vector3[] corners = mPanel.worldCorners;
         for (int i = 0; i < 4; ++i) corners[i] = mTrans.InverseTransformPoint(corners[i]);
         Vector3 center = Vector3.Lerp(corners[0], corners[2], 0.5f);
         bool allWithinRange = true;
-        float ext2 = extents * 2f;
-        float min = mHorizontal ? corners[0].x - itemSize : corners[0].y - itemSize;
-        float max = mHorizontal ? corners[2].x + itemSize : corners[2].y + itemSize;
+        float min = (mHorizontal ? corners[0].x : corners[0].y) - size;
+        float max = (mHorizontal ? corners[2].x : corners[2].y) + size;
         for (int i = 0; i < mChildren.Count; ++i)
         {
             Transform t = mChildren[i];
             Vector3 pos = t.localPosition;
             float distance = mHorizontal ? pos.x - center.x : pos.y - center.y;
-            float step = 0f;
-            if (distance < -extents) step = ext2;
-            else if (distance > extents) step = -ext2;
+            float step = distance < -extents ? ext2 : distance > extents ? -ext2 : 0f;
             if (step != 0f)
             {
                 if (mHorizontal) pos.x += step; else pos.y += step;
-                int realIndex = Mathf.RoundToInt((mHorizontal ? pos.x : pos.y) / itemSize);
+                int realIndex = RealIndex(pos);
                 if (minIndex == maxIndex || (minIndex <= realIndex && realIndex <= maxIndex))
                 {
                     t.localPosition = pos;
@@ -345,12 +336,17 @@ public class UIWrapContent : MonoBehaviour
         mScroll.restrictWithinPanel = !allWithinRange;
     }
 
-    protected virtual void UpdateItem(Transform item, int index)
+    /// <summary>The real index of a child at that position.</summary>
+    protected virtual int RealIndex(Vector3 pos)
+    {
+        return Mathf.RoundToInt((mHorizontal ? pos.x : pos.y) / itemSize);
+    }
+
+    protected void UpdateItem(Transform item, int index)
     {
         if (onInitializeItem == null) return;
-        int realIndex = Mathf.RoundToInt((mHorizontal ? item.localPosition.x : item.localPosition.y) / itemSize);
-        m_realIndex = realIndex;
-        onInitializeItem(item.gameObject, index, realIndex);
+        m_realIndex = RealIndex(item.localPosition);
+        onInitializeItem(item.gameObject, index, m_realIndex);
     }
 }
 

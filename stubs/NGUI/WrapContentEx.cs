@@ -19,15 +19,8 @@ public class UIMultiRowWrapContent : UIWrapContentEx
     public int itemHeight = 100;
 
     int perLine { get { return Mathf.Max(1, RowNum); } }
-    float lineSize { get { return mHorizontal ? itemWidth : itemHeight; } }
-
-    public override void SortBasedOnScrollMovement()
-    {
-        if (!CacheScrollView()) return;
-        CollectChildren();
-        mChildren.Sort(mHorizontal ? (System.Comparison<Transform>)UIGrid.SortHorizontal : UIGrid.SortVertical);
-        ResetChildPositions();
-    }
+    protected override float lineSize { get { return mHorizontal ? itemWidth : itemHeight; } }
+    protected override int lineCount { get { return (mChildren.Count + perLine - 1) / perLine; } }
 
     protected override void ResetChildPositions()
     {
@@ -39,55 +32,10 @@ public class UIMultiRowWrapContent : UIWrapContentEx
         }
     }
 
-    public override void WrapContent()
-    {
-        if (mPanel == null || mTrans == null || mChildren.Count == 0) return;
-        float size = lineSize;
-        float ext2 = size * ((mChildren.Count + perLine - 1) / perLine);
-        float extents = ext2 * 0.5f;
-        Vector3[] corners = mPanel.worldCorners;
-        for (int i = 0; i < 4; ++i) corners[i] = mTrans.InverseTransformPoint(corners[i]);
-        Vector3 center = Vector3.Lerp(corners[0], corners[2], 0.5f);
-        float min = (mHorizontal ? corners[0].x : corners[0].y) - size;
-        float max = (mHorizontal ? corners[2].x : corners[2].y) + size;
-        bool allWithinRange = true;
-        for (int i = 0; i < mChildren.Count; ++i)
-        {
-            Transform t = mChildren[i];
-            Vector3 pos = t.localPosition;
-            float distance = mHorizontal ? pos.x - center.x : pos.y - center.y;
-            float step = distance < -extents ? ext2 : distance > extents ? -ext2 : 0f;
-            if (step != 0f)
-            {
-                if (mHorizontal) pos.x += step; else pos.y += step;
-                int realIndex = RealIndex(pos);
-                if (minIndex == maxIndex || (minIndex <= realIndex && realIndex <= maxIndex))
-                {
-                    t.localPosition = pos;
-                    UpdateItem(t, i);
-                }
-                else allWithinRange = false;
-            }
-            if (cullContent && mPanel.hasClipping)
-            {
-                float p = mHorizontal ? t.localPosition.x : t.localPosition.y;
-                NGUITools.SetActive(t.gameObject, p > min && p < max, false);
-            }
-        }
-        mScroll.restrictWithinPanel = !allWithinRange;
-    }
-
-    int RealIndex(Vector3 pos)
+    protected override int RealIndex(Vector3 pos)
     {
         int line = mHorizontal ? Mathf.RoundToInt(pos.x / itemWidth) : Mathf.RoundToInt(-pos.y / itemHeight);
         int place = mHorizontal ? Mathf.RoundToInt(-pos.y / itemHeight) : Mathf.RoundToInt(pos.x / itemWidth);
         return line * perLine + place;
-    }
-
-    protected override void UpdateItem(Transform item, int index)
-    {
-        if (onInitializeItem == null) return;
-        m_realIndex = RealIndex(item.localPosition);
-        onInitializeItem(item.gameObject, index, m_realIndex);
     }
 }
