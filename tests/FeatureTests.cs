@@ -20,15 +20,17 @@ static class Wire
     public static ClientCha Enter()
     {
         ClientCha me = World.Enter();
-        s_Heard.Clear();
+        Forget();
         return me;
     }
+
+    // Forgets what the client sent so far.
+    public static void Forget() { s_Heard.Clear(); }
 
     // The server sends the message; frames play until the client has acted on it.
     public static void Send(MessageID id, PacketDistributed p, System.Func<bool> handled)
     {
-        Relay.Send(id, p);
-        Assert.True(World.RunUntil(handled), id + " not handled");
+        Assert.True(Serve.Send(id, p, handled), id + " not handled");
     }
 
     // The next message of that ID that the client sends (frames play until it arrives), parsed with the game's class.

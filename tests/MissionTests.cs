@@ -3,33 +3,14 @@ using Games.Mission;
 using UnityEngine;
 using Xunit;
 
-// The server stand-in's side, for these tests: what it sends the client in the game, and what it heard from it.
+// The server stand-in's side, for these tests: what it sends the client in the game (what it heard from it: Wire).
 static class Serve
 {
-    static readonly List<KeyValuePair<MessageID, byte[]>> s_Heard = new List<KeyValuePair<MessageID, byte[]>>();
-
-    static Serve() { Relay.Received += (id, body) => { lock (s_Heard) s_Heard.Add(new KeyValuePair<MessageID, byte[]>(id, body)); }; }
-
+    // The server sends the message; frames play until done holds (false if it never does).
     public static bool Send(MessageID id, PacketDistributed p, System.Func<bool> done)
     {
         Relay.Send(id, p);
         return World.RunUntil(done);
-    }
-
-    public static int Mark() { lock (s_Heard) return s_Heard.Count; }
-
-    // The last message of that kind the client sent since the mark (waiting for it), or null.
-    public static T Heard<T>(MessageID id, int mark) where T : PacketDistributed, new()
-    {
-        T found = null;
-        World.RunUntil(() =>
-        {
-            lock (s_Heard)
-                for (int i = s_Heard.Count - 1; i >= mark && found == null; i--)
-                    if (s_Heard[i].Key == id) { byte[] b = s_Heard[i].Value; found = (T)new T().ParseFrom(b, b.Length); }
-            return found != null;
-        });
-        return found;
     }
 }
 
@@ -106,9 +87,9 @@ public class MissionTests
         Assert.False(window.m_AcceptButton.activeSelf);
         Assert.Equal("辛苦了", window.m_MissionConent.text);
 
-        int mark = Serve.Mark();
+        Wire.Forget();
         UICamera.Tap(window.m_CompleteButton, Vector2.zero);
-        var sent = Serve.Heard<CG_Misssion_Update>(MessageID.PACKET_CG_MISSSION_UPDATE, mark);
+        var sent = Wire.Heard<CG_Misssion_Update>(MessageID.PACKET_CG_MISSSION_UPDATE);
         Assert.NotNull(sent);
         Assert.Equal(2u, sent.MissionID);
         Assert.Equal((uint)MissionWorkType.MissionWorkAction_Complete, sent.Type);
@@ -134,9 +115,9 @@ public class MissionTests
         Assert.Equal("村长有事相托", window.m_MissionConent.text);
         Assert.Equal("100", window.lb_Exp.text);
         Assert.False(window.m_MissionEconomicAwardItem[1].activeSelf);   // no yuanbao reward
-        int mark = Serve.Mark();
+        Wire.Forget();
         UICamera.Tap(window.m_AcceptButton, Vector2.zero);
-        var sent = Serve.Heard<CG_Misssion_Update>(MessageID.PACKET_CG_MISSSION_UPDATE, mark);
+        var sent = Wire.Heard<CG_Misssion_Update>(MessageID.PACKET_CG_MISSSION_UPDATE);
         Assert.Equal(1u, sent.MissionID);
         Assert.Equal((uint)MissionWorkType.MissionWorkAction_Accept, sent.Type);
     }

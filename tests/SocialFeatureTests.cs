@@ -204,9 +204,9 @@ public class MountTests
         Assert.True(window.star1.activeSelf);
         Assert.False(window.star2.activeSelf);
 
-        int mark = Serve.Mark();
+        Wire.Forget();
         UICamera.Tap(window.btn_updown, Vector2.zero);
-        var sent = Serve.Heard<CG_Mount>(MessageID.PACKET_CG_MOUNT, mark);
+        var sent = Wire.Heard<CG_Mount>(MessageID.PACKET_CG_MOUNT);
         Assert.NotNull(sent);
         Assert.Equal(1, sent.Type);
         UIManager.CloseUI(UIInfo.MountUI);
@@ -320,9 +320,9 @@ public class ChatTests
     public void NearChatGoesToTheServer()
     {
         World.Enter();
-        int mark = Serve.Mark();
+        Wire.Forget();
         GCGame.Utils.SendNearChatPak("大家好");
-        var sent = Serve.Heard<CG_CHAT>(MessageID.PACKET_CG_CHAT, mark);
+        var sent = Wire.Heard<CG_CHAT>(MessageID.PACKET_CG_CHAT);
         Assert.NotNull(sent);
         Assert.Equal((uint)CG_CHAT.CHATTYPE.CHAT_TYPE_NEAR, sent.ChatType);
         Assert.Equal("大家好", ConverUtil.gbkToUtf8String(sent.ChatInfo.ToByteArray()));
@@ -400,9 +400,9 @@ public class OtherMessagesTests
         boss.SetBossID(1);
         Assert.True(Serve.Send(MessageID.PACKET_GC_WORLDBOSSOPENMESSAGE, boss, () => UIManager.Instance().IsUIShow(UIInfo.MessageBox)));
         MessageBoxLogic box = UIControllerBase<MessageBoxLogic>.Instance();
-        int mark = Serve.Mark();
+        Wire.Forget();
         UICamera.Tap(box.m_ButtonOK, Vector2.zero);
-        var join = Serve.Heard<CG_JoinActive>(MessageID.PACKET_CG_JOINACTIVE, mark);
+        var join = Wire.Heard<CG_JoinActive>(MessageID.PACKET_CG_JOINACTIVE);
         Assert.NotNull(join);
         Assert.Equal(1, join.ActiveIndex);
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.MessageBox));
