@@ -5,6 +5,17 @@ using System;
 using System.Collections.Generic;
 using AIToolkit;
 
+// A repeat of the enum in src/NetConnectState.cs, with other values; the callers use that one, so this
+// one stays out of the build (README: files left out).
+#if CLIENTCI_NETCONNECTSTATE
+public enum NetConnectState
+{
+    NetConnect = 0,
+    NetDisCOnect = 1,
+    NetReconnecting = 2,
+}
+#endif
+
 public class ClientCI
 {
     public static DateTime beginLoadScnTime; // 记录开始跳转场景时间

@@ -52,12 +52,10 @@ public class ItemCDData : PacketDistributed
 {
     private bool hasCd_type;
     private uint cd_type_;
-    public bool HasCd_type { get { return hasCd_type; } }
     public uint Cd_type { get { return cd_type_; } set { hasCd_type = true; cd_type_ = value; } }
 
     private bool hasCd_time;
     private int cd_time_;
-    public bool HasCd_time { get { return hasCd_time; } }
     public int Cd_time { get { return cd_time_; } set { hasCd_time = true; cd_time_ = value; } }
 
     public override int SerializedSize()
