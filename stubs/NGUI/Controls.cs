@@ -60,7 +60,6 @@ public class UIButtonColor : UIWidgetContainer
     }
 
     protected virtual void OnDragOver() { if (isEnabled) SetState(State.Pressed, false); }
-    protected virtual void OnDragOut() { if (isEnabled) SetState(State.Normal, false); }
 
     public virtual void SetState(State state, bool instant)
     {
@@ -241,7 +240,6 @@ public class UIProgressBar : UIWidgetContainer
     [SerializeField] protected UIWidget mFG;
     [SerializeField] protected float mValue = 1f;
 
-    public UIWidget foregroundWidget { get { return mFG; } set { mFG = value; } }
 
     /// <summary>Value in 0..1; a change fills a filled foreground sprite and runs onChange.</summary>
     public float value
@@ -344,5 +342,4 @@ public class UIDragScrollView : MonoBehaviour
     UIScrollView Find() { if (scrollView == null) scrollView = NGUITools.FindInParents<UIScrollView>(gameObject); return scrollView; }
     protected virtual void OnPress(bool pressed) { if (Find() != null && enabled) scrollView.Press(pressed); }
     protected virtual void OnDrag(Vector2 delta) { if (Find() != null && enabled) scrollView.Drag(delta); }
-    protected virtual void OnScroll(float delta) { if (Find() != null && enabled) scrollView.Scroll(delta); }
 }

@@ -34,7 +34,6 @@ public class UIAtlas : MonoBehaviour
 public class BMFont
 {
     public int charSize = 16;
-    public int baseOffset = 0;
     public int texWidth = 0;
     public int texHeight = 0;
     public string spriteName;

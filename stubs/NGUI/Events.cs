@@ -14,13 +14,10 @@ public class UICamera : MonoBehaviour
         public Vector2 lastPos;
         public Vector2 delta;
         public Vector2 totalDelta;
-        public Camera pressedCam;
         public GameObject last;
         public GameObject current;
         public GameObject pressed;
-        public GameObject dragged;
         public float pressTime;
-        public float clickTime;
         public ClickNotification clickNotification = ClickNotification.Always;
     }
 
@@ -29,7 +26,6 @@ public class UICamera : MonoBehaviour
         public int fingerId;
         public TouchPhase phase = TouchPhase.Began;
         public Vector2 position;
-        public int tapCount = 0;
     }
 
     public delegate bool GetKeyStateFunc(KeyCode key);

@@ -37,7 +37,6 @@ public class UIPanel : UIRect
     public UIDrawCall.Clipping clipping { get { return mClipping; } set { mClipping = value; } }
     public bool hasClipping { get { return mClipping == UIDrawCall.Clipping.SoftClip || mClipping == UIDrawCall.Clipping.TextureMask; } }
     public Vector4 baseClipRegion { get { return mClipRange; } set { mClipRange = value; } }
-    public Vector2 clipSoftness { get { return mClipSoftness; } set { mClipSoftness = value; } }
 
     public Vector2 clipOffset
     {

@@ -30,11 +30,8 @@ public abstract class UITweener : MonoBehaviour
     public bool ignoreTimeScale = true;
     public float delay = 0f;
     public float duration = 1f;
-    public bool steeperCurves = false;
     public int tweenGroup = 0;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
-    public GameObject eventReceiver;
-    public string callWhenFinished;
 
     bool mStarted = false;
     float mStartTime = 0f;
@@ -55,7 +52,6 @@ public abstract class UITweener : MonoBehaviour
         }
     }
 
-    public float tweenFactor { get { return mFactor; } set { mFactor = Mathf.Clamp01(value); } }
     public Direction direction { get { return amountPerDelta < 0f ? Direction.Reverse : Direction.Forward; } }
 
     protected virtual void Start() { Update(); }
@@ -92,15 +88,12 @@ public abstract class UITweener : MonoBehaviour
                 UITweener before = current;
                 current = this;
                 EventDelegate.Execute(onFinished);
-                if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
-                    eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
                 current = before;
             }
         }
         else Sample(mFactor, false);
     }
 
-    public void SetOnFinished(EventDelegate.Callback del) { EventDelegate.Set(onFinished, del); }
     public void AddOnFinished(EventDelegate.Callback del) { EventDelegate.Add(onFinished, del); }
 
     protected virtual void OnDisable() { mStarted = false; }
@@ -156,8 +149,6 @@ public abstract class UITweener : MonoBehaviour
         comp.mAmountPerDelta = Mathf.Abs(comp.amountPerDelta);
         comp.style = Style.Once;
         comp.animationCurve = new AnimationCurve(new Keyframe(0f, 0f, 0f, 1f), new Keyframe(1f, 1f, 1f, 0f));
-        comp.eventReceiver = null;
-        comp.callWhenFinished = null;
         comp.onFinished.Clear();
         comp.enabled = true;
         return comp;
@@ -441,8 +432,6 @@ public class UIPlayTween : MonoBehaviour
     public DisableCondition disableWhenFinished = DisableCondition.DoNotDisable;
     public bool includeChildren = false;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
-    public GameObject eventReceiver;
-    public string callWhenFinished;
 
     UITweener[] mTweens;
     int mActive = 0;
@@ -492,8 +481,6 @@ public class UIPlayTween : MonoBehaviour
         if (--mActive != 0 || current != null) return;
         current = this;
         EventDelegate.Execute(onFinished);
-        if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
-            eventReceiver.SendMessage(callWhenFinished, SendMessageOptions.DontRequireReceiver);
         if (disableWhenFinished != DisableCondition.DoNotDisable && UITweener.current != null && (int)UITweener.current.direction == (int)disableWhenFinished)
             NGUITools.SetActive(UITweener.current.gameObject, false);
         current = null;

@@ -210,12 +210,9 @@ public class UILabel : UIWidget
     [SerializeField] NGUIText.Alignment mAlignment = NGUIText.Alignment.Automatic;
     [SerializeField] int mSpacingX = 0;
     [SerializeField] int mSpacingY = 0;
-    [SerializeField] int mMaxLineCount = 0;
 
     public Effect effectStyle = Effect.None;
     public Color effectColor = Color.black;
-    public Vector2 effectDistance = Vector2.one;
-    public bool applyGradient = false;
     public Color gradientTop = Color.white;
     public Color gradientBottom = new Color(0.7f, 0.7f, 0.7f);
     public bool supportEncoding = true;
@@ -224,7 +221,6 @@ public class UILabel : UIWidget
     /// <summary>Text set while this is on goes through the game's text table (see Localization.Get).</summary>
     public bool useDicTable = false;
 
-    string mProcessedText = "";
     Vector2 mPrintedSize = Vector2.zero;
     bool mGrey;
     Color mColorBeforeGrey;
@@ -249,8 +245,6 @@ public class UILabel : UIWidget
     public NGUIText.Alignment alignment { get { return mAlignment; } set { mAlignment = value; } }
     public int spacingX { get { return mSpacingX; } set { mSpacingX = value; ProcessText(); } }
     public int spacingY { get { return mSpacingY; } set { mSpacingY = value; ProcessText(); } }
-    public int maxLineCount { get { return mMaxLineCount; } set { mMaxLineCount = value; ProcessText(); } }
-    public string processedText { get { return mProcessedText; } }
     public Vector2 printedSize { get { return mPrintedSize; } }
 
     protected override void OnEnable() { base.OnEnable(); ProcessText(); }
@@ -269,11 +263,9 @@ public class UILabel : UIWidget
         plain = supportEncoding ? NGUIText.StripSymbols(plain) : plain;
         int wrapWidth = (mOverflow == Overflow.ResizeFreely) ? int.MaxValue : mWidth;
         List<string> lines = NGUIText.WrapLines(plain, mFontSize, mSpacingX, wrapWidth);
-        if (mMaxLineCount > 0 && lines.Count > mMaxLineCount) lines.RemoveRange(mMaxLineCount, lines.Count - mMaxLineCount);
         float w = 0f;
         foreach (string l in lines) w = Mathf.Max(w, NGUIText.LineWidth(l, mFontSize, mSpacingX));
         float h = lines.Count * (mFontSize + mSpacingY) - (lines.Count > 0 ? mSpacingY : 0);
-        mProcessedText = string.Join("\n", lines);
         mPrintedSize = new Vector2(w, h);
         if (mOverflow == Overflow.ResizeFreely) SetDimensions(Mathf.CeilToInt(w), Mathf.CeilToInt(h));
         else if (mOverflow == Overflow.ResizeHeight) SetDimensions(mWidth, Mathf.CeilToInt(h));

@@ -73,7 +73,6 @@ namespace UnityEngine
             if (type == null || type.IsInstanceOfType(go)) return go;
             return typeof(Component).IsAssignableFrom(type) ? go.GetComponent(type) : null;
         }
-        public Object mainAsset { get { return Convert(Player.Prefab(name), typeof(Object)); } }
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
         public Object LoadAsset(string name, Type type) { return Convert(Player.Prefab(name), type) ?? Convert(Player.Prefab(this.name), type); }

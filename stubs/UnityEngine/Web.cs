@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (WWW, WWWForm, UnityWebRequest, DownloadHandler): web requests over HttpClient; file:// URLs read files.
+// Stand-in for the Unity engine (WWW, UnityWebRequest, DownloadHandler): web requests over HttpClient; file:// URLs read files.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,7 +53,6 @@ namespace UnityEngine
         readonly Task<WebResult> m_Task;
         readonly string m_Url;
         public WWW(string url) : this(url, null, null) { }
-        public WWW(string url, WWWForm form) : this(url, form.data, form.headers) { }
         public WWW(string url, byte[] postData) : this(url, postData, null) { }
         public WWW(string url, byte[] postData, Dictionary<string, string> headers) { m_Url = url; m_Task = WebResult.Start(url, postData == null ? "GET" : "POST", postData, headers, 0); }
         WebResult Result { get { return m_Task.Result; } }
@@ -62,17 +61,7 @@ namespace UnityEngine
         public byte[] bytes { get { return Result.data; } }
         public string text { get { return WebResult.Text(Result.data); } }
         public string error { get { return Result.error; } }
-        public AssetBundle assetBundle { get { return Result.error == null ? AssetBundle.Named(Path.GetFileNameWithoutExtension(m_Url.Split('?')[0])) : null; } }
         public void Dispose() { }
-    }
-
-    public sealed class WWWForm
-    {
-        readonly StringBuilder m_Body = new StringBuilder();
-        public void AddField(string fieldName, string value) { if (m_Body.Length > 0) m_Body.Append('&'); m_Body.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value ?? "")); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-        public byte[] data { get { return Encoding.UTF8.GetBytes(m_Body.ToString()); } }
-        public Dictionary<string, string> headers { get { return new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } }; } }
     }
 }
 namespace UnityEngine.Networking

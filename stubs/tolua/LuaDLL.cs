@@ -113,9 +113,7 @@ namespace LuaInterface
         internal static string TypeName(Lua l, int idx) { return l.TypeName(l.Type(idx)); }
 
         public static int lua_gettop(IntPtr L) { return S(L).GetTop(); }
-        public static void lua_settop(IntPtr L, int top) { S(L).SetTop(top); }
         public static void lua_pushvalue(IntPtr L, int idx) { S(L).PushCopy(idx); }
-        public static void lua_pushnil(IntPtr L) { S(L).PushNil(); }
         public static void lua_pushboolean(IntPtr L, bool b) { S(L).PushBoolean(b); }
         public static void lua_pushinteger(IntPtr L, long n) { S(L).PushInteger(n); }
         public static void lua_pushlightuserdata(IntPtr L, IntPtr p) { S(L).PushLightUserData(p); }
@@ -130,7 +128,6 @@ namespace LuaInterface
 
         public static double lua_tonumber(IntPtr L, int idx) { return S(L).ToNumber(idx); }
         public static bool lua_toboolean(IntPtr L, int idx) { return S(L).ToBoolean(idx); }
-        public static string lua_tostring(IntPtr L, int idx) { return ToStr(S(L), idx); }
         public static int lua_isuserdata(IntPtr L, int idx) { return S(L).IsUserData(idx) ? 1 : 0; }
 
         public static double luaL_checknumber(IntPtr L, int idx)

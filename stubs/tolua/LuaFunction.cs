@@ -33,7 +33,6 @@ namespace LuaInterface
         }
 
         public int GetReference() { return reference; }
-        public LuaState GetLuaState() { return luaState; }
         public bool IsAlive { get { return reference > 0 && luaState != null && !luaState.disposed; } }
 
         internal Lua Push()
@@ -222,8 +221,6 @@ namespace LuaInterface
                 return n;
             }
         }
-
-        public LuaFunction GetLuaFunction(string key) { return this[key] as LuaFunction; }
 
         public object[] ToArray()
         {

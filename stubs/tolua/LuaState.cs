@@ -323,14 +323,6 @@ namespace LuaInterface
 
         public int LuaGC(LuaGCOptions what, int data = 0) { return lua.GarbageCollector((LuaGC)what, data); }
 
-        public void CheckTop()
-        {
-            int n = lua.GetTop();
-            if (n == 0) return;
-            Debugger.LogWarning("Lua stack top is " + n);
-            lua.SetTop(0);
-        }
-
         internal void DelayUnref(int reference) { unrefs.Enqueue(reference); }
 
         internal void Unref(int reference)
