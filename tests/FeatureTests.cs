@@ -1,60 +1,8 @@
 // Jobs 18-23 (issue 13): each feature from the server's packet to its data/window, and from its UI action to the CG packet
 // that the server stand-in receives; then the rules the features rest on.
-using System.Collections.Concurrent;
 using Assets.DJMain.DJScript.RankingList;
 using UnityEngine;
 using Xunit;
-
-// The server side of a test: what the server stand-in (in this process) sends the client, and what it hears from it.
-static class Wire
-{
-    static readonly ConcurrentQueue<KeyValuePair<MessageID, byte[]>> s_Heard = new ConcurrentQueue<KeyValuePair<MessageID, byte[]>>();
-
-    static Wire()
-    {
-        System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
-        Relay.Received += (id, body) => s_Heard.Enqueue(new KeyValuePair<MessageID, byte[]>(id, body));
-    }
-
-    // Enters the world (if not in it) and forgets what the client sent so far.
-    public static ClientCha Enter()
-    {
-        ClientCha me = World.Enter();
-        Forget();
-        return me;
-    }
-
-    // Forgets what the client sent so far.
-    public static void Forget() { s_Heard.Clear(); }
-
-    // The server sends the message; frames play until the client has acted on it.
-    public static void Send(MessageID id, PacketDistributed p, System.Func<bool> handled)
-    {
-        Assert.True(Serve.Send(id, p, handled), id + " not handled");
-    }
-
-    // The next message of that ID that the client sends (frames play until it arrives), parsed with the game's class.
-    public static T Heard<T>(MessageID id) where T : PacketDistributed, new()
-    {
-        T got = null;
-        World.RunUntil(() =>
-        {
-            KeyValuePair<MessageID, byte[]> m;
-            while (got == null && s_Heard.TryDequeue(out m))
-                if (m.Key == id) got = (T)new T().ParseFrom(m.Value, m.Value.Length);
-            return got != null;
-        }, 90);
-        Assert.True(got != null, id + " not sent");
-        return got;
-    }
-
-    // Frames play a while and the client sends no message of that ID.
-    public static void Silent(MessageID id)
-    {
-        World.RunUntil(() => false, 30);
-        foreach (KeyValuePair<MessageID, byte[]> m in s_Heard) Assert.NotEqual(id, m.Key);
-    }
-}
 
 // Job 18: achievements and titles.
 [Collection("Engine")]

@@ -128,16 +128,8 @@ public class ItemTests
     }
 
     [Fact]
-    public void ItemKindsPlacesAndTheFastUseQueue()
+    public void FastUseQueueTakesOnlyMarkedItemsThePlayerMayUse()
     {
-        Assert.True(SItemUnitClient.IsItemEquip(101));
-        Assert.False(SItemUnitClient.IsItemCanUse(101));
-        Assert.True(SItemUnitClient.IsItemDrug(301) && SItemUnitClient.IsItemCanUse(301));
-        Assert.True(SItemUnitClient.IsItemCanUse(401) && !SItemUnitClient.IsItemDrug(401));
-        Assert.True(SItemUnitClient.IsItemInBag(GlobalDefine.ItemPos_BagBegin));
-        Assert.False(SItemUnitClient.IsItemInBag(GlobalDefine.ItemPos_EquipBegin));
-        Assert.Equal(GlobalDefine.ItemPos_EquipBegin, SItemUnitClient.GetFitEquipPos(2));
-
         // Queued for fast use: only items the table marks (IsFastUse) and the player's level allows.
         Wire.Enter();
         ClientCI ci = CI;

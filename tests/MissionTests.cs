@@ -3,17 +3,6 @@ using Games.Mission;
 using UnityEngine;
 using Xunit;
 
-// The server stand-in's side, for these tests: what it sends the client in the game (what it heard from it: Wire).
-static class Serve
-{
-    // The server sends the message; frames play until done holds (false if it never does).
-    public static bool Send(MessageID id, PacketDistributed p, System.Func<bool> done)
-    {
-        Relay.Send(id, p);
-        return World.RunUntil(done);
-    }
-}
-
 [Collection("Engine")]
 public class MissionTests
 {
@@ -21,17 +10,17 @@ public class MissionTests
 
     static MissionManager Missions => GameManager.gameManager.MissionManager;
 
-    static bool Update(int mission, GC_Mission_Update.STATE state, System.Func<bool> done)
+    static void Update(int mission, GC_Mission_Update.STATE state, System.Func<bool> done)
     {
         var p = new GC_Mission_Update();
         p.SetMissionID((uint)mission);
         p.SetState((uint)state);
         p.SetNum(0);
-        return Serve.Send(MessageID.PACKET_GC_MISSION_UPDATE, p, done);
+        Wire.Send(MessageID.PACKET_GC_MISSION_UPDATE, p, done);
     }
 
     // The player's level as the server reports it (GC_CHARATBCHANGE of the main character).
-    internal static bool Level(int level)
+    internal static void Level(int level)
     {
         var p = new GC_CharAtbChange();
         p.SetNID((uint)ObjManager.Instance.PlayerCha.objID);
@@ -39,7 +28,7 @@ public class MissionTests
         p.SetNAtbValue((uint)level);
         p.SetIIsSourceChar(1);
         p.SetNAtbPercent(0);
-        return Serve.Send(MessageID.PACKET_GC_CHARATBCHANGE, p, () => ClientCI.GetClientCI().GetAtb(GlobalDefine.CharAtb.ChgAtb_Level) == level);
+        Wire.Send(MessageID.PACKET_GC_CHARATBCHANGE, p, () => ClientCI.GetClientCI().GetAtb(GlobalDefine.CharAtb.ChgAtb_Level) == level);
     }
 
     // The elder, with the player walked up to him.
@@ -61,13 +50,13 @@ public class MissionTests
     public void MissionStateFollowsTheServer()
     {
         World.Enter();
-        Assert.True(Update(3, GC_Mission_Update.STATE.DOING, () => Missions.IsHaveMission(3)));
+        Update(3, GC_Mission_Update.STATE.DOING, () => Missions.IsHaveMission(3));
         Assert.Equal((int)MissionState.Mission_Accepted, Missions.GetMissionState(3));
         Assert.Contains(3, GameManager.gameManager.PlayerDataPool.MissionSortList);
         Assert.True(Missions.GetMissionIsView(3));
 
-        Assert.True(Update(3, GC_Mission_Update.STATE.COMPLETE, () => Missions.GetMissionState(3) == (int)MissionState.Mission_Completed));
-        Assert.True(Update(3, GC_Mission_Update.STATE.SUBMIT, () => !Missions.IsHaveMission(3)));
+        Update(3, GC_Mission_Update.STATE.COMPLETE, () => Missions.GetMissionState(3) == (int)MissionState.Mission_Completed);
+        Update(3, GC_Mission_Update.STATE.SUBMIT, () => !Missions.IsHaveMission(3));
         Assert.True(Missions.IsMissionHaveDone(3));
         Assert.DoesNotContain(3, GameManager.gameManager.PlayerDataPool.MissionSortList);
         Assert.False(Missions.CanAcceptMission(3));
@@ -78,7 +67,7 @@ public class MissionTests
     {
         World.Enter();
         // A completion for a mission not held yet adds it as completed.
-        Assert.True(Update(2, GC_Mission_Update.STATE.COMPLETE, () => Missions.GetMissionState(2) == (int)MissionState.Mission_Completed));
+        Update(2, GC_Mission_Update.STATE.COMPLETE, () => Missions.GetMissionState(2) == (int)MissionState.Mission_Completed);
         ClientCha_NPC npc = MeetElder();
         NPCDialogManager.GetInstance().Show(npc);   // as the Lua NPC dialogue does when the player talks to him
         MissionInfoController window = Window();
@@ -95,14 +84,14 @@ public class MissionTests
         Assert.Equal((uint)MissionWorkType.MissionWorkAction_Complete, sent.Type);
         Assert.Equal(npc.m_targetNPC.objID, sent.WID);
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.MissionInfoController));
-        Assert.True(Update(2, GC_Mission_Update.STATE.SUBMIT, () => !Missions.IsHaveMission(2)));   // the server takes it in
+        Update(2, GC_Mission_Update.STATE.SUBMIT, () => !Missions.IsHaveMission(2));   // the server takes it in
     }
 
     [Fact]
     public void ElderOffersOnlyWhatThePlayerCanTake()
     {
         World.Enter();
-        Assert.True(Level(1));
+        Level(1);
         ClientCha_NPC npc = MeetElder();
         NPCDialogManager.GetInstance().Show(npc);   // his line
         MissionInfoController window = Window();
@@ -147,9 +136,9 @@ public class MissionTests
     {
         World.Enter();
         var missions = new MissionManager();
-        Assert.True(Level(0));
+        Level(0);
         Assert.False(missions.CanAcceptMission(1));    // MinLv 1
-        Assert.True(Level(1));
+        Level(1);
         Assert.True(missions.CanAcceptMission(1));
         Assert.False(missions.CanAcceptMission(2));    // MinLv 99
         Assert.False(missions.CanAcceptMission(77));   // no such mission

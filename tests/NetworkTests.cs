@@ -1,5 +1,5 @@
-// Jobs 3, 4 and 6 (issue 9): the game's ClientNetMng against the server stand-in through the native library — login,
-// character list and enter game as the start path drives them, a refused login's message, the ping that syncs the server time.
+// Jobs 3 and 6 (issue 9): the game's ClientNetMng against the server stand-in through the native library — a refused
+// login's message, the ping that syncs the server time (login, character list and enter game: the start test).
 using System.Text;
 using UnityEngine;
 using Xunit;
@@ -7,19 +7,6 @@ using Xunit;
 [Collection("Engine")]
 public class NetworkTests
 {
-    [Fact]
-    public void LoginCharacterListAndEnterGameReachTheClient()
-    {
-        World.Enter();
-        Assert.Equal("1001", Encoding.UTF8.GetString(ClientNetMng.serverID).TrimEnd('\0')); // the login answer
-        Assert.Equal(0, ClientNetMng.GetSlotStatus());
-        LoginData.PlayerRoleData role = LoginData.loginRoleList.Find(r => r.name == Hand.RoleName); // the character list
-        Assert.NotNull(role);
-        Assert.Equal(1, role.level);
-        Assert.Equal((long)role.guid, ClientNetMng.GetInstance().clientCI.GetCharID()); // GC_INIT_CLIENTCI after enter game
-        Assert.True(ClientNetLogic.GetInstance().IsInGame());
-    }
-
     [Fact]
     public void RefusedLoginShowsItsMessage()
     {

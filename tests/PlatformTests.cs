@@ -47,8 +47,8 @@ public class PlatformTests
         PlatformGame.game().initSDK(json => { lock (s_Results) s_Results.Add(JsonMapper.ToObject(json)); });
     }
 
-    // The SDK's services: the server stand-in, or (for the error paths) the local server answering as told.
-    static void Serve(Func<string, byte[], string> answer = null)
+    // The SDK's HTTP services: the server stand-in's, or (for the error paths) the local server answering as told.
+    static void UseHttp(Func<string, byte[], string> answer = null)
     {
         GameConfig.HOST = answer == null ? World.Http : s_Fake;
         s_Answer = answer;
@@ -74,10 +74,10 @@ public class PlatformTests
     [Fact]
     public void QRLoginExpiredGivesNoToken()
     {
-        Serve((path, body) => path.Contains("generateQRCode4Login") ? "{\"ret\":\"0\",\"qrcode\":\"c2\",\"qrimg\":\"img\"}" : "{\"ret\":\"expire\",\"code\":\"c2\"}");
+        UseHttp((path, body) => path.Contains("generateQRCode4Login") ? "{\"ret\":\"0\",\"qrcode\":\"c2\",\"qrimg\":\"img\"}" : "{\"ret\":\"expire\",\"code\":\"c2\"}");
         PlatformGame.game().login();
         WaitFor(306);
-        Serve((path, body) => "not json");
+        UseHttp((path, body) => "not json");
         PlatformGame.game().login();
         WaitFor(307);
         Assert.DoesNotContain(300, Codes());
@@ -86,7 +86,7 @@ public class PlatformTests
     [Fact]
     public void HostAndGoodsFromTheGateway()
     {
-        Serve();
+        UseHttp();
         PlatformGame.game().getHost();
         Assert.Equal("3100", (string)WaitFor(1101)["data"]["port"]);
         PlatformGame.game().goodsData();
@@ -94,7 +94,7 @@ public class PlatformTests
         Assert.Equal(6.0, GoodsDataManager.GetGoodsByGoodsName("60元宝").getGoodsPrice());
         Assert.Equal("1", GoodsDataManager.GetGoodsByGoodsName("60元宝").getGoodsId());
 
-        Serve((path, body) => "<html>busy</html>");
+        UseHttp((path, body) => "<html>busy</html>");
         PlatformGame.game().goodsData();
         SDKCallback.Instance().onResult(WaitFor(801).ToJson());
         Assert.Null(GoodsDataManager.GetGoodsByGoodsName("60元宝"));
@@ -103,7 +103,7 @@ public class PlatformTests
     [Fact]
     public void PayIsAnsweredUnpaid()
     {
-        Serve();
+        UseHttp();
         PlatformGame.game().tokenVerify(true, "10001", "oid", "acc");
         PlatformGame.game().enterServer(1, "S1");
         PlatformGame.game().gameStarted("r1", "role", 10, "", 0, 0, 0);
@@ -113,7 +113,7 @@ public class PlatformTests
         Assert.Equal(new List<int> { 103 }, Codes());
 
         string order = null;
-        Serve((path, body) =>
+        UseHttp((path, body) =>
         {
             if (path.Contains("create.json")) { order = Encoding.UTF8.GetString(body); return "{\"status\":0,\"data\":\"http://qr/pay\",\"sn\":\"sn1\"}"; }
             return "{\"status\":-2,\"sn\":\"sn1\"}";
@@ -131,7 +131,7 @@ public class PlatformTests
     public void LogsZippedAndPosted()
     {
         byte[] upload = null;
-        Serve((path, body) => { upload = body; return "{\"success\":false}"; });
+        UseHttp((path, body) => { upload = body; return "{\"success\":false}"; });
         string logDir = Application.persistentDataPath + "/cmbilog";
 
         PlatformGame.game().gameEvent("10001");
@@ -140,7 +140,7 @@ public class PlatformTests
         Assert.Contains(logDir + "/gameevent_new.log", Directory.GetFiles(logDir));   // refused: the logs stay for the next upload
         Assert.Empty(Directory.GetFiles(logDir, "*.zip"));
 
-        Serve();   // the stand-in keeps the zip under uploads/
+        UseHttp();   // the stand-in keeps the zip under uploads/
         string kept = Path.Combine(AppContext.BaseDirectory, "uploads");
         Directory.CreateDirectory(kept);
         foreach (string f in Directory.GetFiles(kept)) File.Delete(f);

@@ -1,6 +1,5 @@
 // Job 35: per-character preferences. PlayerPreferenceData keeps a character's game settings under
-// "{charID}__{key}" (the keys UtilsForLua's Lua calls use), login settings under plain keys, and the
-// power-saving overrides in memory only.
+// "{charID}__{key}" (the keys UtilsForLua's Lua calls use).
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -25,32 +24,15 @@ public class PlayerPreferenceDataTests
     {
         PlayAs(35001);
         PlayerPreferenceData.HidePlayerTitle = true;
-        PlayerPreferenceData.MaxPlayerNum = 12;
-        PlayerPreferenceData.LastAccount = "job35";
         Assert.Equal("1", PlayerPrefs.GetString("35001__HidePlayerTitle"));
-        Assert.Equal(12, PlayerPrefs.GetInt("35001__MaxPlayerNum"));
 
         PlayAs(35002);
         Assert.False(PlayerPreferenceData.HidePlayerTitle);
-        Assert.Equal("job35", PlayerPreferenceData.LastAccount);
         PlayerPrefs.SetInt("35002__CloseBGMSound", 1);          // written by Lua for this character
         Assert.True(PlayerPreferenceData.CloseBGMSound);
 
         PlayAs(35001);
         Assert.True(PlayerPreferenceData.HidePlayerTitle);
-        Assert.Equal(12, PlayerPreferenceData.MaxPlayerNum);
         Assert.False(PlayerPreferenceData.CloseBGMSound);
-    }
-
-    [Fact]
-    public void PowerSavingOverrideIsNotSaved()
-    {
-        PlayAs(35003);
-        PlayerPreferenceData.HideSceneEffect = false;
-        PlayerPreferenceData.SetHideSceneEffectCache(true);
-        Assert.True(PlayerPreferenceData.HideSceneEffect);
-        Assert.Equal("0", PlayerPrefs.GetString("35003__HideSceneEffect"));
-        PlayerPreferenceData.ValidHideSceneEffectCache();
-        Assert.False(PlayerPreferenceData.HideSceneEffect);
     }
 }

@@ -30,14 +30,14 @@ static class LuaCalls
 [Collection("Engine")]
 public class WelfareTests
 {
-    static bool SignIn(uint count, bool today)
+    static void SignIn(uint count, bool today)
     {
         var p = new GC_REWARD_SIGN_IN();
         p.SetSignInCount(count);
         p.SetLeftAddSignInCount(1);
         p.SetSignInMonth(1);
         p.SetTodaySigned(today ? 1u : 0u);
-        return Serve.Send(MessageID.PACKET_GC_REWARD_SIGN_IN, p, () => RewardSignInItemManager.Instance.SignInCounts == count && GCGame.Utils.IsTodaySigned() == today);
+        Wire.Send(MessageID.PACKET_GC_REWARD_SIGN_IN, p, () => RewardSignInItemManager.Instance.SignInCounts == count && GCGame.Utils.IsTodaySigned() == today);
     }
 
     [Fact]
@@ -48,7 +48,7 @@ public class WelfareTests
         Assert.True(World.RunUntil(() => FunctionRootLogic.Instance() != null, 30));
         FunctionRootLogic hud = FunctionRootLogic.Instance();
 
-        Assert.True(SignIn(2, false));
+        SignIn(2, false);
         var month = RewardSignInItemManager.Instance.items;
         Assert.Equal(3, month.Count);   // WelfareSign 1: three days
         Assert.True(month[1].isGet);
@@ -60,7 +60,7 @@ public class WelfareTests
         Assert.True(World.RunUntil(() => UIManager.Instance().IsUIShow(UIInfo.RewardUIRoot), 30));
         UIManager.CloseUI(UIInfo.RewardUIRoot);
 
-        Assert.True(SignIn(3, true));
+        SignIn(3, true);
         Assert.True(World.RunUntil(() => !hud.m_SpriteRewardRedPoint.gameObject.activeSelf, 60));
     }
 
@@ -70,36 +70,37 @@ public class WelfareTests
     {
         World.Enter();   // the player is level 1
         var level = RewardLevelItemManager.Instance;
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_LEVEL, 0, 0));
+        Rewards(MessageID.PACKET_GC_REWARD_LEVEL, 0, 0);
         Assert.Equal(new[] { 1, 10 }, level.items.ConvertAll(i => i.value));
         Assert.True(level.IsHaveNotice());
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_LEVEL, 1, 0));
+        Rewards(MessageID.PACKET_GC_REWARD_LEVEL, 1, 0);
         Assert.True(level.items[0].isGet);
         Assert.False(level.IsHaveNotice());   // level 10 not reached
 
         var online = RewardOnlieItemManager.Instance;
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 0, 590));
+        Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 0, 590);
         Assert.False(online.IsHaveNotice());
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 0, 599));
+        Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 0, 599);
         Assert.True(World.RunUntil(online.IsHaveNotice, 60));   // the time in the game counts on
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 1, 2000));
+        Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 1, 2000);
         Assert.True(online.IsHaveNotice());   // 1800 passed, row 2 not taken
-        Assert.True(Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 3, 2000));
+        Rewards(MessageID.PACKET_GC_REWARD_ONLINE, 3, 2000);
         Assert.False(online.IsHaveNotice());
     }
 
-    static bool Rewards(MessageID id, uint taken, uint online)
+    static void Rewards(MessageID id, uint taken, uint online)
     {
         if (id == MessageID.PACKET_GC_REWARD_LEVEL)
         {
             var p = new GC_REWARD_LEVEL();
             p.SetRewardIds(taken);
-            return Serve.Send(id, p, () => RewardLevelItemManager.Instance.RewardIds == taken && RewardLevelItemManager.Instance.items.Count > 0);
+            Wire.Send(id, p, () => RewardLevelItemManager.Instance.RewardIds == taken && RewardLevelItemManager.Instance.items.Count > 0);
+            return;
         }
         var o = new GC_REWARD_ONLINE();
         o.SetOnlinetime(online);
         o.SetRewardIds(taken);
-        return Serve.Send(id, o, () => RewardOnlieItemManager.Instance.RewardIds == taken && Mathf.Abs(RewardOnlieItemManager.Instance.OnlineTimes - online) < 0.5f);
+        Wire.Send(id, o, () => RewardOnlieItemManager.Instance.RewardIds == taken && Mathf.Abs(RewardOnlieItemManager.Instance.OnlineTimes - online) < 0.5f);
     }
 }
 
@@ -107,12 +108,12 @@ public class WelfareTests
 public class FunctionUnlockTests
 {
     // GC_CHAR_FLAG_CHANGED for the main character: flag 571 + n opens a function (GameFunctionOpenFlag: 577 cards, 578 mounts…).
-    public static bool Flag(int index, int value)
+    public static void Flag(int index, int value)
     {
         var p = new GC_Char_Flag_Changed();
         p.SetNType((uint)index);
         p.SetNValue((uint)value);
-        return Serve.Send(MessageID.PACKET_GC_CHAR_FLAG_CHANGED, p, () => ClientCI.GetClientCI().GetFlag(index) == value);
+        Wire.Send(MessageID.PACKET_GC_CHAR_FLAG_CHANGED, p, () => ClientCI.GetClientCI().GetFlag(index) == value);
     }
 
     [Fact]
@@ -120,9 +121,9 @@ public class FunctionUnlockTests
     {
         World.Enter();
         LuaCalls.Catch("HandleFunctionFlagChanged");
-        Assert.True(Flag(577, 0));
-        Assert.True(Flag(578, 0));
-        Assert.True(Flag(578, 1));
+        Flag(577, 0);
+        Flag(578, 0);
+        Flag(578, 1);
         Assert.True(FunctionOpenManager.Instance.IsFunctionOpen(GlobalDefine.FunctionType.Mount));
         Assert.False(FunctionOpenManager.Instance.IsFunctionOpen(GlobalDefine.FunctionType.Card));
         Assert.Contains("HandleFunctionFlagChanged|8|1", LuaCalls.Made);
@@ -140,9 +141,9 @@ public class FunctionUnlockTests
     {
         World.Enter();
         LuaCalls.Catch("HandleFunctionFlagChanged");
-        Assert.True(Flag(584, 1));
-        Assert.True(Flag(590, 1));   // in the function range, no table row
-        Assert.True(Flag(584, 0));
+        Flag(584, 1);
+        Flag(590, 1);   // in the function range, no table row
+        Flag(584, 0);
         Assert.Equal(new[] { "HandleFunctionFlagChanged|14|1", "HandleFunctionFlagChanged|14|0" }, LuaCalls.Made);
         LuaCalls.Release("HandleFunctionFlagChanged");
         Assert.False(FunctionOpenManager.Instance.IsFunctionOpen(GlobalDefine.FunctionType.Reward));
@@ -156,30 +157,30 @@ public class FunctionUnlockTests
 [Collection("Engine")]
 public class MountTests
 {
-    static bool Ride(int mount)
+    static void Ride(int mount)
     {
         var p = new GC_Mount();
         p.SetWID((uint)ObjManager.Instance.PlayerCha.objID);
         p.SetMountID(mount);
-        return Serve.Send(MessageID.PACKET_GC_MOUNT, p, () => ObjManager.Instance.PlayerCha.mountManager != null && ObjManager.Instance.PlayerCha.mountManager.mountID == mount);
+        Wire.Send(MessageID.PACKET_GC_MOUNT, p, () => ObjManager.Instance.PlayerCha.mountManager != null && ObjManager.Instance.PlayerCha.mountManager.mountID == mount);
     }
 
-    static bool Battle(bool inBattle)
+    static void Battle(bool inBattle)
     {
         var p = new GC_IN_OUT_BATTLE_STATUS();
         p.SetWID(ObjManager.Instance.PlayerCha.objID);
         p.SetStatus(inBattle ? 1 : 0);
-        return Serve.Send(MessageID.PACKET_GC_IN_OUT_BATTLE_STATUS, p, () => ClientCI.GetClientCI().IsInBattleStatus == inBattle);
+        Wire.Send(MessageID.PACKET_GC_IN_OUT_BATTLE_STATUS, p, () => ClientCI.GetClientCI().IsInBattleStatus == inBattle);
     }
 
     [Fact]
     public void PlayerMountsAndDismountsAsTheServerSays()
     {
         ClientCha me = World.Enter();
-        Assert.True(Ride(1));   // MountModel 1: the white horse (RoleModel 300)
+        Ride(1);   // MountModel 1: the white horse (RoleModel 300)
         Assert.True(me.mountManager.isOnMount);
         Assert.NotNull(me.transform.Find("MountModelObj"));
-        Assert.True(Ride(0));
+        Ride(0);
         Assert.False(me.mountManager.isOnMount);
     }
 
@@ -187,7 +188,7 @@ public class MountTests
     public void MountWindowShowsTheMountAndItsRideButtonAsksTheServer()
     {
         World.Enter();
-        Assert.True(FunctionUnlockTests.Flag(578, 1));
+        FunctionUnlockTests.Flag(578, 1);
         UIManager.ShowUI(UIInfo.MountUI);
         Assert.True(World.RunUntil(() => MountMenuLogic.instance != null && UIManager.Instance().IsUIShow(UIInfo.MountUI), 30));
         MountMenuLogic window = MountMenuLogic.instance;
@@ -198,7 +199,7 @@ public class MountTests
         data.SetCurDevelopMount(1);
         data.SetCurStarLevel(1);
         data.SetCurMountExp(60);
-        Assert.True(Serve.Send(MessageID.PACKET_GC_MOUNT_DATA, data, () => GameManager.gameManager.MountDataMgr.curDevelop == 1));
+        Wire.Send(MessageID.PACKET_GC_MOUNT_DATA, data, () => GameManager.gameManager.MountDataMgr.curDevelop == 1);
         Assert.Equal("白马", window.mountname.text);
         Assert.Equal("60/240", window.expnum.text);
         Assert.True(window.star1.activeSelf);
@@ -217,16 +218,16 @@ public class MountTests
     {
         World.Enter();
         var mounts = GameManager.gameManager.MountDataMgr;
-        Assert.True(FunctionUnlockTests.Flag(578, 0));
+        FunctionUnlockTests.Flag(578, 0);
         Assert.False(mounts.CanMount(false));
-        Assert.True(FunctionUnlockTests.Flag(578, 1));
+        FunctionUnlockTests.Flag(578, 1);
         Assert.True(mounts.CanMount(false));
-        Assert.True(Battle(true));
+        Battle(true);
         Assert.False(mounts.CanMount(false));
-        Assert.True(Ride(1));
+        Ride(1);
         Assert.True(mounts.CanMount(false));   // already mounted: may get down
-        Assert.True(Ride(0));
-        Assert.True(Battle(false));
+        Ride(0);
+        Battle(false);
         Assert.True(mounts.CanMount(false));
     }
 }
@@ -254,13 +255,13 @@ public class HeadInfoTests
         title.SetNID(me.objID);
         title.SetStrText(Google.ProtocolBuffers.ByteString.CopyFrom(ConverUtil.utf8ToGbkString("西塘侠客")));
         title.SetTitleID(0);
-        Assert.True(Serve.Send(MessageID.PACKET_GC_HEADTITLE_STR, title, () => board.Title.text == "西塘侠客"));
+        Wire.Send(MessageID.PACKET_GC_HEADTITLE_STR, title, () => board.Title.text == "西塘侠客");
         Assert.True(board.Title.gameObject.activeSelf);
 
         var vip = new GC_RefreshVIP();
         vip.SetObjID((uint)me.objID);
         vip.SetVipLevel(5);   // not a level that an earlier flag change may have shown
-        Assert.True(Serve.Send(MessageID.PACKET_GC_REFRESHVIP, vip, () => board.Vip.spriteName == "zuanshi-5"));
+        Wire.Send(MessageID.PACKET_GC_REFRESHVIP, vip, () => board.Vip.spriteName == "zuanshi-5");
         Assert.True(board.Vip.gameObject.activeSelf);
         Assert.Equal(5, me.vipLevel);
     }
@@ -274,7 +275,7 @@ public class HeadInfoTests
         var p = new GC_Speech_Bubble();
         p.SetObjID((uint)elder.objID);
         p.SetSpeechID(1);   // NPCSpeech 1: two seconds
-        Assert.True(Serve.Send(MessageID.PACKET_GC_SPEECH_BUBBLE, p, () => board.SpeechBubbleRoot.activeSelf));
+        Wire.Send(MessageID.PACKET_GC_SPEECH_BUBBLE, p, () => board.SpeechBubbleRoot.activeSelf);
         Assert.False(World.RunUntil(() => !board.SpeechBubbleRoot.activeSelf, 45));
         Assert.True(World.RunUntil(() => !board.SpeechBubbleRoot.activeSelf, 45));
     }
@@ -285,7 +286,7 @@ public class HeadInfoTests
         p.SetNType((int)type);
         if (id > 0) p.SetNNoticeID(id);
         if (text != null) p.SetSzStr(Google.ProtocolBuffers.ByteString.CopyFrom(ConverUtil.utf8ToGbkString(text)));
-        Relay.Send(MessageID.PACKET_GC_NOTICE, p);
+        Wire.Send(MessageID.PACKET_GC_NOTICE, p);
     }
 
     [Fact]
@@ -390,15 +391,15 @@ public class OtherMessagesTests
     public void WorldBossCallsPlayersOfItsLevelToJoin()
     {
         World.Enter();
-        Assert.True(MissionTests.Level(1));
+        MissionTests.Level(1);
         var boss = new GC_WorldBossOpenMessage();
         boss.SetBossID(2);   // activity 2 wants level 30
-        Relay.Send(MessageID.PACKET_GC_WORLDBOSSOPENMESSAGE, boss);
+        Wire.Send(MessageID.PACKET_GC_WORLDBOSSOPENMESSAGE, boss);
         Assert.False(World.RunUntil(() => UIManager.Instance().IsUIShow(UIInfo.MessageBox), 30));
 
         boss = new GC_WorldBossOpenMessage();
         boss.SetBossID(1);
-        Assert.True(Serve.Send(MessageID.PACKET_GC_WORLDBOSSOPENMESSAGE, boss, () => UIManager.Instance().IsUIShow(UIInfo.MessageBox)));
+        Wire.Send(MessageID.PACKET_GC_WORLDBOSSOPENMESSAGE, boss, () => UIManager.Instance().IsUIShow(UIInfo.MessageBox));
         MessageBoxLogic box = UIControllerBase<MessageBoxLogic>.Instance();
         Wire.Forget();
         UICamera.Tap(box.m_ButtonOK, Vector2.zero);

@@ -1,5 +1,7 @@
-// The start: the player runs against the server stand-in (in this process) until the main player stands in the world (one
-// boot per test run: the game's own statics outlive Player.Reset, so a second boot in the same process cannot log in).
+// The start (jobs 1, 3 and 4): the player runs against the server stand-in (in this process) through login, character
+// list and enter game until the main player stands in the world (one boot per test run: the game's own statics outlive
+// Player.Reset, so a second boot in the same process cannot log in).
+using System.Text;
 using UnityEngine;
 using Xunit;
 
@@ -15,5 +17,10 @@ public class StartTests
         Assert.Equal(Hand.RoleName, me.Name);
         Assert.Equal((long)LoginData.loginRoleList[0].guid, me.GetcharID());
         Assert.Equal(15, GameManager.gameManager.RunningScene);
+        Assert.Equal("1001", Encoding.UTF8.GetString(ClientNetMng.serverID).TrimEnd('\0')); // the login answer
+        Assert.Equal(0, ClientNetMng.GetSlotStatus());
+        Assert.Equal(1, LoginData.loginRoleList[0].level); // the character list
+        Assert.Equal(me.GetcharID(), ClientNetMng.GetInstance().clientCI.GetCharID()); // GC_INIT_CLIENTCI after enter game
+        Assert.True(ClientNetLogic.GetInstance().IsInGame());
     }
 }

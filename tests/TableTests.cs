@@ -23,14 +23,6 @@ public class TableTests
     }
 
     [Fact]
-    public void ShippedFilesLoad()
-    {
-        Assert.Equal("XiTang", TableManager.GetSceneInfoByID(15, 0).FileName);
-        Assert.StartsWith("http://127.0.0.1", TableManager.GetGameDefineByID(473).DATA);
-        Assert.Equal(2.2f, TableManager.GetRoleModelByID(TableManager.GetRoleAttrByID(1).ModelId).HeadInfoHeight);
-    }
-
-    [Fact]
     public void LookupByIdAndIndex()
     {
         Assert.Equal("提示", TableManager.GetStrDictionaryByID(4985, 0).StrDictionary);

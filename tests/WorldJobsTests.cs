@@ -3,41 +3,10 @@ using System.Text;
 using Google.ProtocolBuffers;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 [Collection("Engine")]
 public class WorldJobsTests
 {
-    // A GC packet as the native library hands the server's frame on ([251][0][ID in host order][body]), put into the client's
-    // receive buffer for its next frame.
-    static void Recv(MessageID id, PacketDistributed p)
-    {
-        int n = p.SerializedSize();
-        var frame = new byte[8 + n];
-        BitConverter.GetBytes(4 + n).CopyTo(frame, 0);
-        frame[4] = 251; BitConverter.GetBytes((ushort)id).CopyTo(frame, 6);
-        var cos = CodedOutputStream.CreateInstance(frame, 8, n);
-        p.WriteTo(cos);
-        var buf = ClientNetRecvBuf.GetInstance();
-        buf.Clear();
-        frame.CopyTo(buf.DataBuffer, 0);
-        buf.SetCurDataSize(frame.Length);
-        Boot.Run(2, 1f / 30);
-    }
-
-    // What the server stand-in (in this process) prints about the requests it got.
-    static readonly List<string> s_ServerLog = new List<string>();
-    class Tee : TextWriter
-    {
-        readonly TextWriter inner;
-        public Tee(TextWriter inner) { this.inner = inner; }
-        public override Encoding Encoding => inner.Encoding;
-        public override void Write(char c) => inner.Write(c);
-        public override void WriteLine(string s) { lock (s_ServerLog) s_ServerLog.Add(s); inner.WriteLine(s); }
-    }
-    static WorldJobsTests() { Console.SetOut(new Tee(Console.Out)); }
-    static int ServerSaw(string text) { lock (s_ServerLog) return s_ServerLog.Count(l => l.Contains(text)); }
-
     static GC_Create_Obj Obj(uint id, int roleAttr, long charId, float x, float z, string name, uint group = 0)
     {
         var p = new GC_Create_Obj();
@@ -52,49 +21,45 @@ public class WorldJobsTests
 
     static float Dist2D(Vector3 a, float x, float z) => new Vector2(a.x - x, a.z - z).magnitude;
 
+    // How many CG_USE_SKILL of skill 2 (aimed at the target, if one is given) the client has sent.
+    static int Skills(ClientCha target = null) => Wire.Count<HotfixCore.CG_Use_Skill>(MessageID.PACKET_CG_USE_SKILL, m => m.NSkillIndex == 2 && (target == null || m.WSkillTargetID == target.objID));
+
     // Job 8: other players, collectables and drops arrive, move, turn, are pushed and go; a drop flies to the main player and is picked up.
     [Fact]
     public void ObjectsFollowTheServer()
     {
-        var me = World.Enter();
+        var me = Wire.Enter();
         var om = ObjManager.Instance;
         float x = me.transform.position.x, z = me.transform.position.z;
-        Recv(MessageID.PACKET_GC_CREATE_OBJ, Obj(60001, 1, 900001, 4, 20, "Other"));
+        Wire.Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(60001, 1, 900001, 4, 20, "Other"), () => om.GetObj(60001) != null);
         var other = om.GetObj(60001);
-        Assert.True(other != null && other.IsPlayer() && !other.IsMainPlayer());
+        Assert.True(other.IsPlayer() && !other.IsMainPlayer());
         Assert.Equal("Other", other.Name);
 
         var move = new GC_Server_Obj_Move();
         move.SetWID(60001); move.SetMoveType((uint)ClientCha.MoveMode.MDAMMO); move.SetPosx(800); move.SetPosz(2000);
-        Recv(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move);
-        Assert.True(World.RunUntil(() => Dist2D(other.transform.position, 8, 20) < 0.5f, 150));
+        Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move, () => Dist2D(other.transform.position, 8, 20) < 0.5f, 150);
 
         var turn = new GC_Change_Rotation();
         turn.SetWID(60001); turn.SetFDirRad(1571); turn.SetBImmediately(1);
-        Recv(MessageID.PACKET_GC_CHANGE_ROTATION, turn);
-        Assert.InRange(other.transform.eulerAngles.y, 89f, 91f);
+        Wire.Send(MessageID.PACKET_GC_CHANGE_ROTATION, turn, () => Mathf.Abs(other.transform.eulerAngles.y - 90f) <= 1f);
 
         var push = new GC_Force_Move();
         push.SetObjID(60001); push.SetDesX(800); push.SetDesY(2300); push.SetTotalTime(500);
-        Recv(MessageID.PACKET_GC_FORCE_MOVE, push);
-        Assert.True(World.RunUntil(() => Dist2D(other.transform.position, 8, 23) < 0.3f, 60));
+        Wire.Send(MessageID.PACKET_GC_FORCE_MOVE, push, () => Dist2D(other.transform.position, 8, 23) < 0.3f, 60);
 
         var gone = new GC_Destroy_Obj();
         gone.SetWID(60001); gone.SetNType(1);
-        Recv(MessageID.PACKET_GC_DESTROY_OBJ, gone);
-        World.RunUntil(() => false, 5);
-        Assert.Null(om.GetObj(60001));
+        Wire.Send(MessageID.PACKET_GC_DESTROY_OBJ, gone, () => om.GetObj(60001) == null);
 
         var collect = new GC_Create_CollectObj();
         collect.SetNID(60002); collect.SetNAttrID(1); collect.SetFPosX(60000); collect.SetFPosY(240000); collect.SetFDir(0);
-        Recv(MessageID.PACKET_GC_CREATE_COLLECTOBJ, collect);
-        Assert.True(om.allCollectObjIdInScene.ContainsKey(60002));
+        Wire.Send(MessageID.PACKET_GC_CREATE_COLLECTOBJ, collect, () => om.allCollectObjIdInScene.ContainsKey(60002));
 
         var drop = new GC_Create_Item();
         drop.SetNID(60003); drop.SetNModelID(1); drop.SetFPosX((int)x * 10000); drop.SetFPosY(((int)z - 2) * 10000); drop.SetNNum(2); drop.SetNItemColor(1);
-        Recv(MessageID.PACKET_GC_CREATE_ITEM, drop);
-        Assert.True(om.allItemObjIdInScene.ContainsKey(60003));
-        Assert.True(World.RunUntil(() => ServerSaw("PICKUP unknown drop 60003") > 0, 150));
+        Wire.Send(MessageID.PACKET_GC_CREATE_ITEM, drop, () => om.allItemObjIdInScene.ContainsKey(60003));
+        Assert.True(World.RunUntil(() => Wire.Count<CG_PickUpItem>(MessageID.PACKET_CG_PICKUPITEM, m => m.WID == 60003) > 0, 150));
         Assert.False(om.allItemObjIdInScene.ContainsKey(60003));
     }
 
@@ -110,15 +75,13 @@ public class WorldJobsTests
         int level = ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_Level);
         var up = new GC_CharAtbChange();
         up.SetNID((uint)me.objID); up.SetIIsSourceChar(1); up.SetNAtbType((uint)GlobalDefine.CharAtb.ChgAtb_Level); up.SetNAtbValue((uint)level + 1); up.SetNAtbPercent(0);
-        Recv(MessageID.PACKET_GC_CHARATBCHANGE, up);
-        Assert.Equal(level + 1, ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_Level));
+        Wire.Send(MessageID.PACKET_GC_CHARATBCHANGE, up, () => ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_Level) == level + 1);
         Assert.Equal(level + 1, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_Level));
 
         var many = new GC_CharAtbChange_Big();
         many.SetNID((uint)me.objID); many.SetIIsSourceChar(1);
         foreach (uint v in new uint[] { (uint)GlobalDefine.CharAtb.ChgAtb_MaxHP, 2000, (uint)GlobalDefine.CharAtb.ChgAtb_HP, 1500 }) many.AddNAtbArray(v);
-        Recv(MessageID.PACKET_GC_CHARATBCHANGE_BIG, many);
-        Assert.Equal(2000, ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_MaxHP));
+        Wire.Send(MessageID.PACKET_GC_CHARATBCHANGE_BIG, many, () => ci.GetAtb(GlobalDefine.CharAtb.ChgAtb_MaxHP) == 2000);
         Assert.Equal(1500, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP));
 
         // A 4-byte flag sent byte by byte reads back as one int.
@@ -126,23 +89,19 @@ public class WorldJobsTests
         var flags = new GC_CharFlagChange_Big();
         flags.SetNID(me.objID);
         foreach (int v in new[] { at, 0x78, at + 1, 0x56, at + 2, 0x34, at + 3, 0x12 }) flags.AddNFlagArray(v);
-        Recv(MessageID.PACKET_GC_CHARFLAGCHANGE_BIG, flags);
-        Assert.Equal(0x12345678, ci.GetFlags(at, 4));
+        Wire.Send(MessageID.PACKET_GC_CHARFLAGCHANGE_BIG, flags, () => ci.GetFlags(at, 4) == 0x12345678);
         var flag = new GC_Char_Flag_Changed();
         flag.SetNType((uint)GlobalDefine.PelreraFlag.VipLevel); flag.SetNValue(3);
-        Recv(MessageID.PACKET_GC_CHAR_FLAG_CHANGED, flag);
-        Assert.Equal(3, ci.GetFlag(GlobalDefine.PelreraFlag.VipLevel));
+        Wire.Send(MessageID.PACKET_GC_CHAR_FLAG_CHANGED, flag, () => ci.GetFlag(GlobalDefine.PelreraFlag.VipLevel) == 3);
 
         var state = new GC_Change_State();
         state.SetWID(me.objID); state.SetNStateType((int)GlobalDefine.RoleState.STATE_PLAY_ACT); state.SetNStateTime(2000);
-        Recv(MessageID.PACKET_GC_CHANGE_STATE, state);
-        Assert.Equal(GlobalDefine.RoleState.STATE_PLAY_ACT, me.stateManager.GetCurrStateType());
+        Wire.Send(MessageID.PACKET_GC_CHANGE_STATE, state, () => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_PLAY_ACT);
 
         var equip = new GC_Change_Equip();
         equip.SetNID(me.objID);
         for (int i = 0; i < 13; i++) equip.AddNVisualID(i == 0 ? 7 : -1);
-        Recv(MessageID.PACKET_GC_CHANGE_EQUIP, equip);
-        Assert.Equal(7, ci.chaEquipVisual[0]);
+        Wire.Send(MessageID.PACKET_GC_CHANGE_EQUIP, equip, () => ci.chaEquipVisual[0] == 7);
         Assert.Equal(7, GameManager.gameManager.PlayerDataPool.currentRoleData.chaEquipVisual[0]);
     }
 
@@ -151,7 +110,7 @@ public class WorldJobsTests
     {
         var move = new GC_Server_Obj_Move();
         move.SetWID((uint)cha.objID); move.SetMoveType((uint)ClientCha.MoveMode.MD_SETPOS); move.SetPosx((uint)(x * 100)); move.SetPosz((uint)(z * 100));
-        Recv(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move);
+        Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move, () => Dist2D(cha.transform.position, x, z) < 1f);
     }
 
     // Job 10: an auto path to a point behind XiTang's wall (x 20, z 0-15): the native pathfinder goes round its end, the
@@ -159,10 +118,10 @@ public class WorldJobsTests
     [Fact]
     public void MainPlayerWalksRoundTheWallAndToAnNpc()
     {
-        var me = World.Enter();
+        var me = Wire.Enter();
         var ci = ClientCI.GetClientCI();
         Place(me, 16, 8);
-        int moves = ServerSaw("MOVE type 1");
+        int moves = Wire.Count<CG_Client_Obj_Move>(MessageID.PACKET_CG_CLIENT_OBJ_MOVE, m => m.MoveType == 1);
         Assert.True(AutoSearchManager.instance.SearchToTarget(-1, new Vector3(24, 0, 8)));
         Assert.True(World.RunUntil(() => ci.GetMainPlayerPathPoint().Length > 0, 30));
         Assert.Contains(ci.GetMainPlayerPathPoint(), p => p.z >= 15.5f);
@@ -174,7 +133,7 @@ public class WorldJobsTests
             return Dist2D(p, 24, 8) < 0.1f;
         }, 240), "at " + me.transform.position);
         Assert.False(crossed);
-        Assert.True(ServerSaw("MOVE type 1") > moves);
+        Assert.True(Wire.Count<CG_Client_Obj_Move>(MessageID.PACKET_CG_CLIENT_OBJ_MOVE, m => m.MoveType == 1) > moves);
 
         ClientCha npc = null;
         foreach (var o in ObjManager.Instance.allClientChaIdInScene.Values) if (o.objAttrID == 100) npc = (ClientCha)o;
@@ -206,7 +165,7 @@ public class WorldJobsTests
     // slot 1), learned and put on the skill bar's first button.
     static ClientCha ReadyToFight(out ClientCha bandit)
     {
-        var me = World.Enter();
+        var me = Wire.Enter();
         var ci = ClientCI.GetClientCI();
         ci.SkillManager.SetSkillLevel(2, 1);
         ci.SkillManager.OwnSkillInfo[0] = 2;
@@ -228,7 +187,7 @@ public class WorldJobsTests
     {
         var me = ReadyToFight(out var bandit);
         Assert.True(PlayerControl.Instance.OnSkillButton(0));
-        Assert.True(World.RunUntil(() => ServerSaw("SKILL 2 ") > 0, 30));
+        Assert.True(World.RunUntil(() => Skills() > 0, 30));
         Assert.True(World.RunUntil(() => bandit.attackCha == me, 60));
         Assert.True(ClientCI.GetClientCI().SkillManager.GetCoolDown(1) > 0);
     }
@@ -240,7 +199,7 @@ public class WorldJobsTests
     {
         var me = ReadyToFight(out _);
         var skills = ClientCI.GetClientCI().SkillManager;
-        int sent = ServerSaw("SKILL 2 ");
+        int sent = Skills();
         skills.SetSkillLevel(2, 0);
         Assert.False(PlayerControl.Instance.OnSkillButton(0));
         skills.SetSkillLevel(2, 1);
@@ -249,9 +208,9 @@ public class WorldJobsTests
         Assert.False(PlayerControl.Instance.OnSkillButton(0));
         Assert.True(World.RunUntil(() => skills.GetCoolDown(1) == 0, 60));
         Assert.True(PlayerControl.Instance.OnSkillButton(0));
-        Assert.True(World.RunUntil(() => ServerSaw("SKILL 2 ") == sent + 2, 30));
+        Assert.True(World.RunUntil(() => Skills() == sent + 2, 30));
         World.RunUntil(() => false, 10);
-        Assert.Equal(sent + 2, ServerSaw("SKILL 2 "));
+        Assert.Equal(sent + 2, Skills());
     }
 
     // Local-copy scenes (ClientNetType Client_Local, as SceneLogic sets for scene 14) reckon hits on the client: the skill
@@ -294,7 +253,7 @@ public class WorldJobsTests
     // A bandit (RoleAttr 200, group 2) in front of the main player, as the server creates one.
     static ClientCha Spawn(uint id)
     {
-        Recv(MessageID.PACKET_GC_CREATE_OBJ, Obj(id, 200, 0, 6.5f, 25, "Bandit", 2));
+        Wire.Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(id, 200, 0, 6.5f, 25, "Bandit", 2), () => ObjManager.Instance.GetObj((int)id) != null);
         return ObjManager.Instance.GetObj((int)id);
     }
 
@@ -304,21 +263,21 @@ public class WorldJobsTests
         var p = new GC_CharAtbChange_Big();
         p.SetNID((uint)cha.objID); p.SetIIsSourceChar(cha.IsMainPlayer() ? 1u : 0u);
         foreach (int v in new[] { (int)GlobalDefine.CharAtb.ChgAtb_MaxHP, max, (int)GlobalDefine.CharAtb.ChgAtb_HP, hp }) p.AddNAtbArray((uint)v);
-        Recv(MessageID.PACKET_GC_CHARATBCHANGE_BIG, p);
+        Wire.Send(MessageID.PACKET_GC_CHARATBCHANGE_BIG, p, () => cha.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_MaxHP) == max && cha.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP) == hp);
     }
 
     static void AddBuff(ClientCha to, int guid, int type, int seconds)
     {
         var p = new GC_Server_Obj_AddBuff();
         p.SetIBuffGUID(guid); p.SetWID(to.objID); p.SetWBuffID(type); p.SetFDuration(seconds); p.SetISrcID(to.objID); p.SetIValue(0);
-        Recv(MessageID.PACKET_GC_SERVER_OBJ_ADDBUFF, p);
+        Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_ADDBUFF, p, () => to.buffManager.HasBuff(type));
     }
 
     static void RemoveBuff(ClientCha from, int guid)
     {
         var p = new GC_Server_Obj_RemoveBuff();
         p.SetIBuffGUID(guid); p.SetWID(from.objID);
-        Recv(MessageID.PACKET_GC_SERVER_OBJ_REMOVEBUFF, p);
+        Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_REMOVEBUFF, p);
     }
 
     // Job 12: buffs the server puts on the main player: one of group 7 gives way to the next of its group; a removal by GUID
@@ -391,17 +350,16 @@ public class WorldJobsTests
         var me = ReadyToFight(out var bandit);
         Place(me, 28, 20);
         Place(bandit, 28, 5);
-        string aimed = "SKILL 2 target=" + bandit.objID;
-        int before = ServerSaw(aimed);
+        int before = Skills(bandit);
         AutoFighting(() =>
         {
             World.RunUntil(() => false, 45);
             Assert.Null(me.aiEntity.AITarget);
-            Assert.Equal(before, ServerSaw(aimed));
+            Assert.Equal(before, Skills(bandit));
             Assert.True(Dist2D(me.transform.position, 28, 20) < 0.1f);
 
             Place(bandit, 24.5f, 20);
-            Assert.True(World.RunUntil(() => ServerSaw(aimed) > before, 150));
+            Assert.True(World.RunUntil(() => Skills(bandit) > before, 150));
             Assert.Same(bandit, me.aiEntity.AITarget);
             Assert.True(Dist2D(me.transform.position, 24.5f, 20) < 3f);
         });
@@ -415,15 +373,14 @@ public class WorldJobsTests
         var me = ReadyToFight(out var bandit);
         Place(me, 28, 20);
         Place(bandit, 17, 25);
-        string aimed = "SKILL 2 target=" + bandit.objID;
-        int before = ServerSaw(aimed);
+        int before = Skills(bandit);
         AutoFighting(() =>
         {
             World.RunUntil(() => false, 5);
             Place(me, 20.5f, 24);
             Assert.True(World.RunUntil(() => Dist2D(me.transform.position, 28, 20) < 0.6f, 150), "at " + me.transform.position);
             World.RunUntil(() => false, 15);
-            Assert.Equal(before, ServerSaw(aimed));
+            Assert.Equal(before, Skills(bandit));
             Assert.False(me.aiEntity.GetBBValue("NeedReturnToInit", true));
         });
     }
