@@ -11,4 +11,4 @@ dotnet stubs/server/bin/Debug/net10.0/Server.dll 3100 --http "$http" >"$log" 2>&
 server=$!
 trap 'kill $server 2>/dev/null; echo "--- server log:"; cat "$log"; rm -f "$log"' EXIT
 for _ in $(seq 50); do grep -q listening "$log" && break; kill -0 $server || exit 1; sleep 0.2; done
-dotnet player/bin/Debug/net10.0/Player.dll --frames 600 --http "http://127.0.0.1:$http" "$@"
+player/bin/Debug/net10.0/Player --frames 600 --http "http://127.0.0.1:$http" "$@"

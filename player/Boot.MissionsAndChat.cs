@@ -56,6 +56,7 @@ public static partial class Boot
             c.m_itemCell_BackPack_Prefab = Fill(Child(go, "ItemCell").AddComponent<ItemCell>());
             Fill(c, typeof(UIProgressBar), typeof(UIGrid), typeof(UIScrollView), typeof(UISpriteAnimation));
             Button(c.btn_updown, c, "OnClickMountUpDown");
+            c.btn_levelup.onClick.Add(new EventDelegate(c, "OnClickDevelop"));
         });
     }
 

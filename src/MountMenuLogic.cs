@@ -311,6 +311,7 @@ public class MountMenuLogic : MonoBehaviour,INewBieGuide
                 packet.SetType(3);
             else
                 packet.SetType(2);
+            packet.SetAdvanceType(0);
             packet.SendPacket(true);
         }
     }

@@ -957,6 +957,9 @@ public class SDKCallback
             // Setting gameUID here means the getter no longer falls back to
             // PlayerPreferenceData.LastAccount for this session.
             gameUID = System.Text.Encoding.UTF8.GetString(ClientNetMng.gameUID).Trim('\0');
+            // The game account and the password sent with it: GameManager.ReChooseRole logs in with them again.
+            PlayerPreferenceData.LastAccount = gameUID;
+            PlayerPreferenceData.LastPsw = password;
             string channelOID = System.Text.Encoding.UTF8.GetString(ClientNetMng.channelOID).Trim('\0');
             string serverID = System.Text.Encoding.UTF8.GetString(ClientNetMng.serverID).Trim('\0');
             string accessToken = System.Text.Encoding.UTF8.GetString(ClientNetMng.accessToken).Trim('\0');

@@ -1,5 +1,6 @@
 // Jobs 3, 4 and 6 (issue 9): the game's ClientNetMng against the server stand-in through the native library — login,
-// character list and enter game as the start path drives them, a refused login's message, the ping that syncs the server time.
+// character list and enter game as the start path drives them, a refused login's message, the ping that syncs the server time,
+// and choosing another role from the world (GameManager.ReChooseRole logs in again with the last account).
 using System.Text;
 using UnityEngine;
 using Xunit;
@@ -45,6 +46,34 @@ public class NetworkTests
             new GameObject("Hand").AddComponent<Hand>();
             World.RunUntil(() => World.InWorld && ObjManager.Instance.PlayerCha != me, 900);
         }
+    }
+
+    // From the world back to the role list from the server, as the game's settings window does; another role is made there,
+    // chosen and entered, then the first one again (where the other tests expect the world).
+    [Fact]
+    public void ReChooseRoleListsTheRolesAgainAndAnotherRoleEnters()
+    {
+        World.Enter();
+        Assert.Equal("Tester2", ChooseRole("Tester2").Name);
+        Assert.Equal(2, LoginData.loginRoleList.Count);
+        Assert.Equal(Hand.RoleName, ChooseRole(Hand.RoleName).Name);
+    }
+
+    static ClientCha ChooseRole(string name)
+    {
+        ClientCha before = ObjManager.Instance.PlayerCha;
+        LoginData.loginRoleList.Clear();
+        GameManager.gameManager.ReChooseRole();
+        ClientNetMng.SendCharListRequest();   // the game's Lua role window asks for the list
+        Assert.True(World.RunUntil(() => RoleChooseController.Instance() != null && LoginData.loginRoleList.Count > 0));
+        if (!LoginData.loginRoleList.Exists(r => r.name == name))
+        {
+            ClientNetMng.SendCreateChar(Encoding.UTF8.GetBytes(name), LoginData.loginRoleList.Count, 0, 1, null, 0);
+            Assert.True(World.RunUntil(() => LoginData.loginRoleList.Exists(r => r.name == name)));
+        }
+        ClientNetMngForLua.SendSelectChar(LoginData.loginRoleList.FindIndex(r => r.name == name));
+        Assert.True(World.RunUntil(() => World.InWorld && ObjManager.Instance.PlayerCha != before, 900));
+        return ObjManager.Instance.PlayerCha;
     }
 
     [Fact]

@@ -184,7 +184,7 @@ public class MountTests
     }
 
     [Fact]
-    public void MountWindowShowsTheMountAndItsRideButtonAsksTheServer()
+    public void MountWindowShowsTheMountAndItsRideAndDevelopButtonsAskTheServer()
     {
         World.Enter();
         Assert.True(FunctionUnlockTests.Flag(578, 1));
@@ -209,6 +209,11 @@ public class MountTests
         var sent = Wire.Heard<CG_Mount>(MessageID.PACKET_CG_MOUNT);
         Assert.NotNull(sent);
         Assert.Equal(1, sent.Type);
+        Wire.Forget();
+        UICamera.Tap(window.btn_levelup.gameObject, Vector2.zero);   // develop, paid with the normal cost
+        sent = Wire.Heard<CG_Mount>(MessageID.PACKET_CG_MOUNT);
+        Assert.Equal(2, sent.Type);
+        Assert.Equal(0, sent.AdvanceType);
         UIManager.CloseUI(UIInfo.MountUI);
     }
 
@@ -406,5 +411,27 @@ public class OtherMessagesTests
         Assert.NotNull(join);
         Assert.Equal(1, join.ActiveIndex);
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.MessageBox));
+    }
+
+    // The copy scene opens (GC_COPYSCENE_CSLANGWANG_ENTER, result 0): the client asks to go to its scene (31), and enters it as
+    // the server sends it there; leaving it (ExitFB) brings the player back to the town.
+    [Fact]
+    public void CopySceneEntryTakesThePlayerIntoItsScene()
+    {
+        World.Enter();
+        var entry = new GC_CopyScene_CSLangWang_Enter();
+        entry.SetResault(0);
+        Wire.Forget();
+        Relay.Send(MessageID.PACKET_GC_COPYSCENE_CSLANGWANG_ENTER, entry);
+        try
+        {
+            Assert.Equal(31, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NSceneID);
+            Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 31 && ObjManager.Instance.PlayerCha != null));
+        }
+        finally
+        {
+            ClientCI.GetClientCI().SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 15, 0);
+            World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null);
+        }
     }
 }

@@ -157,10 +157,11 @@ namespace GCGame
             return info == null || !SceneMng.IsCopyScene(info);
         }
 
+        // A change goes to a scene the client knows (copy scenes too: their entry sends the change), or to a line of the
+        // running scene (no scene id).
         public static bool IsSceneCanChange(int sceneId)
         {
-            Tab_SceneInfo info = TableManager.GetSceneInfoByID(sceneId, 0);
-            return info != null && !SceneMng.IsCopyScene(info);
+            return sceneId <= 0 || TableManager.GetSceneInfoByID(sceneId, 0) != null;
         }
 
         public static void PlaySceneMusic(int soundId)

@@ -1,5 +1,6 @@
 // Game server stand-in, HTTP side (WellaTra.GameConfig.HOST, http://127.0.0.1:8020): platform gateway (server region, goods,
-// QR pay that never gets paid), QR sign-in, log upload, server and role lists, update notice, version files.
+// QR pay that never gets paid), QR sign-in, log upload, server and role lists, update notice, version files, and the
+// installer of the served app version that the update downloader fetches.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -87,6 +88,7 @@ static class HttpSide
             default:
                 if (path.StartsWith("/pc/") && path.EndsWith("/res.txt")) text = Program.AppVersion + "\n" + Program.ResVersion;
                 else if (path.StartsWith("/pc/") && path.EndsWith("/update.info")) text = "<FileList></FileList>";
+                else if (path.StartsWith("/pc/") && path.EndsWith("_pc_exe/mldj-" + Program.AppVersionFull + ".exe")) text = "client installer " + Program.AppVersionFull;
                 else if (path.StartsWith("/pc/") && Program.Www != null && !path.Contains("..") && File.Exists(Program.Www + path.Substring(3)))
                 {
                     Reply(c, 200, File.ReadAllBytes(Program.Www + path.Substring(3)), "application/octet-stream");

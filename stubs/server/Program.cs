@@ -22,6 +22,9 @@ static class Program
         }
     }
 
+    // The app version as the client names it (chief.secondary.patch), e.g. 9.0 -> 9.0.0.
+    public static string AppVersionFull { get { return string.Join(".", (AppVersion + ".0.0").Split('.'), 0, 3); } }
+
     static int Main(string[] args)
     {
         for (int i = 0; i < args.Length; i++)

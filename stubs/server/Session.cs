@@ -135,7 +135,12 @@ class Session
         lock (World.Lock)
         {
             if (ver / 1000 < Program.AppVersionExceptPatch) code = (int)enumErrorCode.ERRCODE_BAD_VERSION;
-            else if (mode != 0 && (mode == 1 || token != "")) code = (uid = TokenUid(token)) != null ? 0 : (int)enumErrorCode.ERR_LOGON_BAD_RESULT;
+            else if (mode != 0 && (mode == 1 || token != ""))
+            {
+                code = (uid = TokenUid(token)) != null ? 0 : (int)enumErrorCode.ERR_LOGON_BAD_RESULT;
+                // A password sent beside a valid token becomes the account's: the client may log in with it again (ReChooseRole).
+                if (uid != null && pwd != "") World.GetAccount(uid).Password = pwd;
+            }
             else if (user == "") code = (int)enumErrorCode.ERRCODE_LOGIN_ACCOUNT_ERROR;
             else
             {
