@@ -75,7 +75,7 @@ public static partial class Boot
             var list = go.AddComponent<RankingInfoList>();
             var scroll = Child(go, "Scroll");
             scroll.AddComponent<UIPanel>();
-            scroll.AddComponent<UIScrollView>();
+            scroll.AddComponent<UIScrollView>().movement = UIScrollView.Movement.Vertical;   // a list of rows, one under the other
             var wrap = Child(scroll, "Wrap").AddComponent<UIWrapContent>();
             wrap.itemSize = 68;
             for (int i = 0; i < 6; i++)

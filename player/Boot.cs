@@ -74,6 +74,7 @@ public static partial class Boot
         Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
         Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
         ItemAndSocialWindows();
+        FeatureWindows();
         Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
         Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect
         // The cutscenes the code plays (CutScenePath rows): CutsceneInit on a Cinema Director timeline of the project's items, blank

@@ -179,6 +179,19 @@ public class CardTests
         var draw = Wire.Heard<CG_Card_Operation>(MessageID.PACKET_CG_CARD_OPERATION);
         Assert.Equal((int)CG_Card_Operation.CardOperationType.GetOne, draw.NType);
         Assert.Equal(1, draw.NParam1);
+
+        // The server's draw: the drawn card shows with its pieces.
+        var got = new GC_Card_Get();
+        got.SetGetType(0);
+        var card = new SCardGet();
+        card.SetBIndex(1);
+        card.SetWPiecesNum(3);
+        got.AddACards(card);
+        Wire.Send(MessageID.PACKET_GC_CARD_GET, got, () => UIManager.Instance().IsUIShow(UIInfo.CardGetUI));
+        CardItemGet shown = UIManager.Instance().GetUIGameObject(UIInfo.CardGetUI).GetComponent<CardGetUILogic>().cardItems[0];
+        Assert.Equal("白虎\n碎片×3", shown.cardNameLabel.text);
+        Assert.Equal(2, shown.cardItemBase.cardID);
+        UIManager.CloseUI(UIInfo.CardGetUI);
         UIManager.CloseUI(UIInfo.CardMainUI);
     }
 
@@ -253,6 +266,9 @@ public class RankingTests
         Wire.Send(MessageID.PACKET_GC_RANKINGLIST, Page(1000, 0, 2, "甲", "乙"), () => first.Labels[1].text == "甲");
         Assert.Equal("剑客", first.Labels[2].text);
         Assert.Equal("5000", first.Labels[3].text);
+        RankingInfo second = RankingListLogic.Instance.GetComponentsInChildren<RankingInfo>(true)[1];
+        Assert.True(second.gameObject.activeInHierarchy, "the second row is hidden");
+        Assert.Equal("乙", second.Labels[1].text);
         UIManager.CloseUI(UIInfo.RankingList);
     }
 }

@@ -8,7 +8,7 @@ public class ItemTests
     static ClientCI CI { get { return ClientNetMng.GetInstance().clientCI; } }
 
     // A new item in the bag, as the server sends it.
-    static GC_Item_Changed NewItem(uint id, uint model, uint type, uint num)
+    internal static GC_Item_Changed NewItem(uint id, uint model, uint type, uint num)
     {
         var p = new GC_Item_Changed();
         p.SetWID(id);
@@ -30,7 +30,7 @@ public class ItemTests
     }
 
     // Nothing left to offer (a stack is offered once per unit it brought), the window closed.
-    static void NoOffers()
+    internal static void NoOffers()
     {
         CI.ClearNeedFastUseItem();
         FastUseItemManager.ShowUI(false);
