@@ -423,16 +423,10 @@ public class OtherMessagesTests
         var entry = new GC_CopyScene_CSLangWang_Enter();
         entry.SetResault(0);
         Wire.Forget();
-        Relay.Send(MessageID.PACKET_GC_COPYSCENE_CSLANGWANG_ENTER, entry);
-        try
-        {
-            Assert.Equal(31, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NSceneID);
-            Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 31 && ObjManager.Instance.PlayerCha != null));
-        }
-        finally
-        {
-            ClientCI.GetClientCI().SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 15, 0);
-            World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null);
-        }
+        Wire.Send(MessageID.PACKET_GC_COPYSCENE_CSLANGWANG_ENTER, entry);
+        Assert.Equal(31, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NSceneID);
+        Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 31 && ObjManager.Instance.PlayerCha != null));
+        ClientCI.GetClientCI().SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 2, 0, -1, true);   // the leave button's call (FunctionRootLogic.OnExitFBClick)
+        Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null));
     }
 }

@@ -571,10 +571,12 @@ class Session
         CutScenesSeen.Add(c.Guid, req.CutSceneId);
     }
 
-    // A scene of SceneInfo: the character is sent there.
+    // A scene of SceneInfo: the character is sent there; leaving a copy scene (ExitFB) sends it back to the scene it came from.
     void ChangeScene(Character c, CG_ChangeScene req)
     {
-        if (!World.SceneInfo.ContainsKey(req.NSceneID)) { Program.Log("CHANGESCENE unknown scene " + req.NSceneID); return; }
-        EnterScene(c, req.NSceneID);
+        int scene = req.NType == (int)CG_ChangeScene.TYPE.ExitFB ? c.FromScene : req.NSceneID;
+        if (!World.SceneInfo.ContainsKey(scene)) { Program.Log("CHANGESCENE unknown scene " + scene); return; }
+        if (req.NType != (int)CG_ChangeScene.TYPE.ExitFB) c.FromScene = c.Scene;
+        EnterScene(c, scene);
     }
 }

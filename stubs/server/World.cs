@@ -10,7 +10,7 @@ class Character
 {
     public long Guid;
     public uint ObjID;
-    public int Slot, Icon, RoleAttr, Level = 1, Scene, CreateTime, Dir;
+    public int Slot, Icon, RoleAttr, Level = 1, Scene, FromScene, CreateTime, Dir;
     public byte[] Name;                 // GBK, as the client sent it
     public float X, Z;
     public List<Item> Bag = new List<Item>();

@@ -1,4 +1,4 @@
-// The game's text dictionary over Tab_StrDictionary: "#{id}" in a text stands for entry id, and
+// The game's text dictionary over Tab_StrDictionary: "#{id}" (two callers write "{#id}") in a text stands for entry id, and
 // "{0}", "{1}"... in an entry are filled from the arguments (string.Format) when any are given.
 using System.Text.RegularExpressions;
 
@@ -6,7 +6,7 @@ namespace GCGame.Table
 {
 public partial class StrDictionary
 {
-    static readonly Regex s_Reference = new Regex(@"#\{(\d+)\}");
+    static readonly Regex s_Reference = new Regex(@"#\{(\d+)\}|\{#(\d+)\}");
 
     // An unknown id gives an empty string.
     public static string GetClientDictionaryString(int id, params object[] args)
@@ -28,7 +28,7 @@ public partial class StrDictionary
 
     static string Expand(string text)
     {
-        return s_Reference.Replace(text, m => GetClientDictionaryString(int.Parse(m.Groups[1].Value)));
+        return s_Reference.Replace(text, m => GetClientDictionaryString(int.Parse(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value)));
     }
 
     static string Format(string text, object[] args)
