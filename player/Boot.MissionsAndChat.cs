@@ -25,6 +25,8 @@ public static partial class Boot
             Fill(c, typeof(UIGrid), typeof(TweenScale));
             foreach (var b in new[] { c.m_BtnOpenDetail, c.m_BtnCloseDetail }) { Child(b, "RedPoint").AddComponent<UISprite>(); Child(b, "Num").AddComponent<UILabel>(); }
             Button(c.m_RewardButton, c, "OnShowRewardButtons");
+            c.m_FirstChild.AddComponent<UIAnchor>();
+            Slide(go, (int)UIPlayTween.TweenCtol.SHOWUI, (int)UIPlayTween.TweenCtol.HIDEUI);
         });
         Prefab(UIInfo.RewardUIRoot.path, go => go.AddComponent(typeof(GameManager).Assembly.GetType("Games.DJReward.RewardLogic")));   // internal to the game
         // The menu bar: its buttons are named as ItemClickHandler reads them, each sends the click to it.
@@ -46,6 +48,9 @@ public static partial class Boot
             c.Tong = buttons[0]; c.BackPack = buttons[1]; c.GameSetting = buttons[2]; c.Achievement = buttons[3]; c.Forge = buttons[4];
             c.NineTripod = buttons[5]; c.Card = buttons[6]; c.Mount = buttons[7]; c.LearnSkill = buttons[8];
             Fill(c, typeof(UIPanel));
+            c.m_FirstChild.AddComponent<UIAnchor>();   // the bar slides open (group 10) and shut (11) with its anchors off
+            c.go_grid.AddComponent<UIAnchor>();
+            Slide(go, 10, 11);
         });
         Prefab(UIInfo.MountUI.path, go =>
         {

@@ -62,18 +62,31 @@ public static partial class Boot
             Fill(go.AddComponent<HeadInfoManager>());
             foreach (Transform panel in go.transform) panel.gameObject.AddComponent<UIPanel>();
         });
-        Prefab("Prefab/UI/HeadInfoItem", go => Fill(go.AddComponent<UIHeadInfo>(), typeof(UITongFlagEditorPreviewLogic)));
+        Prefab("Prefab/UI/HeadInfoItem", go =>
+        {
+            var c = Fill(go.AddComponent<UIHeadInfo>(), typeof(UITongFlagEditorPreviewLogic));
+            // The floating number template: its label and tween, the number label its first child.
+            c.MoveUpLogicPrefab.SetActive(false);
+            c.MoveUpLogicPrefab.AddComponent<UILabel>();
+            c.MoveUpLogicPrefab.AddComponent<TweenPosition>();
+            Child(c.MoveUpLogicPrefab, "Num").AddComponent<UILabel>();
+        });
         MissionAndChatWindows();
         Prefab("Prefab/Model/PlayerRoot", go =>
         {
             go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_MainPlayer;
             go.AddComponent<PlayerControl>();
         });
-        Prefab("Prefab/Model/NPCRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC);
+        Prefab("Prefab/Model/NPCRoot", go =>
+        {
+            go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_NPC;
+            Child(go, GlobalDefine.PlayerSkillEffectPos2);   // the attach point of a partner's stage effect
+        });
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
         Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
         Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
         ItemAndSocialWindows();
+        HudWindows();
         Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
         Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect
         // The cutscenes the code plays (CutScenePath rows): CutsceneInit on a Cinema Director timeline of the project's items, blank
@@ -95,8 +108,8 @@ public static partial class Boot
         // The role scenes the login screen loads beside it: each holds its <race>_xuanren_scene with NewPlayerSceneInfo.
         foreach (var race in new[] { "RenZu", "YaoZu", "XianZu", "FeiYu", "QuanShi" })
             Player.RegisterScene("Login_" + race, () => Build(race.ToLowerInvariant() + "_xuanren_scene", go => Fill(go.AddComponent<NewPlayerSceneInfo>())));
-        foreach (var name in new[] { "XiTang", "ZhuCheng" }) Player.RegisterScene(name, GameScene);
-        Player.RegisterScene("NewGuide", NewGuideScene);
+        foreach (var name in new[] { "XiTang", "ZhuCheng" }) Player.RegisterScene(name, () => { GameScene(); MainScreen(); });
+        Player.RegisterScene("NewGuide", () => { NewGuideScene(); MainScreen(); });
         Player.LoadScene("Login");
         new GameObject("Hand").AddComponent<Hand>();
     }

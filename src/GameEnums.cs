@@ -7,13 +7,13 @@ public enum SCENE_TYPE
     ST_CHALLENGEBOSS_HELL = 300,
 }
 
-// A player's own PK mode as the server sends it (GC_OBJPKMODE).
+// A player's own PK mode as the server sends it (GC_OBJPKMODE): the four modes the player frame lists by index, 0 to 3.
 public enum ObjPKMode
 {
     PK_NORMAL_MODE = GlobalDefine.g_iPKMode_Peace,
     PK_MASS_MODE = GlobalDefine.g_iPKMode_Group,
     PK_SIN_MODE = GlobalDefine.g_iPKMode_Tong,
-    PK_FORCE_MODE = GlobalDefine.g_iPKMode_AllEnemy,
+    PK_FORCE_MODE = GlobalDefine.g_iPKMode_Free,
 }
 
 public enum ITEM_EQUIP_POS

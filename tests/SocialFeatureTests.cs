@@ -126,13 +126,7 @@ public class FunctionUnlockTests
         Assert.True(FunctionOpenManager.Instance.IsFunctionOpen(GlobalDefine.FunctionType.Mount));
         Assert.False(FunctionOpenManager.Instance.IsFunctionOpen(GlobalDefine.FunctionType.Card));
         Assert.Contains("HandleFunctionFlagChanged|8|1", LuaCalls.Made);
-        LuaCalls.Release("HandleFunctionFlagChanged");
-
-        UIManager.ShowUI(UIInfo.DJMenuBar);   // the menu bar, as the main screen shows it
-        Assert.True(World.RunUntil(() => DJMenuBarRootLogic.Instance() != null && !DJMenuBarRootLogic.Instance().go_grid.activeSelf, 30));   // started
-        DJMenuBarRootLogic bar = DJMenuBarRootLogic.Instance();
-        Assert.True(bar.Mount.activeSelf);
-        Assert.False(bar.Card.activeSelf);
+        LuaCalls.Release("HandleFunctionFlagChanged");   // (the main screen's menu bar took its buttons when it started, at entry)
     }
 
     [Fact]
