@@ -21,15 +21,17 @@ public class WindowTests
         return label.transform.parent.gameObject;
     }
 
-    // The bag opened from the menu bar; a bag item's tips (as the bag shows them for a tapped cell) equip it and sell it.
+    // The bag opened from the menu bar (slid open by a tap on the head); a bag item's tips (as the bag shows them for a tapped cell) equip it and sell it.
     [Fact]
     public void BagItemTipsEquipAndSellTheItem()
     {
         Wire.Enter();
         Wire.Send(MessageID.PACKET_GC_ITEM_CHANGED, ItemTests.NewItem(43, 2, 101, 1), () => CI.GetItemByID(43) != null);
         ItemTests.NoOffers();
-        UIManager.ShowUI(UIInfo.DJMenuBar);
-        Assert.True(World.RunUntil(() => DJMenuBarRootLogic.Instance() != null));
+        Assert.True(World.RunUntil(() => PlayerFrameLogic.Instance() != null && DJMenuBarRootLogic.Instance() != null));
+        GameObject head = PlayerFrameLogic.Instance().m_PlayerHeadButton.gameObject;
+        UICamera.Tap(head, Vector2.zero);   // the head slides the menu bar open
+        Assert.True(World.RunUntil(() => !DJMenuBarRootLogic.Instance().HasShowUIInMainUI));
         UICamera.Tap(DJMenuBarRootLogic.Instance().BackPack, Vector2.zero);
         Assert.True(Shown(UIInfo.BackPackMenu), "bag not shown");
 
@@ -49,7 +51,8 @@ public class WindowTests
         Assert.Equal(1u, sell.NData1);
         ItemTipsCmpManager.CloseUI();
         UIManager.CloseUI(UIInfo.BackPackMenu);
-        UIManager.CloseUI(UIInfo.DJMenuBar);
+        UICamera.Tap(head, Vector2.zero);   // and shuts it
+        Assert.True(World.RunUntil(() => DJMenuBarRootLogic.Instance().HasShowUIInMainUI && !PlayerFrameLogic.Instance().IsHidePlayerHead));
         CI.RemoveItem(43);
     }
 
