@@ -73,6 +73,10 @@ public static partial class Boot
         Prefab("Prefab/Model/ItemRoot", go => { go.AddComponent<ClientItemObj>(); Child(go, "ModelObj"); });
         Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
         Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
+        Prefab("Model/Player/JianKe", go => { });                              // the main player's body (RoleModel 1)
+        Prefab("SimpleShadowPanelObject", go => { });                          // a character's simple shadow
+        Prefab("CJ_ChuanSongZhen", go => go.AddComponent<DJTelePortPoint>());   // a scene's teleport (Teleport rows)
+        Prefab("CJ_QingGongPoint", go => { });                                   // a QingGong point (DJQingGongPoint adds its component)
         ItemAndSocialWindows();
         Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
         Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect

@@ -326,7 +326,8 @@ public class AutoSearchManager : MonoBehaviour
                 if (!ClientNetMng.GetInstance().clientCI.SendChangeScene(
                     CG_ChangeScene.TYPE.ChangSceneOrLine,
                     targetScnID,
-                    targetLineID
+                    targetLineID,
+                    stopAutoSearch: false
                     ))
                 {
                     // If the change request cannot be sent, the whole search is dropped.
@@ -533,7 +534,8 @@ public class AutoSearchManager : MonoBehaviour
             if (!ClientNetMng.GetInstance().clientCI.SendChangeScene(
                 CG_ChangeScene.TYPE.ChangSceneOrLine,
                 scnID,
-                lineID))
+                lineID,
+                stopAutoSearch: false))
                 return false;
         }
         else

@@ -92,8 +92,17 @@ public class PathFinder
         beginMoveTime = 0;
     }
 
+    /// <summary>
+    /// Asking again for the destination of the walk under way (callers such as the AI re-ask every
+    /// tick) leaves that walk going.
+    /// </summary>
     public void SetDestination(Vector3 targetPos)
     {
+        if (IsAutoPath() && !Navigation.IsUnitPathFinish(mObjID) &&
+            new Vector2(targetPos.x - mTargetPostion.x, targetPos.z - mTargetPostion.z).sqrMagnitude < 0.0001f)
+        {
+            return;
+        }
         BeginSeek(targetPos);
         Navigation.MoveToPointRange(mObjID, targetPos.x, targetPos.z);
     }

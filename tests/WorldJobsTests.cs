@@ -202,6 +202,43 @@ public class WorldJobsTests
         Assert.True(Dist2D(me.transform.position, at.x, at.z) < 0.01f);
     }
 
+    static bool InScene(int id) => GameManager.gameManager.RunningScene == id && ObjManager.Instance.PlayerCha != null;
+
+    // An auto path to a point in another scene: CG_CHANGESCENE goes out, and once scene 17 stands the walk goes on to the
+    // point; from there, walking onto 17's teleport (Teleport row 2) sends CG_TELEPORT_TRIGGER and the server sends the
+    // player back to 15, to the point the row leads to.
+    [Fact]
+    public void AutoPathGoesOnInTheNextSceneAndItsTeleportLeadsBack()
+    {
+        World.Enter();
+        Assert.True(AutoSearchManager.instance.SearchToTarget(17, new Vector3(12, 0, 26)));
+        Assert.True(World.RunUntil(() => InScene(17) && Dist2D(ObjManager.Instance.PlayerCha.transform.position, 12, 26) < 0.1f, 300));
+        AutoSearchManager.instance.StopSearch();
+        Wire.Forget();
+        ObjManager.Instance.PlayerCha.RunTo(new Vector3(4, 0, 28));
+        Assert.Equal(2, Wire.Heard<CG_Teleport_Trigger>(MessageID.PACKET_CG_TELEPORT_TRIGGER).TeleportID);
+        Assert.True(World.RunUntil(() => InScene(15) && Dist2D(ObjManager.Instance.PlayerCha.transform.position, 8, 24) < 0.1f, 150));
+    }
+
+    // A QingGong point (QingGongPoint row 1, next point 2): walking into its reach asks the server for the leap
+    // (CG_CLIENT_OBJ_MOVE type 22), whose answer carries the player through the air over XiTang's wall to the next point.
+    [Fact]
+    public void QingGongPointCarriesThePlayerOverTheWall()
+    {
+        var me = World.Enter();
+        Place(me, 10, 2);
+        int leaps = ServerSaw("MOVE type 22");
+        me.RunTo(new Vector3(16, 0, 1));
+        Assert.True(World.RunUntil(() => ServerSaw("MOVE type 22") > leaps, 90));
+        float top = 0;
+        Assert.True(World.RunUntil(() =>
+        {
+            top = Mathf.Max(top, me.transform.position.y);
+            return Dist2D(me.transform.position, 24, 1) < 0.1f && me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_IDLE;
+        }, 120), "at " + me.transform.position);
+        Assert.True(top > 0.5f);
+    }
+
     // The skill the game's Lua skill data gives the main player: skill 2 (method group 2: a circle hit of radius 3, cooldown
     // slot 1), learned and put on the skill bar's first button.
     static ClientCha ReadyToFight(out ClientCha bandit)
@@ -252,6 +289,50 @@ public class WorldJobsTests
         Assert.True(World.RunUntil(() => ServerSaw("SKILL 2 ") == sent + 2, 30));
         World.RunUntil(() => false, 10);
         Assert.Equal(sent + 2, ServerSaw("SKILL 2 "));
+    }
+
+    // The skill state is the server's: once the skill has run its time (MethodMain's 25 frames) the server's GC_CHANGE_STATE
+    // ends it, the method's own end plays out (STATE_END_SKILL) and the character stands idle and walks again.
+    [Fact]
+    public void SkillStateEndsAndThePlayerWalksOn()
+    {
+        var me = ReadyToFight(out _);
+        Assert.True(PlayerControl.Instance.OnSkillButton(0));
+        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_SKILL, 30));
+        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_IDLE, 90));
+        me.RunTo(new Vector3(5, 0, 22));
+        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_RUN, 15));
+        Assert.True(World.RunUntil(() => Dist2D(me.transform.position, 5, 22) < 0.1f, 60));
+    }
+
+    // The skill's triggers of each kind (MethodTrigger rows 1-5) as a local copy reckons them: the timed collision judge
+    // hits the bandit and its collision trigger puts PZ (buff 2) on it; the skill played out takes PZ off its caster (normal
+    // end); a hit on the caster breaks its skill long before its time (get damage). The end trigger (row 4) puts the
+    // animation speed back, which the blank model does not show.
+    [Fact]
+    public void SkillTriggersOfEachKind()
+    {
+        var me = ReadyToFight(out var bandit);
+        Place(bandit, 3, 20);
+        As(GlobalDefine.ClientNetConnectType.Client_Local, () =>
+        {
+            var foe = Spawn(60020);
+            SetHp(foe, 1000, 1000);
+            SetHp(me, 2000, 2000);
+            me.buffManager.AddBuff(BuffFactory.CreateBuff(2, me, 10));
+            Assert.True(PlayerControl.Instance.OnSkillButton(0));
+            Assert.True(World.RunUntil(() => foe.buffManager.HasBuff(2), 30));
+            Assert.True(me.buffManager.HasBuff(2));
+            Assert.True(World.RunUntil(() => me.currMethod == null, 45));
+            Assert.False(me.buffManager.HasBuff(2));
+
+            Assert.True(World.RunUntil(() => ClientCI.GetClientCI().SkillManager.GetCoolDown(1) == 0, 45));
+            Assert.True(PlayerControl.Instance.OnSkillButton(0));
+            Assert.True(Spawn(60021).SendSkill(2, new Vector3(-1, 0, 0), (uint)me.objID));
+            Assert.True(World.RunUntil(() => me.currMethod == null, 15));
+            me.buffManager.RemoveBuff(2);
+            foe.buffManager.RemoveBuff(2);
+        });
     }
 
     // Local-copy scenes (ClientNetType Client_Local, as SceneLogic sets for scene 14) reckon hits on the client: the skill
@@ -426,5 +507,27 @@ public class WorldJobsTests
             Assert.Equal(before, ServerSaw(aimed));
             Assert.False(me.aiEntity.GetBBValue("NeedReturnToInit", true));
         });
+    }
+
+    // Job 13: auto mining with a mission collectable (as the mission module marks one) within the tree's reach: the player
+    // walks up to it (NOD_MoveToCollect asks for the same destination every tick) and asks to collect it (CG_INTERACTNPC).
+    [Fact]
+    public void AutoMiningWalksToTheCollectableAndCollectsIt()
+    {
+        var me = World.Enter();
+        Place(me, 8, 12);
+        var herb = new GC_Create_CollectObj();
+        herb.SetNID(60030); herb.SetNAttrID(1); herb.SetFPosX(140000); herb.SetFPosY(120000); herb.SetFDir(0);
+        Recv(MessageID.PACKET_GC_CREATE_COLLECTOBJ, herb);
+        ((ClientCollectObj)ObjManager.Instance.allCollectObjIdInScene[60030]).IsMissionCollectObj = true;
+        Wire.Forget();
+        var ci = ClientCI.GetClientCI();
+        try
+        {
+            ci.BeginAutoMining();
+            Assert.True(World.RunUntil(() => Dist2D(me.transform.position, 14, 12) < 2f, 90), "at " + me.transform.position);
+            Assert.Equal(60030, Wire.Heard<CG_InteractNPC>(MessageID.PACKET_CG_INTERACTNPC).WID);
+        }
+        finally { ci.StopAutoMining(); }
     }
 }

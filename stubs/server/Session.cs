@@ -320,12 +320,18 @@ class Session
         return p;
     }
 
-    // The client loaded the scene (SceneLogic.SendInitSceneOkToServer): its main player.
+    // The client loaded the scene (SceneLogic.SendInitSceneOkToServer): its main player, and the main player's role and
+    // level in its client info.
     void SceneLoaded()
     {
         Character c = Ch;
         Program.Log("SCENE READY " + c.Scene + " char=" + c.Guid);
         Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(c.ObjID, c.RoleAttr, c.Guid, c.X, c.Z, c.Dir, c.Name, c.Level));
+        var atb = new GC_CharAtbChange_Big();
+        atb.SetNID(c.ObjID);
+        atb.SetIIsSourceChar(1);
+        foreach (int v in new[] { (int)GlobalDefine.CharAtb.ChgAtb_RoleAttrID, c.RoleAttr, (int)GlobalDefine.CharAtb.ChgAtb_Level, c.Level }) atb.AddNAtbArray((uint)v);
+        Send(MessageID.PACKET_GC_CHARATBCHANGE_BIG, atb);
     }
 
     // The main player stands in the scene (CG_INIT_SCNOK): the scene's line, its NPCs (RoleAttr rows that are no player) and a drop.
@@ -424,6 +430,7 @@ class Session
             case MessageID.PACKET_CG_SCENENOTIFY: if (inGame) LineList(c, Parse<CG_SceneNotify>(body)); return;
             case MessageID.PACKET_CG_CHANGESCENE: if (inGame) ChangeScene(c, Parse<CG_ChangeScene>(body)); return;
             case MessageID.PACKET_CG_CUTSCENESKIPORFINISH: if (inGame) CutScene(c, Parse<CG_CutSceneSkipOrFinish>(body)); return;
+            case MessageID.PACKET_CG_TELEPORT_TRIGGER: if (inGame) Teleport(c, Parse<CG_Teleport_Trigger>(body)); return;
         }
         Program.Log((m[0] == 254 ? "" : "srs ") + id + " length " + body.Length + " (acknowledged)");
     }
@@ -496,9 +503,22 @@ class Session
         AddToBag(c, drop.Model, drop.Num);
     }
 
-    // GC_USE_SKILL: the character uses the method group it asked for, in its direction, at its target.
+    // GC_USE_SKILL: the character uses the method group it asked for, in its direction, at its target. The skill state is
+    // the server's (a synced state): when the group's first method has run its time (MethodMain's MethodFrame, 25 a
+    // second), GC_CHANGE_STATE puts the character back to idle, unless it used another skill since.
     void UseSkill(Character c, CG_Use_Skill req)
     {
+        int skill = ++c.Skills;
+        int frames = World.Int(World.MethodMain, World.Int(World.MethodGroup, (int)req.NSkillIndex, "Methods0"), "MethodFrame");
+        System.Threading.Tasks.Task.Delay(frames * 40).ContinueWith(_ =>
+        {
+            if (c.Skills != skill) return;
+            var idle = new GC_Change_State();
+            idle.SetWID((int)c.ObjID);
+            idle.SetNStateType((int)GlobalDefine.RoleState.STATE_IDLE);
+            idle.SetNStateTime(0);
+            Send(MessageID.PACKET_GC_CHANGE_STATE, idle);
+        });
         var p = new GC_Use_Skill();
         p.SetWID(c.ObjID);
         p.SetNMethodGroupID(req.NSkillIndex);
@@ -509,21 +529,29 @@ class Session
         Send(MessageID.PACKET_GC_USE_SKILL, p);
     }
 
-    // The server takes the reported position; only a stop is answered to the mover (a sure stop there): a move toward a
-    // point is the client's own path, which the mover walks itself.
+    // The server takes the reported position; only a stop and a leap are answered to the mover: a stop with a sure stop
+    // there, a leap from a QingGong point (DJQingGongPoint: move type 22, the point's id in FDirRad) with the leap from that
+    // point. A move toward a point is the client's own path, which the mover walks itself.
     void Move(Character c, CG_Client_Obj_Move req)
     {
         c.X = req.Posx / 100f;
         c.Z = req.Posz / 100f;
-        if (req.HasFDirRad) c.Dir = (int)req.FDirRad;
+        bool leap = req.MoveType == 22;
+        if (req.HasFDirRad && !leap) c.Dir = (int)req.FDirRad;
         bool stop = req.MoveType == (uint)ClientCha.MoveTypeDataDef.MoveTypeValue_Stop;
         Program.Log("MOVE type " + req.MoveType + " to " + c.X + "," + c.Z);
-        if (!stop) return;
+        if (!stop && !leap) return;
         var p = new GC_Server_Obj_Move();
         p.SetWID(c.ObjID);
-        p.SetMoveType((uint)ClientCha.MoveMode.MD_SURESTOP);
+        p.SetMoveType((uint)(leap ? ClientCha.MoveMode.QINGGONG : ClientCha.MoveMode.MD_SURESTOP));
         p.SetPosx(req.Posx);
         p.SetPosz(req.Posz);
+        if (leap)
+        {
+            p.SetFDirRad(req.FDirRad);
+            Send(MessageID.PACKET_GC_SERVER_OBJ_MOVE, p);
+            return;
+        }
         if (req.HasDx) { p.SetDx(req.Dx); p.SetDy(req.Dy); }
         if (req.HasFrame) p.SetFrame(req.Frame);
         p.SetFDirRad((uint)c.Dir);
@@ -564,6 +592,17 @@ class Session
     {
         Program.Log("CUTSCENE " + req.CutSceneId + " skip/finish " + req.IsSkipOrFinish + " char=" + c.Guid);
         CutScenesSeen.Add(c.Guid, req.CutSceneId);
+    }
+
+    // A teleport of the Teleport table sends the character to the scene and point its row leads to.
+    void Teleport(Character c, CG_Teleport_Trigger req)
+    {
+        int scene = World.Int(World.Teleport, req.TeleportID, "DstSceneID");
+        Program.Log("TELEPORT " + req.TeleportID + " -> scene " + scene);
+        if (!World.SceneInfo.ContainsKey(scene)) return;
+        c.X = World.Int(World.Teleport, req.TeleportID, "DstPosX");
+        c.Z = World.Int(World.Teleport, req.TeleportID, "DstPosZ");
+        EnterScene(c, scene);
     }
 
     // A scene of SceneInfo: the character is sent there.

@@ -11,6 +11,7 @@ class Character
     public long Guid;
     public uint ObjID;
     public int Slot, Icon, RoleAttr, Level = 1, Scene, CreateTime, Dir;
+    public volatile int Skills;         // skills used so far (the last one ends the skill state)
     public byte[] Name;                 // GBK, as the client sent it
     public float X, Z;
     public List<Item> Bag = new List<Item>();
@@ -31,7 +32,7 @@ static class World
     public static readonly object Lock = new object();
     public static readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
     public static readonly Dictionary<string, string> SdkSessions = new Dictionary<string, string>();   // cysid -> uid
-    public static Dictionary<int, Dictionary<string, string>> RoleAttr, SceneInfo, ItemBase;
+    public static Dictionary<int, Dictionary<string, string>> RoleAttr, SceneInfo, ItemBase, Teleport, MethodGroup, MethodMain;
     public static readonly Encoding Gbk;
     static long nextGuid = 100001;
     static uint nextObj = 1;
@@ -44,6 +45,9 @@ static class World
         RoleAttr = Tab(Path.Combine(dir, "RoleAttr.txt"));
         SceneInfo = Tab(Path.Combine(dir, "SceneInfo.txt"));
         ItemBase = Tab(Path.Combine(dir, "ItemBase.txt"));
+        Teleport = Tab(Path.Combine(dir, "Teleport.txt"));
+        MethodGroup = Tab(Path.Combine(dir, "MethodGroup.txt"));
+        MethodMain = Tab(Path.Combine(dir, "MethodMain.txt"));
     }
 
     // A tab table: first line the column names, first column the id.
