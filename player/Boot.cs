@@ -74,6 +74,7 @@ public static partial class Boot
         Prefab("Prefab/Model/OtherPlayerRoot", go => go.AddComponent<ClientCha>().clientChaType = GlobalDefine.ClientChaType.ClientCha_OtherPlayer);
         Prefab("Prefab/Model/CollectItemRoot", go => go.AddComponent<ClientCollectObj>());
         ItemAndSocialWindows();
+        TutorialWindows();
         Prefab("Prefab/UI/StoryUI", go => { }); // the cutscene skip window (its logic is the Lua CutSceneSkipLogic)
         Prefab("Public/tongyong_renwutishi01", go => { }); // the newbie scene's move-target marker effect
         // The cutscenes the code plays (CutScenePath rows): CutsceneInit on a Cinema Director timeline of the project's items, blank
@@ -134,14 +135,18 @@ public static partial class Boot
         new GameObject("SceneLogic").AddComponent<SceneLogic>();
     }
 
-    // The newbie scene: the objects the tutorial steps look up by tag, and the holder of the ones they show and hide by index.
+    // The newbie scene: the objects the tutorial steps look up by tag, with the clips they play (blank, a second each), and
+    // the holder of the ones they show and hide by index.
     static void NewGuideScene()
     {
         GameScene();
-        new GameObject("ShiJian").tag = "ShiJian";
+        var shiJian = new GameObject("ShiJian");
+        shiJian.tag = "ShiJian";
+        Clips(shiJian, "idle01_01", "idle01_02", "idle01_03", "idle02");
         var cam = new GameObject("Xinshoucun_ShiJian_Camera");
         cam.tag = "Xinshoucun_ShiJian_Camera";
         cam.AddComponent<Camera>();
+        Clips(cam, "camera_chuchang_01", "camera_chuchang_02", "camera_chuchang_03");
         Build("SceneObjHolder", go =>
         {
             var holder = go.AddComponent<NewbieLogicScripts.SceneObjHolder>();
@@ -161,6 +166,12 @@ public static partial class Boot
             bar.SliderLoading = Fill(Child(bar.gameObject, "Slider").AddComponent<DJClipSlider>());
             login.m_ResDownloadTip.SetActive(false);
         });
+    }
+
+    static void Clips(GameObject go, params string[] names)
+    {
+        var animation = go.AddComponent<Animation>();
+        foreach (string name in names) animation.AddClip(new AnimationClip { name = name, length = 1f }, name);
     }
 
     static void Prefab(string path, Action<GameObject> build)

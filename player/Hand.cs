@@ -23,11 +23,13 @@ public class Hand : MonoBehaviour
         // Signed in to the game server: the login windows ask for the role list.
         while (ClientNetLogic.GetInstance() == null || !ClientNetLogic.GetInstance().IsInGame()) yield return null;
         ClientNetMng.SendCharListRequest();
-        // No role yet: the creation window makes one (first profession, a name), as its create button does.
+        // No role yet: the creation window makes one (first profession, a name, slot 0), noting it as the created role, as its
+        // create button does.
         while (RoleCreateController.Instance() == null && RoleChooseController.Instance() == null) yield return null;
         if (RoleChooseController.Instance() == null)
         {
             RoleCreateController.Instance().StartProfessionPreviewRoutin(LoginUILogic.Instance().roleNameArray[0]);
+            GameManager.gameManager.PlayerDataPool.SetCreateRoleInfo(1, RoleName, 0, 0);
             ClientNetMng.SendCreateChar(System.Text.Encoding.UTF8.GetBytes(RoleName), 0, 0, 1, null, 0);
         }
         // The role choice window's enter button: the chosen role is selected, then enters the game.

@@ -6,8 +6,11 @@ using GCGame.Table;
 
 /// <summary>
 /// Scene changes: LoadScene makes the scene the running one and loads it by its Tab_SceneInfo file
-/// name (after its bundle); entering the scene already running reloads the level in place. The scene
-/// left last is oldSceneID (ClientCI moves nextSceneID there once the player stands in the new one).
+/// name (after its bundle). The level is reloaded in place (GameManager.ReloadLevelWithoutReloadScn,
+/// which keeps DramaAnimManager and the cutscene it holds) when the scene's level is the one loaded –
+/// the scene already running, or the one a cutscene's scene was entered from – and when the scene is a
+/// cutscene's (type 110, a mirror that plays on the level as it stands). The scene left last is oldSceneID
+/// (ClientCI moves nextSceneID there once the player stands in the new one).
 /// </summary>
 public class LoadingWindow
 {
@@ -19,7 +22,9 @@ public class LoadingWindow
         GameManager gameManager = GameManager.gameManager;
         nextSceneID = sceneID;
         ClientCI.beginLoadScnTime = DateTime.Now;
-        bool bSameScene = gameManager.RunningScene == (int)sceneID;
+        Tab_SceneInfo sceneInfo = TableManager.GetSceneInfoByID((int)sceneID, 0);
+        bool bSameScene = gameManager.RunningScene == (int)sceneID || SceneMng.IsCutsceneScn((int)sceneID)
+            || (sceneInfo != null && sceneInfo.FileName == SceneManager.GetActiveScene().name);
         gameManager.RunningScene = (int)sceneID;
         gameManager.OnChangeScene((int)sceneID);
         if (bSameScene)
@@ -27,7 +32,6 @@ public class LoadingWindow
             gameManager.ReloadLevelWithoutReloadScn((int)sceneID);
             return;
         }
-        Tab_SceneInfo sceneInfo = TableManager.GetSceneInfoByID((int)sceneID, 0);
         if (sceneInfo == null)
         {
             Debug.LogError("LoadScene: no scene info " + sceneID);

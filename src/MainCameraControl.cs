@@ -37,6 +37,11 @@ public class MainCameraControl : MonoBehaviour
     private bool m_WaterEffect;
     private float m_WaterEnd;
 
+    /// <summary>
+    /// The controller that awoke last. Destroyed with its scene, it compares equal to null as any
+    /// engine object does, and the scene's other OnDestroy calls that run after it (DramaAnimManager
+    /// ending a cutscene) still reach it.
+    /// </summary>
     public static MainCameraControl Instance()
     {
         return s_Instance;
@@ -63,14 +68,6 @@ public class MainCameraControl : MonoBehaviour
         mainCamera = GetComponent<Camera>();
         m_Rotation = transform.rotation;
         SetCameraOffset();
-    }
-
-    void OnDestroy()
-    {
-        if (s_Instance == this)
-        {
-            s_Instance = null;
-        }
     }
 
     public void SetCameraZoomin(bool zoomIn)

@@ -157,10 +157,11 @@ namespace GCGame
             return info == null || !SceneMng.IsCopyScene(info);
         }
 
+        // A cutscene's scene (type 110) is asked for by DramaAnimManager before the cutscene plays.
         public static bool IsSceneCanChange(int sceneId)
         {
             Tab_SceneInfo info = TableManager.GetSceneInfoByID(sceneId, 0);
-            return info != null && !SceneMng.IsCopyScene(info);
+            return info != null && (!SceneMng.IsCopyScene(info) || SceneMng.IsCutsceneScn(sceneId));
         }
 
         public static void PlaySceneMusic(int soundId)

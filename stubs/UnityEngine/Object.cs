@@ -98,6 +98,7 @@ namespace UnityEngine
             {
                 if (c is Transform) continue;
                 var nc = (Component)CreateInstance(c.GetType(), x => ((Component)x).m_GameObject = go);
+                if (c is Behaviour b) ((Behaviour)nc).m_Enabled = b.m_Enabled;   // a disabled script stays disabled in the copy
                 go.m_Components.Add(nc); map[c] = nc;
                 if (nc is MonoBehaviour mb && !go.m_IsPrefab) Player.Register(mb);
             }

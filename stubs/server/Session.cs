@@ -263,12 +263,14 @@ class Session
         if (rst == 0) CharList();
     }
 
-    // ENTER: the selected character enters the game: GC_INIT_CLIENTCI, its bag, then the scene it stands in.
+    // ENTER: the selected character enters the game: GC_INIT_CLIENTCI, its bag, then the scene it stands in; one that stands in a
+    // client-local copy (the newbie scene, whose end selects the role again) has left it for the scene it came from.
     void Enter()
     {
         Character c = Ch;
         Program.Log("ENTER " + (c != null ? c.Guid.ToString() : "(no character selected)"));
         if (c == null) { Ctl(0x87, new[] { RST_FAILNOTEXITST }); return; }
+        if (World.Int(World.SceneInfo, c.Scene, "LocalCopyScn") == 1) c.Scene = c.LeftScene;
         lock (World.Lock) acc.InGame = true;
         Ctl(0x87, new[] { 0 });
         var ci = new GC_Init_ClientCI();
@@ -328,7 +330,8 @@ class Session
         Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(c.ObjID, c.RoleAttr, c.Guid, c.X, c.Z, c.Dir, c.Name, c.Level));
     }
 
-    // The main player stands in the scene (CG_INIT_SCNOK): the scene's line, its NPCs (RoleAttr rows that are no player) and a drop.
+    // The main player stands in the scene (CG_INIT_SCNOK): the scene's line, its NPCs (RoleAttr rows that are no player and no
+    // client-local copy's monster) and a drop; a client-local copy scene (LocalCopyScn 1) is peopled by the client itself.
     void MainPlayerReady()
     {
         Character c = Ch;
@@ -337,10 +340,11 @@ class Session
         lines.AddLineIndex(1);
         lines.AddLineUniqID(c.Scene * 100 + 1);
         Send(MessageID.PACKET_GC_SCENENOTIFY, lines);
+        if (World.Int(World.SceneInfo, c.Scene, "LocalCopyScn") == 1) return;
         int n = 0;
         foreach (var row in World.RoleAttr)
         {
-            if (World.Int(World.RoleAttr, row.Key, "Character") == 0) continue;
+            if (World.Int(World.RoleAttr, row.Key, "Character") == 0 || World.LocalMonsters.Contains(row.Key)) continue;
             n++;
             Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(nextObj++, row.Key, 0, c.X + 3 * n, c.Z + 3, 0, World.Gbk.GetBytes(row.Value["Name"]), World.Int(World.RoleAttr, row.Key, "Level")));
         }
@@ -566,10 +570,12 @@ class Session
         CutScenesSeen.Add(c.Guid, req.CutSceneId);
     }
 
-    // A scene of SceneInfo: the character is sent there.
+    // A scene of SceneInfo: the character is sent there. Leaving a copy (ExitFB) sends it back to the scene it came from.
     void ChangeScene(Character c, CG_ChangeScene req)
     {
+        if (req.NType == (int)CG_ChangeScene.TYPE.ExitFB) { Program.Log("EXITFB " + c.Scene + " -> " + c.LeftScene); EnterScene(c, c.LeftScene); return; }
         if (!World.SceneInfo.ContainsKey(req.NSceneID)) { Program.Log("CHANGESCENE unknown scene " + req.NSceneID); return; }
+        c.LeftScene = c.Scene;
         EnterScene(c, req.NSceneID);
     }
 }

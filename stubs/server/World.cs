@@ -10,7 +10,7 @@ class Character
 {
     public long Guid;
     public uint ObjID;
-    public int Slot, Icon, RoleAttr, Level = 1, Scene, CreateTime, Dir;
+    public int Slot, Icon, RoleAttr, Level = 1, Scene, LeftScene, CreateTime, Dir;
     public byte[] Name;                 // GBK, as the client sent it
     public float X, Z;
     public List<Item> Bag = new List<Item>();
@@ -32,6 +32,7 @@ static class World
     public static readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
     public static readonly Dictionary<string, string> SdkSessions = new Dictionary<string, string>();   // cysid -> uid
     public static Dictionary<int, Dictionary<string, string>> RoleAttr, SceneInfo, ItemBase;
+    public static readonly HashSet<int> LocalMonsters = new HashSet<int>();    // RoleAttr ids the client-local copies spawn themselves
     public static readonly Encoding Gbk;
     static long nextGuid = 100001;
     static uint nextObj = 1;
@@ -44,6 +45,12 @@ static class World
         RoleAttr = Tab(Path.Combine(dir, "RoleAttr.txt"));
         SceneInfo = Tab(Path.Combine(dir, "SceneInfo.txt"));
         ItemBase = Tab(Path.Combine(dir, "ItemBase.txt"));
+        foreach (string line in File.ReadAllLines(Path.Combine(dir, "ClientMonsterGenerator.txt")))
+        {
+            int attr;
+            string[] f = line.Split('\t');
+            if (f.Length > 2 && int.TryParse(f[2], out attr)) LocalMonsters.Add(attr);
+        }
     }
 
     // A tab table: first line the column names, first column the id.
