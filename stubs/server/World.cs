@@ -33,6 +33,7 @@ static class World
     public static readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
     public static readonly Dictionary<string, string> SdkSessions = new Dictionary<string, string>();   // cysid -> uid
     public static Dictionary<int, Dictionary<string, string>> RoleAttr, SceneInfo, ItemBase, Teleport, MethodGroup, MethodMain;
+    public static readonly HashSet<int> LocalMonsters = new HashSet<int>();    // RoleAttr ids the client-local copies spawn themselves
     public static readonly Encoding Gbk;
     static long nextGuid = 100001;
     static uint nextObj = 1;
@@ -48,6 +49,12 @@ static class World
         Teleport = Tab(Path.Combine(dir, "Teleport.txt"));
         MethodGroup = Tab(Path.Combine(dir, "MethodGroup.txt"));
         MethodMain = Tab(Path.Combine(dir, "MethodMain.txt"));
+        foreach (string line in File.ReadAllLines(Path.Combine(dir, "ClientMonsterGenerator.txt")))
+        {
+            int attr;
+            string[] f = line.Split('\t');
+            if (f.Length > 2 && int.TryParse(f[2], out attr)) LocalMonsters.Add(attr);
+        }
     }
 
     // A tab table: first line the column names, first column the id.
