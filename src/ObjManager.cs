@@ -2042,7 +2042,7 @@ public class ObjManager : Singleton<ObjManager>
         {
             for (int i = 0; i < deleteObj.Count; i++)
             {
-                if (deleteObj[i] != null)
+                if (!object.ReferenceEquals(deleteObj[i], null))
                 {
                     // bIsInUse is set before Destroy, presumably so the object's own teardown
                     // treats it as a live object rather than a pooled one.
@@ -2065,7 +2065,8 @@ public class ObjManager : Singleton<ObjManager>
             {
                 foreach (var cha in list)
                 {
-                    if (cha != null && cha.cachedGameObject != null)
+                    // A cached character is out of use, so ClientCha's == makes it equal null: compare the reference.
+                    if (!object.ReferenceEquals(cha, null) && cha.cachedGameObject != null)
                     {
                         Destroy(cha.cachedGameObject);
                     }

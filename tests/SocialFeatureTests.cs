@@ -422,5 +422,7 @@ public class OtherMessagesTests
         Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 31 && ObjManager.Instance.PlayerCha != null));
         ClientCI.GetClientCI().SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 2, 0, -1, true);   // the leave button's call (FunctionRootLogic.OnExitFBClick)
         Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null));
+        // Both changes reloaded the level in place (one level file): the NPCs of the scenes left are gone, not kept out of use.
+        Assert.All(ClientCha_NPC.AllClientCha_NPC.Keys, npc => Assert.True(npc.m_targetNPC.bIsInUse));
     }
 }
