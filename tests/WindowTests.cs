@@ -56,12 +56,16 @@ public class WindowTests
         CI.RemoveItem(43);
     }
 
-    // The jailer's dialog (NPCDialogNew 2) offers the prison options: the list shows, the first choice asks to leave.
+    // The jailer the server places (RoleAttr 300, NPCDialogNew 2) offers the prison options: the list shows, the first choice
+    // asks to leave.
     [Fact]
     public void NpcOptionsShowAndAChoiceSendsItsRequest()
     {
         Wire.Enter();
-        OptionDialogLogic.ShowOptionDialogUI(2);   // as NPCDialogManager does for an NPC whose dialog has options
+        ClientCha_NPC jailer = null;
+        Assert.True(World.RunUntil(() => (jailer = ClientCha_NPC.AllClientCha_NPC.Keys.FirstOrDefault(n => n.m_targetNPC.objAttrID == 300)) != null));
+        ObjManager.Instance.PlayerCha.transform.position = jailer.transform.position + new Vector3(1, 0, 0);
+        NPCDialogManager.GetInstance().Show(jailer);   // as the Lua NPC dialogue does when the player talks to him
         Assert.True(World.RunUntil(() => OptionDialogLogic.Instance != null && OptionDialogLogic.Instance.m_Button1.activeSelf), "options not shown");
         OptionDialogLogic options = OptionDialogLogic.Instance;
         Assert.Equal("出狱", options.m_Button1Text.text);
