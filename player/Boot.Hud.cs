@@ -77,7 +77,6 @@ public static partial class Boot
             var c = Fill(go.AddComponent<ClickedMultiChaUILogic>());
             c.BackGroundHeights = new[] { 120, 170, 220 };
             c.ScrollView = Part<UIScrollView>(go, "Scroll");
-            c.ScrollView.gameObject.AddComponent<UIPanel>();
             c.WrapContent = Part<UIWrapContent>(c.ScrollView.gameObject, "Wrap");
             c.Items = new GameObject[ClickedMultiChaUILogic.MinNumToShowScrollView];
             for (int i = 0; i < c.Items.Length; i++)

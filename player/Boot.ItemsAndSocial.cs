@@ -44,7 +44,6 @@ public static partial class Boot
             var button = Part<UIAchievementButton>(list.gameObject, "All");
             button.AchievementLogic = list;
             list.ItemScrollView = Part<UIScrollView>(list.gameObject, "Scroll");
-            list.ItemScrollView.gameObject.AddComponent<UIPanel>();
             list.ItemsLayout = Part<UIGrid>(list.ItemScrollView.gameObject, "Grid");
             list.ItemsParent = list.ItemsLayout.gameObject;
             list.wrapContentLogic = list.ItemsParent.AddComponent<UIWrapContent>();
@@ -60,7 +59,6 @@ public static partial class Boot
             title.ProgressBarLogic = Part<UIProgressBar>(title.gameObject, "Progress");
             title.CurrentTitleInfo = Part<UIAchievementTitleInfo>(title.gameObject, "Current");
             title.TargetScrollView = Part<UIScrollView>(title.gameObject, "Scroll");
-            title.TargetScrollView.gameObject.AddComponent<UIPanel>();
             title.LayoutLogic = Part<UIGrid>(title.TargetScrollView.gameObject, "Grid");
             title.WrapContentLogic = title.LayoutLogic.gameObject.AddComponent<UIWrapContent>();
             title.CenterOnChild = title.LayoutLogic.gameObject.AddComponent<UICenterOnChild>();
@@ -74,7 +72,6 @@ public static partial class Boot
             go.AddComponent<RankingListLogic>();
             var list = go.AddComponent<RankingInfoList>();
             var scroll = Child(go, "Scroll");
-            scroll.AddComponent<UIPanel>();
             scroll.AddComponent<UIScrollView>().movement = UIScrollView.Movement.Vertical;   // a list of rows, one under the other
             var wrap = Child(scroll, "Wrap").AddComponent<UIWrapContent>();
             wrap.itemSize = 68;

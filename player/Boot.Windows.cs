@@ -65,7 +65,6 @@ public static partial class Boot
         {
             var c = go.AddComponent<MissionListLogic>();
             c.scrollView = Part<UIScrollView>(go, "Scroll");
-            c.scrollView.gameObject.AddComponent<UIPanel>();
             c.scrollView.movement = UIScrollView.Movement.Vertical;
             c.gr_Grid = Part<UIGrid>(c.scrollView.gameObject, "Grid");
             c.missionItem = Template<MissionListItemLogic>(go, "MissionItem");
@@ -103,7 +102,6 @@ public static partial class Boot
         {
             var c = go.AddComponent<HelpUILogic>();
             c.scrollView = Part<UIScrollView>(go, "Scroll");
-            c.scrollView.gameObject.AddComponent<UIPanel>();
             c.scrollView.movement = UIScrollView.Movement.Vertical;
             c.uiTable = Part<UITable>(c.scrollView.gameObject, "Table");
             c.normalText_Prefab = Template<UILabel>(go, "Text");
