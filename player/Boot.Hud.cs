@@ -35,9 +35,7 @@ public static partial class Boot
             Fill(c, typeof(UIImageButton));
             for (int i = 0; i < 2; i++) c.m_PlayerMPSprite.gameObject.AddComponent<TweenWidth>().enabled = false;
             Slide(go, 10, 11).onFinished.Add(new EventDelegate(c, "TweenFinishHandler"));
-            var head = c.m_PlayerHeadButton.gameObject.AddComponent<UIButtonMessage>();
-            head.target = go;
-            head.functionName = "OnClickMenu";
+            Message(c.m_PlayerHeadButton.gameObject, go, "OnClickMenu");
             c.m_PkModePopupList.value = "";   // a serialized string is empty, never null
             c.m_PkModePopupList.onChange.Add(new EventDelegate(c, "pkModeChange"));
         });
@@ -83,9 +81,7 @@ public static partial class Boot
             {
                 c.Items[i] = Part<UILabel>(c.WrapContent.gameObject, "Item" + i).gameObject;
                 Child(c.Items[i], "Button").AddComponent<UIButton>();
-                var m = c.Items[i].AddComponent<UIButtonMessage>();
-                m.target = go;
-                m.functionName = "OnClickButton";
+                Message(c.Items[i], go, "OnClickButton");
             }
         });
         // Another player's equipment: the slot container and a hidden cell prototype.
@@ -106,11 +102,9 @@ public static partial class Boot
         // The unlock pop-up (its class is internal to the game): its button closes it once enabled.
         Prefab(UIInfo.SkillUnlockUIRoot.path, go =>
         {
-            Fill(go.AddComponent(typeof(GameManager).Assembly.GetType("UnlockUI")), typeof(UIButtonMessage), typeof(TweenScale));
+            var c = Fill(go.AddComponent(typeof(GameManager).Assembly.GetType("UnlockUI")), typeof(TweenScale));
+            c.GetType().GetField("m_buttonMessage").SetValue(c, Message(Child(go, "m_buttonMessage"), go, "CloseUI").GetComponent<UIButtonMessage>());
             go.GetComponentInChildren<TweenScale>().enabled = false;
-            var close = go.GetComponentInChildren<UIButtonMessage>();
-            close.target = go;
-            close.functionName = "CloseUI";
         });
         Prefab(UIInfo.RoleSkillPreview.path, go =>
         {

@@ -29,8 +29,8 @@ public static partial class Boot
             c.m_Skill5Bt = skills[4]; c.m_Skill6Bt = skills[5]; c.m_Skill7Bt = skills[6]; c.m_Skill8Bt = skills[7];
             Fill(c, typeof(Turntable));
             foreach (var b in new[] { c.m_SkillAttackBt, c.m_SkillQiBaoBt, c.m_SkillBiSha1, c.m_SideWays, c.m_FangyuBt })
-                Message(b, go, "UseSkill", UIButtonMessage.Trigger.OnClick).AddComponent<UIButton>();
-            foreach (var b in skills) Message(b, go, "UseSkill", UIButtonMessage.Trigger.OnClick).AddComponent<UIButton>();
+                Message(b, go, "UseSkill").AddComponent<UIButton>();
+            foreach (var b in skills) Message(b, go, "UseSkill").AddComponent<UIButton>();
             Message(Message(c.m_SkillAttackBt, go, "OnPressBegin", UIButtonMessage.Trigger.OnPress), go, "OnPressEnd", UIButtonMessage.Trigger.OnRelease);
             Message(Message(c.m_FangyuBt, go, "OnDefBegin", UIButtonMessage.Trigger.OnPress), go, "OnDefEnd", UIButtonMessage.Trigger.OnRelease);
         });
@@ -58,21 +58,11 @@ public static partial class Boot
         });
         // The subtitle line the cutscene's ShowSubtitleEvent types (a label with its typewriter).
         Prefab(UIInfo.CutSceneSubtitle.path, go => { var label = Child(go, "Label"); label.AddComponent<UILabel>(); label.AddComponent<TypewriterEffect>(); });
-        // The models of the newbie scene's monsters (RoleModel ResPath), blank: the steps wait for their main bones to load; and the
-        // simple shadow a loaded model gets.
-        foreach (var path in new[] { "Model/Monster/XiaoYao", "Model/Monster/YaoWang", "Model/Monster/ShiYi", "SimpleShadowPanelObject" })
+        // The models of the newbie scene's monsters (RoleModel ResPath), blank: the steps wait for their main bones to load.
+        foreach (var path in new[] { "Model/Monster/XiaoYao", "Model/Monster/YaoWang", "Model/Monster/ShiYi" })
             Prefab(path, go => { });
         // Windows whose logic is the game's Lua (CutSceneDialogLogic, the new player's main and skill guide windows).
         foreach (var path in new[] { UIInfo.CutSceneDialog.path, UIInfo.NewPlayerMainUI.path, UIInfo.SkillPlayerGuide.path, UIInfo.SkillGuideSuccess.path })
             Prefab(path, go => { });
-    }
-
-    static GameObject Message(GameObject button, GameObject target, string method, UIButtonMessage.Trigger trigger)
-    {
-        var m = button.AddComponent<UIButtonMessage>();
-        m.target = target;
-        m.functionName = method;
-        m.trigger = trigger;
-        return button;
     }
 }

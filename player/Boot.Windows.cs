@@ -184,11 +184,13 @@ public static partial class Boot
         return Part<T>(holder.gameObject, name);
     }
 
-    // A button whose click goes to the window as a message with the button (the methods take the clicked object).
-    static void Message(GameObject button, GameObject target, string function)
+    // A button whose click (or the trigger given) goes to the window as a message with the button (the methods take the clicked object).
+    static GameObject Message(GameObject button, GameObject target, string function, UIButtonMessage.Trigger trigger = UIButtonMessage.Trigger.OnClick)
     {
         var m = button.AddComponent<UIButtonMessage>();
         m.target = target;
         m.functionName = function;
+        m.trigger = trigger;
+        return button;
     }
 }

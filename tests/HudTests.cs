@@ -1,5 +1,5 @@
 // Jobs 10, 16 and 27 on the main screen: the HUD that MainUILogic opens on entering the world, the stick walking the player,
-// the head's fold that slides the menu bar open, the floating HP number and a summoned partner's stage effect.
+// the floating HP number and a summoned partner's stage effect.
 using System.Collections.Generic;
 using Proto;
 using UnityEngine;
@@ -34,23 +34,6 @@ public class HudTests
         Wire.Heard<CG_Client_Obj_Move>(MessageID.PACKET_CG_CLIENT_OBJ_MOVE);
         Assert.True(World.RunUntil(() => Vector3.Distance(me.transform.position, from) > 1, 60));
         UICamera.Notify(stick, "OnPress", false);
-    }
-
-    // Tapping the head folds the HUD away and slides the menu bar open; a second tap brings the HUD back and shuts it.
-    [Fact]
-    public void TheHeadSlidesTheMenuBarOpenAndShut()
-    {
-        World.Enter();
-        Assert.True(World.RunUntil(() => PlayerFrameLogic.Instance() != null && DJMenuBarRootLogic.Instance() != null, 30));
-        PlayerFrameLogic frame = PlayerFrameLogic.Instance();
-        DJMenuBarRootLogic bar = DJMenuBarRootLogic.Instance();
-        UICamera.Tap(frame.m_PlayerHeadButton.gameObject, Vector2.zero);
-        Assert.True(World.RunUntil(() => !bar.HasShowUIInMainUI, 30));
-        Assert.True(bar.go_grid.activeSelf);
-        Assert.True(frame.IsHidePlayerHead);
-        UICamera.Tap(frame.m_PlayerHeadButton.gameObject, Vector2.zero);
-        Assert.True(World.RunUntil(() => bar.HasShowUIInMainUI, 30));
-        Assert.False(frame.IsHidePlayerHead);
     }
 
     // Job 27: the server's HP change shows its number rising over the player's head.

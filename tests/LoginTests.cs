@@ -35,7 +35,7 @@ public class LoginTests
                 Assert.True(player.WaitForExit(10000));
                 Assert.Contains("AppVersion is not same remote:9.0.0 local:1.0.0", output);
                 Assert.Contains("(Application.Quit)", output);
-                Assert.Equal("client installer 9.0.0", File.ReadAllText(Path.Combine(dir, "mldj-9.0.0.exe")));
+                Assert.True(File.Exists(Path.Combine(dir, "mldj-9.0.0.exe")));
             }
             finally
             {

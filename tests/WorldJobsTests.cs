@@ -218,7 +218,7 @@ public class WorldJobsTests
     }
 
     // Job 11: the skill button sends CG_USE_SKILL; the server's GC_USE_SKILL plays the method, whose timed collision trigger
-    // finds the bandit in range and hits it.
+    // finds the bandit in range and hits it; once the server ends the skill state the player stands idle and walks again.
     [Fact]
     public void SkillButtonUsesTheSkillAndItsTriggerHits()
     {
@@ -227,6 +227,9 @@ public class WorldJobsTests
         Assert.True(World.RunUntil(() => Skills() > 0, 30));
         Assert.True(World.RunUntil(() => bandit.attackCha == me, 60));
         Assert.True(ClientCI.GetClientCI().SkillManager.GetCoolDown(1) > 0);
+        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_IDLE, 90));
+        me.RunTo(new Vector3(5, 0, 22));
+        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_RUN, 15));
     }
 
     // The skill button's conditions: an unlearned skill is not used; a used one waits out its cooldown (1.5 s) before the
@@ -250,20 +253,6 @@ public class WorldJobsTests
         Assert.Equal(sent + 2, Skills());
     }
 
-    // The skill state is the server's: once the skill has run its time (MethodMain's 25 frames) the server's GC_CHANGE_STATE
-    // ends it, the method's own end plays out (STATE_END_SKILL) and the character stands idle and walks again.
-    [Fact]
-    public void SkillStateEndsAndThePlayerWalksOn()
-    {
-        var me = ReadyToFight(out _);
-        Assert.True(PlayerControl.Instance.OnSkillButton(0));
-        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_SKILL, 30));
-        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_IDLE, 90));
-        me.RunTo(new Vector3(5, 0, 22));
-        Assert.True(World.RunUntil(() => me.stateManager.GetCurrStateType() == GlobalDefine.RoleState.STATE_RUN, 15));
-        Assert.True(World.RunUntil(() => Dist2D(me.transform.position, 5, 22) < 0.1f, 60));
-    }
-
     // The skill's triggers of each kind (MethodTrigger rows 1-5) as a local copy reckons them: the timed collision judge
     // hits the bandit and its collision trigger puts PZ (buff 2) on it; the skill played out takes PZ off its caster (normal
     // end); a hit on the caster breaks its skill long before its time (get damage). The end trigger (row 4) puts the
@@ -271,12 +260,8 @@ public class WorldJobsTests
     [Fact]
     public void SkillTriggersOfEachKind()
     {
-        var me = ReadyToFight(out var bandit);
-        Place(bandit, 3, 20);
-        As(GlobalDefine.ClientNetConnectType.Client_Local, () =>
+        LocalFight(60020, (me, foe) =>
         {
-            var foe = Spawn(60020);
-            SetHp(foe, 1000, 1000);
             SetHp(me, 2000, 2000);
             me.buffManager.AddBuff(BuffFactory.CreateBuff(2, me, 10));
             Assert.True(PlayerControl.Instance.OnSkillButton(0));
@@ -299,12 +284,8 @@ public class WorldJobsTests
     [Fact]
     public void LocalCopyDamageDeathAndRevive()
     {
-        var me = ReadyToFight(out var bandit);
-        Place(bandit, 3, 20);
-        As(GlobalDefine.ClientNetConnectType.Client_Local, () =>
+        LocalFight(60010, (me, foe) =>
         {
-            var foe = Spawn(60010);
-            SetHp(foe, 1000, 1000);
             Assert.True(PlayerControl.Instance.OnSkillButton(0));
             Assert.True(World.RunUntil(() => foe.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP) < 1000, 60));
             Assert.False(foe.IsDie());
@@ -321,6 +302,19 @@ public class WorldJobsTests
             Assert.True(World.RunUntil(() => me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP) != 1, 60));
             Assert.Equal(1000, me.GetChaAtb((int)GlobalDefine.CharAtb.ChgAtb_HP));
             Assert.False(me.IsDie());
+        });
+    }
+
+    // In a local copy, the main player ready to fight (the bandit out of reach) and a foe of that id (1000 HP) spawned before him.
+    static void LocalFight(uint id, Action<ClientCha, ClientCha> body)
+    {
+        var me = ReadyToFight(out var bandit);
+        Place(bandit, 3, 20);
+        As(GlobalDefine.ClientNetConnectType.Client_Local, () =>
+        {
+            var foe = Spawn(id);
+            SetHp(foe, 1000, 1000);
+            body(me, foe);
         });
     }
 

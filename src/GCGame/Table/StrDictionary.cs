@@ -6,7 +6,7 @@ namespace GCGame.Table
 {
 public partial class StrDictionary
 {
-    static readonly Regex s_Reference = new Regex(@"#\{(\d+)\}|\{#(\d+)\}");
+    static readonly Regex s_Reference = new Regex(@"(?:#\{|\{#)(\d+)\}");
 
     // An unknown id gives an empty string.
     public static string GetClientDictionaryString(int id, params object[] args)
@@ -28,7 +28,7 @@ public partial class StrDictionary
 
     static string Expand(string text)
     {
-        return s_Reference.Replace(text, m => GetClientDictionaryString(int.Parse(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value)));
+        return s_Reference.Replace(text, m => GetClientDictionaryString(int.Parse(m.Groups[1].Value)));
     }
 
     static string Format(string text, object[] args)
