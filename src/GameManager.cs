@@ -715,6 +715,10 @@ public sealed class GameManager : MonoBehaviour
         {
             SkillBarLogic.Instance().ResetQiBaoButton();
         }
+        if (FunctionRootLogic.Instance() != null)
+        {
+            FunctionRootLogic.Instance().SetFunctionData();   // the dynamic buttons (leave copy…) follow the new scene
+        }
     }
     public void ReloadLevelWithoutReloadScn(int iCurSceneID)
     {

@@ -131,7 +131,7 @@ public class CutsceneTests : IDisposable
         {
             Assert.True(World.RunUntil(() => group.currentLogicIndex == wave));
             Assert.Equal(2, Foes().Count);
-            Fight(group, wave);
+            Fight(group, wave, wave == 22); // the first by the attack button, the others by the first skill
         }
         Assert.True(World.RunUntil(() => group.currentLogicIndex == 37, 300)); // cutscene 37, then the boss and the chair NPC
         Assert.Equal(2368, Foes().Single().objAttrID);
@@ -170,8 +170,8 @@ public class CutsceneTests : IDisposable
     }
 
     // The player fights as a player does until the group has gone past the step: walks up to a foe and presses the skill bar's
-    // first skill.
-    static void Fight(LogicGroup group, int step)
+    // first skill (or its attack button).
+    static void Fight(LogicGroup group, int step, bool attack = false)
     {
         Assert.True(World.RunUntil(() =>
         {
@@ -179,7 +179,8 @@ public class CutsceneTests : IDisposable
             if (foe != null)
             {
                 ObjManager.Instance.PlayerCha.SetPositionPELRERA(foe.transform.position.x, foe.transform.position.z - 1.5f);
-                UICamera.Tap(NewBieSkillBarLogic.Instance().m_Skill1Bt, Vector2.zero);
+                NewBieSkillBarLogic bar = NewBieSkillBarLogic.Instance();
+                UICamera.Tap(attack ? bar.m_SkillAttackBt : bar.m_Skill1Bt, Vector2.zero);
             }
             return group.currentLogicIndex > step;
         }, 600));

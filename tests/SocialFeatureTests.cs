@@ -409,7 +409,7 @@ public class OtherMessagesTests
     }
 
     // The copy scene opens (GC_COPYSCENE_CSLANGWANG_ENTER, result 0): the client asks to go to its scene (31), and enters it as
-    // the server sends it there; leaving it (ExitFB) brings the player back to the town.
+    // the server sends it there; its leave button shows, and tapping it (ExitFB) brings the player back to the town.
     [Fact]
     public void CopySceneEntryTakesThePlayerIntoItsScene()
     {
@@ -420,7 +420,11 @@ public class OtherMessagesTests
         Wire.Send(MessageID.PACKET_GC_COPYSCENE_CSLANGWANG_ENTER, entry);
         Assert.Equal(31, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NSceneID);
         Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 31 && ObjManager.Instance.PlayerCha != null));
-        ClientCI.GetClientCI().SendChangeScene(CG_ChangeScene.TYPE.ExitFB, 2, 0, -1, true);   // the leave button's call (FunctionRootLogic.OnExitFBClick)
+        GameObject leave = FunctionRootLogic.Instance().m_DynamicButtons[(int)FunctionRootLogic.DynamicButton.EXISTFB];
+        Assert.True(leave.activeInHierarchy);   // the leave button shows in the copy scene (ScnNum above 1)
+        Wire.Forget();
+        UICamera.Tap(leave, Vector2.zero);
+        Assert.Equal((int)CG_ChangeScene.TYPE.ExitFB, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NType);
         Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null));
         // Both changes reloaded the level in place (one level file): the NPCs of the scenes left are gone, not kept out of use.
         Assert.All(ClientCha_NPC.AllClientCha_NPC.Keys, npc => Assert.True(npc.m_targetNPC.bIsInUse));
