@@ -401,7 +401,9 @@ public class TeamTests
 
         var item = new UnityEngine.GameObject("Msg1").AddComponent<GroupMsgItemLogic>();
         item.index = 1;
+        item.icon = item.gameObject.AddComponent<UISprite>();
         item.Refresh(team.GroupMsgUnitList);
+        Assert.Equal("role_head_1", item.icon.spriteName);   // the head picture of the applicant's profession (1)
         item.OnClickAgree();
         var accept = Wire.Heard<CG_Group>(MessageID.PACKET_CG_GROUP);
         Assert.Equal(4, accept.NFlag);

@@ -26,7 +26,9 @@ public class WindowTests
     public void BagItemTipsEquipAndSellTheItem()
     {
         Wire.Enter();
-        Wire.Send(MessageID.PACKET_GC_ITEM_CHANGED, ItemTests.NewItem(43, 2, 101, 1), () => CI.GetItemByID(43) != null);
+        GC_Item_Changed item = ItemTests.NewItem(43, 2, 101, 1);   // reinforced to +3, with its base trait
+        item.WNewReinforceLevel = 3; item.BNewTraitNum = 1; item.AddANewTrait(new SItemTraitPB { BType = 1 });
+        Wire.Send(MessageID.PACKET_GC_ITEM_CHANGED, item, () => CI.GetItemByID(43) != null);
         ItemTests.NoOffers();
         Assert.True(World.RunUntil(() => PlayerFrameLogic.Instance() != null && DJMenuBarRootLogic.Instance() != null));
         GameObject head = PlayerFrameLogic.Instance().m_PlayerHeadButton.gameObject;
@@ -36,7 +38,10 @@ public class WindowTests
         Assert.True(Shown(UIInfo.BackPackMenu), "bag not shown");
 
         ItemTipsCmpManager.ShowUI(CI.GetItemByID(43), Vector3.zero, 3);
-        UICamera.Tap(TipsButton("装备"), Vector2.zero);
+        GameObject equipButton = TipsButton("装备");
+        ItemTraitTitle title = UIManager.Instance().GetUIGameObject(UIInfo.ItemTipsCmpUI).GetComponentInChildren<ItemTraitTitle>();
+        Assert.StartsWith("基础属性 强化(3/", title.traitType.text + " " + title.traitOptType.text + title.TraitOptData.text);
+        UICamera.Tap(equipButton, Vector2.zero);
         var equip = Wire.Heard<CG_Item_Operate_Req>(MessageID.PACKET_CG_ITEM_OPERATE_REQ);
         Assert.Equal(43u, equip.WID);
         Assert.Equal((uint)GlobalDefine.ItemOperateType.EquipItem, equip.NOptType);
