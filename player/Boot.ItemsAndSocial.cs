@@ -106,10 +106,13 @@ public static partial class Boot
             container.cardTabs[2] = Part<CardTabTenDraw>(container.gameObject, "TenDraw");
             go.AddComponent<CardMainUILogic>().cardContainers = new[] { container };
         });
-        // The mail window: the list (a row template), the open mail with its attachment grid.
+        // The mail window: the list (a row template) with its choose-all, take and delete buttons, the open mail with its
+        // attachment grid and its own take and delete buttons.
         Prefab(UIInfo.MailMenu.path, go =>
         {
             var c = Fill(go.AddComponent<MenuMailLogic>(), typeof(UIGrid), typeof(UIScrollView));
+            foreach (var name in new[] { "MultiChoose", "GetAttachment", "DelMail" }) Button(Child(go, name), c, "OnClick" + name);
+            foreach (var name in new[] { "GetAttachmentSingle", "DelMailSingle" }) Button(Child(c.CurReadMailObj, name), c, "OnClick" + name);
             c.MailTemp = Part<MailUnitLogic>(go, "MailTemp").gameObject;
             c.MailTemp.SetActive(false);
             c.m_itemCell_BackPack_Prefab = Part<ItemCell>(go, "CellPrefab");

@@ -154,18 +154,24 @@ public class MenuMailLogic : MonoBehaviour
     }
     public void OnClickMultiChoose()
     {
+        multichoose = !multichoose;
+        Singleton<ClientMailManager>.Instance.ChooseAllMail(multichoose);
     }
     public void OnClickGetAttachment()
     {
+        Singleton<ClientMailManager>.Instance.GetMutliMailAttachment();
     }
     public void OnClickGetAttachmentSingle()
     {
+        Singleton<ClientMailManager>.Instance.GetOneMailAttachment();
     }
     public void OnClickDelMail()
     {
+        Singleton<ClientMailManager>.Instance.DelMutliMail();
     }
     public void OnClickDelMailSingle()
     {
+        Singleton<ClientMailManager>.Instance.DelOneMail();
     }
     public void RefreshMailUnit(MailID mailID, SMailUnit pUnit)
     {

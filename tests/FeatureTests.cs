@@ -317,20 +317,24 @@ public class MailTests
         UIManager.CloseUI(UIInfo.MailMenu);
     }
 
-    // Mail with attachments is not deleted; once its attachments are taken the client offers to delete it.
+    // The window's buttons: a mail with attachments is not deleted; once they are taken the client offers to delete it.
     [Fact]
     public void AttachmentsAreTakenBeforeAMailIsDeleted()
     {
         Wire.Enter();
+        UIManager.ShowUI(UIInfo.MailMenu);
+        Assert.True(World.RunUntil(() => MenuMailLogic.instance != null));
+        MenuMailLogic window = MenuMailLogic.instance;
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(2, 2, "奖励", 500), () => Mails.m_List.ContainsKey(Key(2)));
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(3, 2, "通知", 0), () => Mails.m_List.ContainsKey(Key(3)));
-        Mails.ChooseAllMail(true);
-        Mails.DelMutliMail();
-        Mails.curread = Key(2);
-        Mails.DelOneMail();
+        window.MailScriptList[Key(2)].OnClickUnit();
+        LuaCalls.Catch("UICenterNoticeLogic.AddStrNotice");
+        Tap(window.CurReadMailObj, "DelMailSingle");
+        Assert.EndsWith("|请先领取附件，再删除邮件", LuaCalls.Made[0]);
+        LuaCalls.Release("UICenterNoticeLogic");
         Wire.Silent(MessageID.PACKET_CG_MAIL);
 
-        Mails.GetOneMailAttachment();
+        Tap(window.CurReadMailObj, "GetAttachmentSingle");
         var take = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
         Assert.Equal(2, take.Type);
         Assert.Equal(2, take.GetMailID(0).Sequence);
@@ -340,8 +344,17 @@ public class MailTests
         var del = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
         Assert.Equal(3, del.Type);
         Assert.Equal(2, del.GetMailID(0).Sequence);
+
+        Tap(window.gameObject, "MultiChoose");
+        Tap(window.gameObject, "DelMail");
+        var both = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
+        Assert.Equal(3, both.Type);
+        Assert.Equal(2, both.mailIDCount);
         foreach (int seq in new[] { 2, 3 }) Mails.DelMail(Key(seq));
+        UIManager.CloseUI(UIInfo.MailMenu);
     }
+
+    static void Tap(GameObject parent, string button) { UICamera.Tap(parent.transform.Find(button).gameObject, Vector2.zero); }
 }
 
 // Job 22: team and friends.
