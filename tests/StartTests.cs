@@ -23,4 +23,14 @@ public class StartTests
         Assert.Equal(me.GetcharID(), ClientNetMng.GetInstance().clientCI.GetCharID()); // GC_INIT_CLIENTCI after enter game
         Assert.True(ClientNetLogic.GetInstance().IsInGame());
     }
+
+    [Fact]
+    public void ExceptionLeavesTheCrashReportInTheLogFile()
+    {
+        World.Enter();   // GameManager's Awake hooks StandaloneCrashReport and its LogManager child to the engine's log
+        Debug.LogException(new InvalidOperationException("report me"));
+        string log = File.ReadAllText(Directory.GetFiles(Application.temporaryCachePath, "GameLog*.txt").OrderBy(File.GetLastWriteTime).Last());
+        Assert.Contains("[EXCEPTION]System.InvalidOperationException: report me", log);
+        Assert.Contains("LogType : Exception\nCondition : System.InvalidOperationException: report me", log);   // the framed report
+    }
 }

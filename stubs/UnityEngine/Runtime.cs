@@ -47,7 +47,8 @@ namespace UnityEngine
     public static class Debug
     {
         static readonly object s_Lock = new object();
-        [ThreadStatic] static bool s_InCallback;
+        [ThreadStatic] static int s_Depth;
+        [ThreadStatic] static string s_Outer;
         public static void Log(object message) { Write(LogType.Log, message, null); }
         public static void Log(object message, Object context) { Write(LogType.Log, message, null); }
         public static void LogWarning(object message) { Write(LogType.Warning, message, null); }
@@ -72,13 +73,15 @@ namespace UnityEngine
         static readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>> s_Pending = new System.Collections.Concurrent.ConcurrentQueue<Tuple<string, string, LogType>>();
         internal static void ClearPending() { Tuple<string, string, LogType> m; while (s_Pending.TryDequeue(out m)) { } }
         internal static void DispatchPending() { Tuple<string, string, LogType> m; while (s_Pending.TryDequeue(out m)) Dispatch(m.Item1, m.Item2, m.Item3); }
+        // A log made inside a handler reaches the handlers too, once: one that repeats the message being handled, or is
+        // made while such a nested log is handled, is not dispatched again, so no handler loops on itself.
         static void Dispatch(string text, string stack, LogType type)
         {
-            if (s_InCallback) return;
-            s_InCallback = true;
+            if (s_Depth > 1 || s_Depth == 1 && text == s_Outer) return;
+            if (s_Depth++ == 0) s_Outer = text;
             try { Application.Dispatch(text, stack, type); }
             catch (Exception e) { lock (s_Lock) Console.Out.WriteLine("[Exception] in log callback: " + e); }
-            finally { s_InCallback = false; }
+            finally { s_Depth--; }
         }
     }
 
