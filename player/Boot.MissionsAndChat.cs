@@ -26,6 +26,7 @@ public static partial class Boot
             Fill(c, typeof(UIGrid), typeof(TweenScale));
             foreach (var b in new[] { c.m_BtnOpenDetail, c.m_BtnCloseDetail }) { Child(b, "RedPoint").AddComponent<UISprite>(); Child(b, "Num").AddComponent<UILabel>(); }
             Button(c.m_RewardButton, c, "OnShowRewardButtons");
+            Button(Child(go, "BtnMail"), c, "OnShowMailButton");
             c.m_FirstChild.AddComponent<UIAnchor>();
             Slide(go, (int)UIPlayTween.TweenCtol.SHOWUI, (int)UIPlayTween.TweenCtol.HIDEUI);
         });
@@ -40,12 +41,7 @@ public static partial class Boot
             string[] names = { "btn_tong", "btn_backPack", "btn_gameSetting", "btn_Achievement", "btn_Forge", "btn_NineTripod", "btn_Card", "btn_Mount", "btn_Skill" };
             var buttons = new GameObject[names.Length];
             for (int i = 0; i < names.Length; i++)
-            {
-                buttons[i] = Child(c.go_grid, names[i]);
-                var m = buttons[i].AddComponent<UIButtonMessage>();
-                m.target = go;
-                m.functionName = "ItemClickHandler";
-            }
+                buttons[i] = Message(Child(c.go_grid, names[i]), go, "ItemClickHandler");
             c.Tong = buttons[0]; c.BackPack = buttons[1]; c.GameSetting = buttons[2]; c.Achievement = buttons[3]; c.Forge = buttons[4];
             c.NineTripod = buttons[5]; c.Card = buttons[6]; c.Mount = buttons[7]; c.LearnSkill = buttons[8];
             Fill(c, typeof(UIPanel));

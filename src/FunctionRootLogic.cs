@@ -401,6 +401,7 @@ public class FunctionRootLogic : MonoBehaviour, INewBieGuide
         {
             if (MenuMailLogic.instance != null)
             {
+                MenuMailLogic.instance.ShowAllMailUnit();
             }
         });
     }

@@ -290,13 +290,13 @@ public class MailTests
     static MailID Key(int seq) { return new MailID { serverID = 1001, createtime = 1700000000, sequence = seq }; }
 
     [Fact]
-    public void NewMailIsListedInTheOpenWindowAndReadingItTellsTheServer()
+    public void MailButtonListsTheMailAndReadingItTellsTheServer()
     {
         Wire.Enter();
-        UIManager.ShowUI(UIInfo.MailMenu);
-        Assert.True(World.RunUntil(() => MenuMailLogic.instance != null));
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(1, 1, "系统邮件", 100), () => Mails.m_List.ContainsKey(Key(1)));
         Assert.True(Mails.IsHavaUnreadMail());
+        Tap(FunctionRootLogic.Instance().gameObject, "BtnMail");
+        Assert.True(World.RunUntil(() => MenuMailLogic.instance != null && MenuMailLogic.instance.MailScriptList.ContainsKey(Key(1))), "the mail is not listed");
         MailUnitLogic row = MenuMailLogic.instance.MailScriptList[Key(1)];
         Assert.Equal("系统邮件", row.title.text);
         Assert.Equal("mailicon_unread", row.haveread.spriteName);
