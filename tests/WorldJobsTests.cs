@@ -164,8 +164,9 @@ public class WorldJobsTests
     static bool InScene(int id) => GameManager.gameManager.RunningScene == id && ObjManager.Instance.PlayerCha != null;
 
     // An auto path to a point in another scene: CG_CHANGESCENE goes out, and once scene 17 stands the walk goes on to the
-    // point; from there, walking onto 17's teleport (Teleport row 2) sends CG_TELEPORT_TRIGGER and the server sends the
-    // player back to 15, to the point the row leads to.
+    // point; from there, a walk that ends just inside 17's teleport (Teleport row 2) sends CG_TELEPORT_TRIGGER, then its stop
+    // from 17 as the scene changes, and the server sends the player back to 15, to the point the row leads to, where it stays
+    // (not on 15's teleport, which would send it back again).
     [Fact]
     public void AutoPathGoesOnInTheNextSceneAndItsTeleportLeadsBack()
     {
@@ -174,9 +175,10 @@ public class WorldJobsTests
         Assert.True(World.RunUntil(() => InScene(17) && Dist2D(ObjManager.Instance.PlayerCha.transform.position, 12, 26) < 0.1f, 300));
         AutoSearchManager.instance.StopSearch();
         Wire.Forget();
-        ObjManager.Instance.PlayerCha.RunTo(new Vector3(4, 0, 28));
+        ObjManager.Instance.PlayerCha.RunTo(new Vector3(5.3f, 0, 26.7f));
         Assert.Equal(2, Wire.Heard<CG_Teleport_Trigger>(MessageID.PACKET_CG_TELEPORT_TRIGGER).TeleportID);
         Assert.True(World.RunUntil(() => InScene(15) && Dist2D(ObjManager.Instance.PlayerCha.transform.position, 8, 24) < 0.1f, 150));
+        Wire.Silent(MessageID.PACKET_CG_TELEPORT_TRIGGER);
     }
 
     // A QingGong point (QingGongPoint row 1, next point 2): walking into its reach asks the server for the leap

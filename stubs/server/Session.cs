@@ -26,6 +26,7 @@ class Session
     readonly Dictionary<uint, Item> drops = new Dictionary<uint, Item>();
     Account acc;
     uint nextObj = 50000;
+    bool entering;   // sent to a scene the client has not loaded yet: the moves it reports come from the scene it leaves
 
     public Session(TcpClient c) { client = c; ns = c.GetStream(); }
 
@@ -154,7 +155,7 @@ class Session
                 Account a = World.GetAccount(uid);
                 int online = 0;
                 foreach (Account o in World.Accounts.Values) if (o.Online != null && o != a) online++;
-                if (!resume && online >= Program.MaxPlayers) { code = (int)enumErrorCode.ERRCODE_NONEED_REPLY; pos = online - Program.MaxPlayers + 1; }
+                if (!resume && online >= Program.MaxPlayers) { code = (int)enumErrorCode.ERRCODE_NONEED_REPLY; pos = online - Program.MaxPlayers; }
                 else
                 {
                     if (a.Online != null && a.Online != this) a.Online.Drop();
@@ -292,6 +293,7 @@ class Session
     void EnterScene(Character c, int scene)
     {
         c.Scene = scene;
+        entering = true;
         drops.Clear();
         Program.Log("ENTERSCN " + scene + " char=" + c.Guid);
         Legacy(PNLCMD_ENTERSCN, w => { w.Write(scene); w.Write(c.Guid); w.Write((int)c.ObjID); w.Write((int)(c.X * 100)); w.Write((int)(c.Z * 100)); w.Write(c.Dir); });
@@ -332,6 +334,7 @@ class Session
     void SceneLoaded()
     {
         Character c = Ch;
+        entering = false;
         Program.Log("SCENE READY " + c.Scene + " char=" + c.Guid);
         Send(MessageID.PACKET_GC_CREATE_OBJ, Obj(c.ObjID, c.RoleAttr, c.Guid, c.X, c.Z, c.Dir, c.Name, c.Level));
         var atb = new GC_CharAtbChange_Big();
@@ -538,11 +541,13 @@ class Session
         Send(MessageID.PACKET_GC_USE_SKILL, p);
     }
 
-    // The server takes the reported position; only a stop and a leap are answered to the mover: a stop with a sure stop
-    // there, a leap from a QingGong point (DJQingGongPoint: move type 22, the point's id in FDirRad) with the leap from that
-    // point. A move toward a point is the client's own path, which the mover walks itself.
+    // The server takes the reported position, but not while the client is still to load the scene it was sent to; only a
+    // stop and a leap are answered to the mover: a stop with a sure stop there, a leap from a QingGong point (DJQingGongPoint:
+    // move type 22, the point's id in FDirRad) with the leap from that point. A move toward a point is the client's own path,
+    // which the mover walks itself.
     void Move(Character c, CG_Client_Obj_Move req)
     {
+        if (entering) return;
         c.X = req.Posx / 100f;
         c.Z = req.Posz / 100f;
         bool leap = req.MoveType == 22;
