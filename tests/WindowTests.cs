@@ -102,18 +102,27 @@ public class WindowTests
         Mission(GC_Mission_Update.STATE.SUBMIT, () => !GameManager.gameManager.MissionManager.IsHaveMission(3));
     }
 
-    // A login refused for a full server shows the queue tips, which the next login's answer closes.
+    // A login to a full server (the stand-in's MaxPlayers 0: every login waits) is answered "queued" with the place in line:
+    // the queue tips show it, the client asks again every 300 fixed steps, and the login that finds a place closes them.
     [Fact]
     public void FullServerShowsTheQueueTips()
     {
-        Wire.Enter();
-        LoginMessage.ShowLoginMessageBox((int)Games.GlobeDefine.enumErrorCode.ERROR_TOOMANYPLAYER, 1);
-        Assert.True(Shown(UIInfo.QueueUpMessage), "queue tips not shown");
-        QueueUpUIMessageController tips = UIControllerBase<QueueUpUIMessageController>.Instance();
-        Assert.Equal(GCGame.Utils.GetDicByID(12998), tips.m_QueueUpTips[0].text);
-        Assert.NotEqual("", tips.m_QueueUpTips[1].text);
-        QueueUpUIMessageController.CloseQueueUpUI();
-        Assert.True(World.RunUntil(() => !UIManager.Instance().IsUIShow(UIInfo.QueueUpMessage)));
+        ClientCha me = World.Enter();
+        Program.MaxPlayers = 0;
+        try
+        {
+            GameManager.gameManager.ReLogin();   // back to the login screen, where the player logs in again
+            World.RunUntil(() => ServerChooseController.Instance() != null);
+            ClientNetLogic.GetInstance().SetIsInGame(false);
+            new GameObject("Hand").AddComponent<Hand>();
+            Assert.True(Shown(UIInfo.QueueUpMessage), "queue tips not shown");
+            QueueUpUIMessageController tips = UIControllerBase<QueueUpUIMessageController>.Instance();
+            Assert.Equal(GCGame.Utils.GetDicByID(12998), tips.m_QueueUpTips[0].text);
+            Assert.Equal("您当前排在第1位", tips.m_QueueUpTips[1].text);
+        }
+        finally { Program.MaxPlayers = 100; }
+        Assert.True(World.RunUntil(() => World.InWorld && ObjManager.Instance.PlayerCha != me, 900));
+        Assert.False(UIManager.Instance().IsUIShow(UIInfo.QueueUpMessage));
     }
 
     // Paying for goods in the world opens the QR pay window with the order the pay service made.

@@ -6,7 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-static class Program
+public static class Program
 {
     public static int TcpPort = 3100, HttpPort = 8020, MaxPlayers = 100;
     public static string ServerId = "1001", AppVersion = "1.0", ResVersion = "0.0", Uid = "10001", Www;
