@@ -183,7 +183,6 @@ public class LoginMessage
 			return (int)DIC_ID.BADACCOUNT_OR_PASSWD;
         case (int)enumErrorCode.ERROR_TOOMANYPLAYER:
         case (int)enumErrorCode.ERRCODE_SERVER_IS_FULL:
-		case (int)enumErrorCode.ERRCODE_NONEED_REPLY:
 			return (int)DIC_ID.TOOMANYPLAYER;
 		case (int)enumErrorCode.ERRCODE_NETERR:
 			return (int)DIC_ID.SERVER_NETERR;
@@ -192,6 +191,8 @@ public class LoginMessage
 		case (int)enumErrorCode.ERRCODE_NOTREPLY:
         case (int)enumErrorCode.ERRCODE_LOGIN_SESSION_OVER_TIME:
 			return (int)DIC_ID.SERVER_TIMEOUT;
+		case (int)enumErrorCode.ERRCODE_NONEED_REPLY:
+			return (int)DIC_ID.DONT_SHOW_MESSAGE;
 		case (int)enumErrorCode.ERRCODE_BAD_VERSION:
 			return (int)DIC_ID.BAD_VERSION;
         case (int)enumErrorCode.ERRCODE_CANNOT_QUEUE_UP:

@@ -155,7 +155,7 @@ class Session
                 Account a = World.GetAccount(uid);
                 int online = 0;
                 foreach (Account o in World.Accounts.Values) if (o.Online != null && o != a) online++;
-                if (!resume && online >= Program.MaxPlayers) { code = (int)enumErrorCode.ERRCODE_NONEED_REPLY; pos = online - Program.MaxPlayers; }
+                if (!resume && online >= Program.MaxPlayers) { code = (int)enumErrorCode.ERRCODE_SERVER_IS_FULL; pos = online - Program.MaxPlayers; }
                 else
                 {
                     if (a.Online != null && a.Online != this) a.Online.Drop();
