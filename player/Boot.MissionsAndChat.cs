@@ -22,11 +22,15 @@ public static partial class Boot
             var c = go.AddComponent<FunctionRootLogic>();
             c.m_DynamicButtons = new GameObject[(int)FunctionRootLogic.DynamicButton.ZHENQI + 1];
             for (int i = 0; i < c.m_DynamicButtons.Length; i++) c.m_DynamicButtons[i] = Child(go, "Dynamic" + i);
-            Message(c.m_DynamicButtons[0], go, "OnExitFBClick");   // the leave-copy button (DynamicButton.EXISTFB)
+            string[] clicks = { "OnExitFBClick", "OnTongWarClick", "OnLackHPItemButton", "OnLackMPItemButton", "OnRevivalButton" };   // DynamicButton order
+            for (int i = 0; i < clicks.Length; i++) Button(c.m_DynamicButtons[i], c, clicks[i]);
             Fill(c, typeof(UIGrid), typeof(TweenScale));
             foreach (var b in new[] { c.m_BtnOpenDetail, c.m_BtnCloseDetail }) { Child(b, "RedPoint").AddComponent<UISprite>(); Child(b, "Num").AddComponent<UILabel>(); }
+            Button(c.m_BtnOpenDetail, c, "OnShowDetailButtons");
+            Button(c.m_BtnCloseDetail, c, "OnHideDetailButtions");
             Button(c.m_RewardButton, c, "OnShowRewardButtons");
             Button(Child(go, "BtnMail"), c, "OnShowMailButton");
+            Button(Child(go, "BtnRanking"), c, "OnShowRankingListButton");
             c.m_FirstChild.AddComponent<UIAnchor>();
             Slide(go, (int)UIPlayTween.TweenCtol.SHOWUI, (int)UIPlayTween.TweenCtol.HIDEUI);
         });

@@ -203,7 +203,7 @@ public class RankingTests
     public void RankingWindowAsksForTheFirstPageAndShowsTheRowsTheServerSends()
     {
         Wire.Enter();
-        RankingListLogic.Show((int)RanklistType.Power);
+        UICamera.Tap(FunctionRootLogic.Instance().transform.Find("BtnRanking").gameObject, Vector2.zero);
         var req = Wire.Heard<CG_REQUEST_RANKINGLIST>(MessageID.PACKET_CG_REQUEST_RANKINGLIST);
         Assert.Equal((int)RanklistType.Power, req.Type);
         Assert.Equal(0, req.Offset);
