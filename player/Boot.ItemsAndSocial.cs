@@ -12,8 +12,13 @@ public static partial class Boot
             c.fastUseItemUIParam.itemIconCell = Part<ItemCell>(go, "ItemCell");
             c.fastUseItemUIParam.title = Part<UILabel>(go, "Title");
             c.fastUseItemUIParam.btnName = Part<UILabel>(go, "BtnName");
+            foreach (var name in new[] { "SureBtn", "CloseBtn" }) Button(Child(go, name), c, "On" + name + "Clicked");
         });
-        Prefab(UIInfo.ItemEventUI.path, go => Fill(go.AddComponent<ItemEventLogic>()));
+        Prefab(UIInfo.ItemEventUI.path, go =>
+        {
+            var c = Fill(go.AddComponent<ItemEventLogic>());
+            foreach (var name in new[] { "Use", "Close" }) Button(Child(go, name), c, "OnClick" + name);
+        });
         Prefab(UIInfo.ItemBatchFunc.path, go =>
         {
             var c = Fill(go.AddComponent<ItemBatchFunc>());
@@ -35,6 +40,8 @@ public static partial class Boot
             c.m_func.root = Child(go, "Func");
             c.m_func.lb_okbtn = Part<UILabel>(c.m_func.root, "Ok");
             c.m_func.lb_cancelbtn = Part<UILabel>(c.m_func.root, "Cancel");
+            foreach (var name in new[] { "OkBtn", "CancelBtn", "NumAddBtn", "NumMinusBtn", "NumMaxBtn" }) Button(Child(go, name), c, "on" + name);
+            Button(c.m_number.InputNum.gameObject, c, "OnClickInput");
         });
         // The achievement window: the achievement tab (one category button, four rows) and the title tab.
         Prefab(UIInfo.Archievement.path, go =>
@@ -106,14 +113,17 @@ public static partial class Boot
             container.cardTabs[2] = Part<CardTabTenDraw>(container.gameObject, "TenDraw");
             go.AddComponent<CardMainUILogic>().cardContainers = new[] { container };
         });
-        // The mail window: the list (a row template) with its choose-all, take and delete buttons, the open mail with its
-        // attachment grid and its own take and delete buttons.
+        // The mail window: the list (a row template, tapped to read, its tick to unchoose) with its choose-all, take, delete and
+        // close buttons, the open mail with its attachment grid and its own take and delete buttons.
         Prefab(UIInfo.MailMenu.path, go =>
         {
             var c = Fill(go.AddComponent<MenuMailLogic>(), typeof(UIGrid), typeof(UIScrollView));
-            foreach (var name in new[] { "MultiChoose", "GetAttachment", "DelMail" }) Button(Child(go, name), c, "OnClick" + name);
+            foreach (var name in new[] { "MultiChoose", "GetAttachment", "DelMail", "Close" }) Button(Child(go, name), c, "OnClick" + name);
             foreach (var name in new[] { "GetAttachmentSingle", "DelMailSingle" }) Button(Child(c.CurReadMailObj, name), c, "OnClick" + name);
-            c.MailTemp = Part<MailUnitLogic>(go, "MailTemp").gameObject;
+            var row = Part<MailUnitLogic>(go, "MailTemp");
+            Button(row.gameObject, row, "OnClickUnit");
+            Button(row.choose.gameObject, row, "OnClickCancelChoose");
+            c.MailTemp = row.gameObject;
             c.MailTemp.SetActive(false);
             c.m_itemCell_BackPack_Prefab = Part<ItemCell>(go, "CellPrefab");
             c.m_itemCell_BackPack_Prefab.gameObject.SetActive(false);

@@ -301,7 +301,7 @@ public class MailTests
         Assert.Equal("系统邮件", row.title.text);
         Assert.Equal("mailicon_unread", row.haveread.spriteName);
 
-        row.OnClickUnit();
+        UICamera.Tap(row.gameObject, Vector2.zero);
         var read = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
         Assert.Equal(1, read.Type);
         Assert.Equal(1, read.GetMailID(0).Sequence);
@@ -327,7 +327,7 @@ public class MailTests
         MenuMailLogic window = MenuMailLogic.instance;
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(2, 2, "奖励", 500), () => Mails.m_List.ContainsKey(Key(2)));
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(3, 2, "通知", 0), () => Mails.m_List.ContainsKey(Key(3)));
-        window.MailScriptList[Key(2)].OnClickUnit();
+        UICamera.Tap(window.MailScriptList[Key(2)].gameObject, Vector2.zero);
         LuaCalls.Catch("UICenterNoticeLogic.AddStrNotice");
         Tap(window.CurReadMailObj, "DelMailSingle");
         Assert.EndsWith("|请先领取附件，再删除邮件", LuaCalls.Made[0]);
