@@ -36,11 +36,15 @@ public static partial class Boot
             c.m_func.lb_okbtn = Part<UILabel>(c.m_func.root, "Ok");
             c.m_func.lb_cancelbtn = Part<UILabel>(c.m_func.root, "Cancel");
         });
-        // The achievement window: the achievement tab (one category button, four rows) and the title tab.
+        // The achievement window: the achievement tab (one category button, the open/completed buttons, four rows) and the
+        // title tab (the current title with its upgrade button), each with its tab button.
         Prefab(UIInfo.Archievement.path, go =>
         {
             var c = Fill(go.AddComponent<UIAchievementManager>());
             var list = c.AchievementLogic = Part<UIAchievementLogic>(go, "Achievement");
+            Button(c.AchievementBg.gameObject, list, "ShowPanel");
+            Button(list.CompleteSprite.gameObject, list, "ShowCompletedAchievement");
+            Button(list.UnCompleteSprite.gameObject, list, "ShowUnCompletedAchievement");
             var button = Part<UIAchievementButton>(list.gameObject, "All");
             button.AchievementLogic = list;
             list.ItemScrollView = Part<UIScrollView>(list.gameObject, "Scroll");
@@ -56,8 +60,10 @@ public static partial class Boot
                 row.ItemCell_BackPack.SetActive(false);
             }
             var title = c.AchievementTitleLogic = Part<UIAchievementTitleLogic>(go, "Title");
+            Button(c.TitleBg.gameObject, title, "ShowPanel");
             title.ProgressBarLogic = Part<UIProgressBar>(title.gameObject, "Progress");
             title.CurrentTitleInfo = Part<UIAchievementTitleInfo>(title.gameObject, "Current");
+            Button(title.CurrentTitleInfo.UpgrateButton, title.CurrentTitleInfo, "UpgrateAchievementTitle");
             title.TargetScrollView = Part<UIScrollView>(title.gameObject, "Scroll");
             title.LayoutLogic = Part<UIGrid>(title.TargetScrollView.gameObject, "Grid");
             title.WrapContentLogic = title.LayoutLogic.gameObject.AddComponent<UIWrapContent>();
@@ -70,6 +76,8 @@ public static partial class Boot
         Prefab(UIInfo.RankingList.path, go =>
         {
             go.AddComponent<RankingListLogic>();
+            Message(Child(go, "Close"), go, "Close");
+            Message(Child(go, "Help"), go, "Help");
             var list = go.AddComponent<RankingInfoList>();
             var scroll = Child(go, "Scroll");
             scroll.AddComponent<UIScrollView>().movement = UIScrollView.Movement.Vertical;   // a list of rows, one under the other
@@ -98,13 +106,18 @@ public static partial class Boot
             nav.AddComponent<RankNavigationBar>().prototype = category;
             nav.SetActive(true);
         });
-        // The card window: one container whose third tab is the draw tab.
+        // The card window: one container whose third tab is the draw tab (its one and many draw buttons), and that tab's button.
         Prefab(UIInfo.CardMainUI.path, go =>
         {
             var container = Child(go, "Container").AddComponent<CardContainer>();
             container.cardTabs = new CardTab[4];
-            container.cardTabs[2] = Part<CardTabTenDraw>(container.gameObject, "TenDraw");
-            go.AddComponent<CardMainUILogic>().cardContainers = new[] { container };
+            var draw = Part<CardTabTenDraw>(container.gameObject, "TenDraw");
+            container.cardTabs[2] = draw;
+            Button(Child(draw.gameObject, "GetOne"), draw, "OnGetOneClick");
+            Button(Child(draw.gameObject, "GetMulti"), draw, "OnGetMultiClick");
+            var c = go.AddComponent<CardMainUILogic>();
+            c.cardContainers = new[] { container };
+            Button(Child(go, "TenDrawTab"), c, "OnTenDrawButtonClick");
         });
         // The mail window: the list (a row template) with its choose-all, take and delete buttons, the open mail with its
         // attachment grid and its own take and delete buttons.
@@ -118,8 +131,15 @@ public static partial class Boot
             c.m_itemCell_BackPack_Prefab = Part<ItemCell>(go, "CellPrefab");
             c.m_itemCell_BackPack_Prefab.gameObject.SetActive(false);
         });
-        // The team window: member and application panels.
-        Prefab(UIInfo.Group.path, go => Fill(go.AddComponent<MenuGroupLogic>(), typeof(UIGrid), typeof(UIPanel)));
+        // The team window: member and application panels, the bottom bars in and out of a team, the window's own buttons.
+        Prefab(UIInfo.Group.path, go =>
+        {
+            var c = Fill(go.AddComponent<MenuGroupLogic>(), typeof(UIGrid), typeof(UIPanel));
+            Button(Child(c.m_OtherBottom, "OnClickCreateGroup"), c, "OnClickCreateGroup");
+            foreach (var name in new[] { "OnClickLeaveGroup", "DismissGroup", "OnClickCallTogether" }) Button(Child(c.m_InGroupBottom, name), c, name);
+            foreach (var name in new[] { "OnClickNextPage", "OnClickPrePage", "DelAllGroupMsg" }) Button(Child(c.m_GroupMsgListPanel.gameObject, name), c, name);
+            foreach (var name in new[] { "OnClickGroupInfo", "OnClickGroupMsgList", "OnClickAutoAcceptTrans", "OnClickClose" }) Button(Child(go, name), c, name);
+        });
     }
 
     static UILabel[] Labels(GameObject parent, int n)

@@ -35,7 +35,7 @@ public class AchievementTests
         Assert.True(World.RunUntil(() => UIAchievementLogic.Instance != null && UIAchievementLogic.Instance.gameObject.activeInHierarchy));
         UIAchievementLogic tab = UIAchievementLogic.Instance;
         tab.GetComponentInChildren<UIAchievementButton>().OnClick();
-        tab.ShowPanel();
+        UICamera.Tap(tab.transform.parent.GetComponent<UIAchievementManager>().AchievementBg.gameObject, Vector2.zero);
         Wire.Heard<CG_AskallAchievementInfo>(MessageID.PACKET_CG_ASKALLACHIEVEMENTINFO);
 
         var all = new GC_AskallAchievementInfo();
@@ -118,12 +118,12 @@ public class CardTests
         Wire.Enter();
         UIManager.ShowUI(UIInfo.CardMainUI);
         Assert.True(World.RunUntil(() => CardMainUILogic.Instance() != null));
-        CardMainUILogic.Instance().OnTenDrawButtonClick();
+        UICamera.Tap(CardMainUILogic.Instance().transform.Find("TenDrawTab").gameObject, Vector2.zero);
         var tab = CardMainUILogic.Instance().GetComponentInChildren<CardTabTenDraw>();
         Wire.Send(MessageID.PACKET_GC_CARD_DATA, CardData(1, 5, 0), () => Cards.card.cards[0].cardPieceNum == 5);
         Assert.True(World.RunUntil(() => tab.getOneButtonLabel.text == "免费抽取"));
 
-        tab.OnGetOneClick();
+        UICamera.Tap(tab.transform.Find("GetOne").gameObject, Vector2.zero);
         var draw = Wire.Heard<CG_Card_Operation>(MessageID.PACKET_CG_CARD_OPERATION);
         Assert.Equal((int)CG_Card_Operation.CardOperationType.GetOne, draw.NType);
         Assert.Equal(1, draw.NParam1);
@@ -371,7 +371,7 @@ public class TeamTests
 
         UIManager.ShowUI(UIInfo.Group);
         Assert.True(World.RunUntil(() => MenuGroupLogic.instance != null));
-        MenuGroupLogic.instance.OnClickCreateGroup();
+        UICamera.Tap(MenuGroupLogic.instance.m_OtherBottom.transform.Find("OnClickCreateGroup").gameObject, Vector2.zero);
         var create = Wire.Heard<CG_Group>(MessageID.PACKET_CG_GROUP);
         Assert.Equal(10, create.NFlag);
         Assert.Equal(me.charID, create.NCharID);
