@@ -13,7 +13,13 @@ public static partial class Boot
             UIInfo.RestartRoot, UIInfo.ServerChooseListUI })
             Prefab(w.path, go => { });
         Prefab(UIInfo.CastBar.path, go => Fill(go.AddComponent<CastBarLogic>(), typeof(UIProgressBar), typeof(UIPlayTween)));
-        Prefab(UIInfo.PlayerFrameNotice.path, go => Fill(go.AddComponent<PlayerFrameUINotice>(), typeof(TweenPosition)).TweenLogic.enabled = false);
+        // The notice banner: its slide's finish removes the banner and plays the next queued one.
+        Prefab(UIInfo.PlayerFrameNotice.path, go =>
+        {
+            var c = Fill(go.AddComponent<PlayerFrameUINotice>(), typeof(TweenPosition));
+            c.TweenLogic.enabled = false;
+            c.TweenLogic.onFinished.Add(new EventDelegate(c, "OnTweenFinish"));
+        });
         // The stick: the root slides (anchor off while hidden), the stick object takes the presses and drags.
         Prefab(UIInfo.JoyStickRoot.path, go =>
         {
@@ -83,6 +89,7 @@ public static partial class Boot
                 Child(c.Items[i], "Button").AddComponent<UIButton>();
                 Message(c.Items[i], go, "OnClickButton");
             }
+            Button(Child(go, "BtnClose"), c, "OnClickToCloseUI");
         });
         // Another player's equipment: the slot container and a hidden cell prototype.
         Prefab(UIInfo.OtherPlayerMenu.path, go =>

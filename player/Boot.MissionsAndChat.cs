@@ -57,12 +57,13 @@ public static partial class Boot
         {
             var c = go.AddComponent<MountMenuLogic>();
             c.listItemTemp = Child(go, "ListItem");
-            c.listItemTemp.AddComponent<MountListItemLogic>();
+            Button(c.listItemTemp, c.listItemTemp.AddComponent<MountListItemLogic>(), "OnClickMountListItem");
             c.listItemTemp.SetActive(false);
             c.m_itemCell_BackPack_Prefab = Fill(Child(go, "ItemCell").AddComponent<ItemCell>());
             Fill(c, typeof(UIProgressBar), typeof(UIGrid), typeof(UIScrollView), typeof(UISpriteAnimation));
             Button(c.btn_updown, c, "OnClickMountUpDown");
             c.btn_levelup.onClick.Add(new EventDelegate(c, "OnClickDevelop"));
+            Button(Child(go, "BtnChooseYuanbao"), c, "OnClickChooseYuanbao");
         });
     }
 

@@ -164,6 +164,7 @@ public static partial class Boot
         var bar = Template<TopBarLogic>(window, "TopBar");
         bar.CloseTrigger = bar.CloseBtn.AddComponent<UIEventListener>();
         bar.HelpInfoUITrigger = bar.HelpBtn.AddComponent<UIEventListener>();
+        Button(Child(bar.gameObject, "BtnSystem"), bar, "OnClickSystem");
         var title = Part<TopBarItemLogic>(bar.gameObject, "CenterTitle");
         title.ID = StatusComponentID.SC_CenterTitle;
         title.VisualComponent.AddComponent<UILabel>();

@@ -63,6 +63,26 @@ public class AchievementTests
         UIManager.CloseUI(UIInfo.Archievement);
     }
 
+    // Completion banners play one at a time: the second waits and shows once the first's slide has ended.
+    [Fact]
+    public void ASecondCompletionBannerShowsWhenTheFirstHasPlayed()
+    {
+        Wire.Enter();
+        Assert.True(World.RunUntil(() => PlayerFrameUINotice.Instance != null && PlayerFrameUINotice.Instance.AttachObj.transform.childCount == 0, 90));
+        PlayerFrameUINotice banner = PlayerFrameUINotice.Instance;
+        foreach (int id in new[] { 1, 3 })
+        {
+            var done = new GC_Achievement_ActiveRst();
+            done.SetNID(id);
+            done.SetNState(0);
+            done.SetNCurrentschedule(10);
+            done.SetNTime(20240401);
+            Wire.Send(MessageID.PACKET_GC_ACHIEVEMENT_ACTIVERST, done, () => banner.AttachObj.transform.childCount == 1);
+        }
+        Assert.Single(banner.allNeedNoticeConfig);
+        Assert.True(World.RunUntil(() => banner.allNeedNoticeConfig.Count == 0 && banner.AttachObj.transform.childCount == 1, 90));
+    }
+
     // Titles 1 (20 points) -> 2 (100 points); each gives its head title of the same id.
     [Fact]
     public void TitleUpgradeAsksForTheNextTitleOnlyWithEnoughPointsAndPutsOnItsHeadTitle()
