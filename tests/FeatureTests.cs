@@ -138,12 +138,12 @@ public class CardTests
         Wire.Enter();
         UIManager.ShowUI(UIInfo.CardMainUI);
         Assert.True(World.RunUntil(() => CardMainUILogic.Instance() != null));
-        UICamera.Tap(CardMainUILogic.Instance().transform.Find("TenDrawTab").gameObject, Vector2.zero);
+        World.Tap(CardMainUILogic.Instance().gameObject, "TenDrawTab");
         var tab = CardMainUILogic.Instance().GetComponentInChildren<CardTabTenDraw>();
         Wire.Send(MessageID.PACKET_GC_CARD_DATA, CardData(1, 5, 0), () => Cards.card.cards[0].cardPieceNum == 5);
         Assert.True(World.RunUntil(() => tab.getOneButtonLabel.text == "免费抽取"));
 
-        UICamera.Tap(tab.transform.Find("GetOne").gameObject, Vector2.zero);
+        World.Tap(tab.gameObject, "GetOne");
         var draw = Wire.Heard<CG_Card_Operation>(MessageID.PACKET_CG_CARD_OPERATION);
         Assert.Equal((int)CG_Card_Operation.CardOperationType.GetOne, draw.NType);
         Assert.Equal(1, draw.NParam1);
@@ -223,7 +223,7 @@ public class RankingTests
     public void RankingWindowAsksForTheFirstPageAndShowsTheRowsTheServerSends()
     {
         Wire.Enter();
-        UICamera.Tap(FunctionRootLogic.Instance().transform.Find("BtnRanking").gameObject, Vector2.zero);
+        World.Tap(FunctionRootLogic.Instance().gameObject, "BtnRanking");
         var req = Wire.Heard<CG_REQUEST_RANKINGLIST>(MessageID.PACKET_CG_REQUEST_RANKINGLIST);
         Assert.Equal((int)RanklistType.Power, req.Type);
         Assert.Equal(0, req.Offset);
@@ -315,7 +315,7 @@ public class MailTests
         Wire.Enter();
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(1, 1, "系统邮件", 100), () => Mails.m_List.ContainsKey(Key(1)));
         Assert.True(Mails.IsHavaUnreadMail());
-        Tap(FunctionRootLogic.Instance().gameObject, "BtnMail");
+        World.Tap(FunctionRootLogic.Instance().gameObject, "BtnMail");
         Assert.True(World.RunUntil(() => MenuMailLogic.instance != null && MenuMailLogic.instance.MailScriptList.ContainsKey(Key(1))), "the mail is not listed");
         MailUnitLogic row = MenuMailLogic.instance.MailScriptList[Key(1)];
         Assert.Equal("系统邮件", row.title.text);
@@ -349,12 +349,12 @@ public class MailTests
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(3, 2, "通知", 0), () => Mails.m_List.ContainsKey(Key(3)));
         UICamera.Tap(window.MailScriptList[Key(2)].gameObject, Vector2.zero);
         LuaCalls.Catch("UICenterNoticeLogic.AddStrNotice");
-        Tap(window.CurReadMailObj, "DelMailSingle");
+        World.Tap(window.CurReadMailObj, "DelMailSingle");
         Assert.EndsWith("|请先领取附件，再删除邮件", LuaCalls.Made[0]);
         LuaCalls.Release("UICenterNoticeLogic");
         Wire.Silent(MessageID.PACKET_CG_MAIL);
 
-        Tap(window.CurReadMailObj, "GetAttachmentSingle");
+        World.Tap(window.CurReadMailObj, "GetAttachmentSingle");
         var take = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
         Assert.Equal(2, take.Type);
         Assert.Equal(2, take.GetMailID(0).Sequence);
@@ -365,16 +365,14 @@ public class MailTests
         Assert.Equal(3, del.Type);
         Assert.Equal(2, del.GetMailID(0).Sequence);
 
-        Tap(window.gameObject, "MultiChoose");
-        Tap(window.gameObject, "DelMail");
+        World.Tap(window.gameObject, "MultiChoose");
+        World.Tap(window.gameObject, "DelMail");
         var both = Wire.Heard<CG_Mail>(MessageID.PACKET_CG_MAIL);
         Assert.Equal(3, both.Type);
         Assert.Equal(2, both.mailIDCount);
         foreach (int seq in new[] { 2, 3 }) Mails.DelMail(Key(seq));
         UIManager.CloseUI(UIInfo.MailMenu);
     }
-
-    static void Tap(GameObject parent, string button) { UICamera.Tap(parent.transform.Find(button).gameObject, Vector2.zero); }
 }
 
 // Job 22: team and friends.
@@ -391,7 +389,7 @@ public class TeamTests
 
         UIManager.ShowUI(UIInfo.Group);
         Assert.True(World.RunUntil(() => MenuGroupLogic.instance != null));
-        UICamera.Tap(MenuGroupLogic.instance.m_OtherBottom.transform.Find("OnClickCreateGroup").gameObject, Vector2.zero);
+        World.Tap(MenuGroupLogic.instance.m_OtherBottom, "OnClickCreateGroup");
         var create = Wire.Heard<CG_Group>(MessageID.PACKET_CG_GROUP);
         Assert.Equal(10, create.NFlag);
         Assert.Equal(me.charID, create.NCharID);

@@ -45,7 +45,7 @@ public class ItemTests
         Assert.Equal(2u, CI.GetItemByID(40).ModelID);
         Assert.Equal("装备", offer.fastUseItemUIParam.btnName.text);
 
-        Tap(offer, "SureBtn");
+        World.Tap(offer.gameObject, "SureBtn");
         var req = Wire.Heard<CG_Item_Operate_Req>(MessageID.PACKET_CG_ITEM_OPERATE_REQ);
         Assert.Equal(40u, req.WID);
         Assert.Equal((uint)GlobalDefine.ItemOperateType.EquipItem, req.NOptType);
@@ -59,12 +59,12 @@ public class ItemTests
         FastUseItemManager offer = Offered(NewItem(41, 3, 401, 5));
         Assert.Equal("使用", offer.fastUseItemUIParam.btnName.text);
 
-        Tap(offer, "SureBtn");
+        World.Tap(offer.gameObject, "SureBtn");
         Assert.True(World.RunUntil(() => ItemBatchFunc.Instance() != null && ItemBatchFunc.Instance().m_title.text != ""), "batch window not shown");
         ItemBatchFunc batch = ItemBatchFunc.Instance();
         Assert.Equal("5", batch.m_number.InputNum.text);
-        Tap(batch, "NumMinusBtn");
-        Tap(batch, "OkBtn");
+        World.Tap(batch.gameObject, "NumMinusBtn");
+        World.Tap(batch.gameObject, "OkBtn");
         var req = Wire.Heard<CG_Item_Operate_Req>(MessageID.PACKET_CG_ITEM_OPERATE_REQ);
         Assert.Equal(41u, req.WID);
         Assert.Equal((uint)GlobalDefine.ItemOperateType.UseItem, req.NOptType);
@@ -72,7 +72,6 @@ public class ItemTests
         NoOffers();
     }
 
-    static void Tap(UnityEngine.Component window, string button) { UICamera.Tap(window.transform.Find(button).gameObject, UnityEngine.Vector2.zero); }
 
     static void SetFlag(int index, uint value, System.Func<bool> handled)
     {
@@ -91,7 +90,7 @@ public class ItemTests
         var ui = UIManager.Instance().GetUIGameObject(UIInfo.ItemEventUI).GetComponent<ItemEventLogic>();
         Assert.Equal("引魂灯", ui.lab_itemname.text);
 
-        Tap(ui, "Use");
+        World.Tap(ui.gameObject, "Use");
         Assert.Equal(1, Wire.Heard<CG_ItemEvent>(MessageID.PACKET_CG_ITEMEVENT).ItemEventID);
         SetFlag(8000, 0, () => !UIManager.Instance().IsUIShow(UIInfo.ItemEventUI));
         Assert.Equal(-1, GameManager.gameManager.ItemEventMgr.itemEventID);

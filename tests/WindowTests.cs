@@ -49,7 +49,7 @@ public class WindowTests
         ItemTipsCmpManager.ShowUI(CI.GetItemByID(43), Vector3.zero, 3);
         UICamera.Tap(TipsButton("出售"), Vector2.zero);
         Assert.True(World.RunUntil(() => ItemBatchFunc.Instance() != null && ItemBatchFunc.Instance().m_title.text != ""), "batch window not shown");
-        UICamera.Tap(ItemBatchFunc.Instance().transform.Find("OkBtn").gameObject, Vector2.zero);
+        World.Tap(ItemBatchFunc.Instance().gameObject, "OkBtn");
         var sell = Wire.Heard<CG_Item_Operate_Req>(MessageID.PACKET_CG_ITEM_OPERATE_REQ);
         Assert.Equal(43u, sell.WID);
         Assert.Equal((uint)GlobalDefine.ItemOperateType.SellItem, sell.NOptType);

@@ -43,6 +43,9 @@ static class World
         return done();
     }
 
+    // The player taps the button of that name under parent.
+    public static void Tap(UnityEngine.GameObject parent, string button) { UICamera.Tap(parent.transform.Find(button).gameObject, UnityEngine.Vector2.zero); }
+
     static bool Listening(int port)
     {
         try { using (new TcpClient("127.0.0.1", port)) return true; }
