@@ -72,7 +72,6 @@ public class ItemTests
         NoOffers();
     }
 
-
     static void SetFlag(int index, uint value, System.Func<bool> handled)
     {
         var p = new GC_Char_Flag_Changed();
