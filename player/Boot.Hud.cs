@@ -91,12 +91,12 @@ public static partial class Boot
             }
             Button(Child(go, "BtnClose"), c, "OnClickToCloseUI");
         });
-        // Another player's equipment: the slot container and a hidden cell prototype.
+        // Another player's equipment: the slot container with a slot per equip position, and a hidden cell prototype.
         Prefab(UIInfo.OtherPlayerMenu.path, go =>
         {
             var c = Fill(go.AddComponent<OtherPlayerMenuLogic>(), typeof(UIPanel));
-            c.itemCell_Equip_Prefab = Part<ItemCell>(go, "CellPrefab");
-            c.itemCell_Equip_Prefab.gameObject.SetActive(false);
+            c.itemCell_Equip_Prefab = Template<ItemCell>(go, "CellPrefab");
+            for (int i = 0; i < (int)ItemDefine.ItemCell_Equip_Max; i++) Child(c.equipCoutainer, i.ToString());
             Button(c.bigbak.gameObject, c, "OnClickBigBak");
         });
         Prefab(UIInfo.ClickMenu.path, go => go.AddComponent<ClickMenu>());

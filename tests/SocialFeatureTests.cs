@@ -408,6 +408,55 @@ public class OtherMessagesTests
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.MessageBox));
     }
 
+    static GC_OTHER_PLAYER_DATA OtherPlayer(string name, int level, int vip, int power, uint sword)
+    {
+        var p = new GC_OTHER_PLAYER_DATA();
+        p.SetName(Google.ProtocolBuffers.ByteString.CopyFrom(System.Text.Encoding.GetEncoding(936).GetBytes(name)));
+        p.SetVIP(vip);
+        p.SetPower(power);
+        p.SetModelID(1);
+        p.SetGemSpiritDatas(new GC_GemSpiritInfo());   // always written
+        var atb = new OTHER_PLAYER_ATB_DATA();
+        atb.SetAtbtype((uint)GlobalDefine.CharAtb.ChgAtb_Level);
+        atb.SetAtbvalue((uint)level);
+        p.AddAtbs(atb);
+        if (sword == 0) return p;
+        var item = new GC_OTHER_PLAYER_ITEM();
+        item.SetWID(9);
+        item.SetWNewPos(sword);
+        item.SetWModelID(2);   // ItemBase 2, a sword
+        item.SetWNewType(101);
+        item.SetBNewNum(1);
+        p.AddItem(item);
+        return p;
+    }
+
+    // Another player's data (GC_OTHER_PLAYER_DATA) opens their window with their name, level, VIP, power and equipment;
+    // closed and opened for a second player, it shows theirs; an empty name (not found) shows notice 4948 instead.
+    [Fact]
+    public void OtherPlayersWindowShowsTheirDataAndGear()
+    {
+        World.Enter();
+        Wire.Send(MessageID.PACKET_GC_OTHER_PLAYER_DATA, OtherPlayer("甲", 20, 3, 1500, GlobalDefine.ItemPos_EquipBegin), () => UIManager.Instance().IsUIShow(UIInfo.OtherPlayerMenu));
+        OtherPlayerMenuLogic window = OtherPlayerMenuLogic.instance;
+        Assert.Equal(new[] { "甲", "20", "3", "1500" }, new[] { window.playername.text, window.level.text, window.VIP.text, window.power.text });
+        ItemCell sword = window.equipCoutainer.transform.Find("0").GetComponentInChildren<ItemCell>();
+        Assert.Equal(2u, sword.itemData.ModelID);
+        Assert.Null(window.equipCoutainer.transform.Find("1").GetComponentInChildren<ItemCell>().itemData);
+
+        UICamera.Tap(window.bigbak.gameObject, Vector2.zero);
+        Assert.True(World.RunUntil(() => !UIManager.Instance().IsUIShow(UIInfo.OtherPlayerMenu)));
+        Wire.Send(MessageID.PACKET_GC_OTHER_PLAYER_DATA, OtherPlayer("乙", 35, 0, 900, 0), () => OtherPlayerMenuLogic.instance != null && OtherPlayerMenuLogic.instance != window);
+        window = OtherPlayerMenuLogic.instance;
+        Assert.Equal(new[] { "乙", "35", "0", "900" }, new[] { window.playername.text, window.level.text, window.VIP.text, window.power.text });
+        Assert.Null(window.equipCoutainer.transform.Find("0").GetComponentInChildren<ItemCell>().itemData);
+
+        LuaCalls.Catch("UICenterNoticeLogic.AddStrNotice");
+        Wire.Send(MessageID.PACKET_GC_OTHER_PLAYER_DATA, OtherPlayer("", 1, 0, 0, 0));
+        Assert.EndsWith("|无法查看该玩家的信息", LuaCalls.Made[0]);
+        LuaCalls.Release("UICenterNoticeLogic");
+    }
+
     // The copy scene opens (GC_COPYSCENE_CSLANGWANG_ENTER, result 0): the client asks to go to its scene (31), and enters it as
     // the server sends it there; its leave button shows, and tapping it (ExitFB) brings the player back to the town.
     [Fact]
