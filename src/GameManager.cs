@@ -717,7 +717,7 @@ public sealed class GameManager : MonoBehaviour
         }
         if (FunctionRootLogic.Instance() != null)
         {
-            FunctionRootLogic.Instance().SetFunctionData();   // the dynamic buttons (leave copy…) follow the new scene
+            FunctionRootLogic.Instance().SetFunctionData();
         }
     }
     public void ReloadLevelWithoutReloadScn(int iCurSceneID)

@@ -44,7 +44,7 @@ namespace Games.GlobeDefine
         ERRCODE_NONEED_REPLY = 100,             // LOGIN_RST_ACCOUNTWAIT: answer still pending
         ERRCODE_NETERR = -1,                    // CONNECTSG_RST_NETERR
         ERRCODE_BAD_VERSION = -2,               // CONNECTSG_RST_BADVER
-        ERRCODE_SERVER_IS_FULL = 3,             // waiting in the full server's queue: ClientNetMng's login status 3 (trying to log in), whose retry and queue place the queue tips show
+        ERRCODE_SERVER_IS_FULL = 3,             // CONNECTSG_RST_CLIENTWAIT: queued on a full server
         ERR_LOGON_BAD_RESULT = -102,            // LOGIN_RST_BADPASSWD
         ERRCODE_LOGIN_ACCOUNT_ERROR = -103,     // LOGIN_RST_BADACCOUNT
         ERROR_LOGINREFUSED_NEWACCOUNT = -106,   // LOGIN_RST_REFUSED
