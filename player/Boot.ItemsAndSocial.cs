@@ -44,7 +44,8 @@ public static partial class Boot
             Button(c.m_number.InputNum.gameObject, c, "OnClickInput");
         });
         // The achievement window: the achievement tab (one category button, the open/completed buttons, four rows) and the
-        // title tab (the current title with its upgrade button), each with its tab button.
+        // title tab (the current title with its upgrade button, the head title chooser: four title rows, save and cancel),
+        // each with its tab button.
         Prefab(UIInfo.Archievement.path, go =>
         {
             var c = Fill(go.AddComponent<UIAchievementManager>());
@@ -77,6 +78,21 @@ public static partial class Boot
             title.CenterOnChild = title.LayoutLogic.gameObject.AddComponent<UICenterOnChild>();
             title.RecyclyItems = new UIAchievementTitleInfo[3];
             for (int i = 0; i < title.RecyclyItems.Length; i++) title.RecyclyItems[i] = Part<UIAchievementTitleInfo>(title.LayoutLogic.gameObject, "Row" + i);
+            var chooser = Child(title.gameObject, "Chooser").AddComponent<UITitleSelectItem>();
+            chooser.ScrollViewLogic = Part<UIScrollView>(chooser.gameObject, "Scroll");
+            chooser.ItemsLayout = Part<UIGrid>(chooser.ScrollViewLogic.gameObject, "Grid");
+            chooser.ItemsParent = chooser.ItemsLayout.transform;
+            chooser.wrapContentLogic = chooser.ItemsLayout.gameObject.AddComponent<UIWrapContent>();
+            Fill(chooser);
+            for (int i = 0; i < 4; i++)
+            {
+                var row = Child(chooser.ItemsLayout.gameObject, "Row" + i);
+                row.AddComponent<UIToggle>().group = 1;   // one group: a row picked turns the others off
+                Child(row, "Label").AddComponent<UILabel>();
+                chooser.allUIItems.Add(Message(row, chooser.gameObject, "OnSelectTitle"));
+            }
+            Button(Child(chooser.gameObject, "Save"), chooser, "OnSaveSelectedTitle");
+            Button(Child(chooser.gameObject, "Cancel"), chooser, "OnCancleSelect");
         });
         // The ranking window: the navigation bar (a category prototype with its sub-category prototype) and the list
         // (scroll view, wrapped rows, the player's own bar).

@@ -111,6 +111,44 @@ public class AchievementTests
         CG_ChangeTitle change = Wire.Heard<CG_ChangeTitle>(MessageID.PACKET_CG_CHANGETITLE);
         Assert.Equal(2, change.TitleID);
     }
+
+    // The title chooser on the title tab: the player picks a worn title and saves it; the server's reply puts it in use,
+    // and a refused change shows its notice and leaves the title in use.
+    [Fact]
+    public void ChosenTitleIsInUseOnceTheServerAgreesAndARefusalIsShown()
+    {
+        Wire.Enter();
+        AchievementDataManager m = AchievementDataManager.Instance;
+        UIManager.ShowUI(UIInfo.Archievement);
+        Assert.True(World.RunUntil(() => UITitleSelectItem.Instance != null && UITitleSelectItem.Instance.gameObject.activeInHierarchy));
+        UITitleSelectItem chooser = UITitleSelectItem.Instance;
+        UICamera.Tap(chooser.transform.parent.parent.GetComponent<UIAchievementManager>().TitleBg.gameObject, Vector2.zero);
+        var worn = new GC_IssuedAllTitle();
+        worn.SetSelectID(1);
+        worn.AddTitleID(1);
+        worn.AddTitleID(2);
+        Wire.Send(MessageID.PACKET_GC_ISSUEDALLTITLE, worn, () => m.CurrentTitleId == 1 && chooser.CurrentTitle.text == "初窥门径");
+        UICamera.Tap(chooser.allUIItems[2], Vector2.zero);   // rows: none, 初窥门径, 登堂入室
+        World.Tap(chooser.gameObject, "Save");
+        Assert.Equal(2, Wire.Heard<CG_ChangeTitle>(MessageID.PACKET_CG_CHANGETITLE).TitleID);
+
+        GC_ChangeTitle Reply(int titleId, int state)
+        {
+            var p = new GC_ChangeTitle();
+            p.SetTitleID(titleId);
+            p.SetNState(state);
+            p.SetStrText(Google.ProtocolBuffers.ByteString.CopyFrom(ConverUtil.utf8ToGbkString("登堂入室")));
+            return p;
+        }
+        Wire.Send(MessageID.PACKET_GC_CHANGETITLE, Reply(2, 0), () => m.CurrentTitleId == 2);
+        Assert.Equal("登堂入室", chooser.CurrentTitle.text);
+        LuaCalls.Catch("UICenterNoticeLogic.AddStrNotice");
+        Wire.Send(MessageID.PACKET_GC_CHANGETITLE, Reply(1, -1), () => LuaCalls.Made[0] != "");
+        Assert.EndsWith("|切换称号失败,失败id为-1", LuaCalls.Made[0]);
+        LuaCalls.Release("UICenterNoticeLogic");
+        Assert.Equal(2, m.CurrentTitleId);
+        UIManager.CloseUI(UIInfo.Archievement);
+    }
 }
 
 // Job 19: cards.

@@ -209,6 +209,15 @@ public class MountTests
         sent = Wire.Heard<CG_Mount>(MessageID.PACKET_CG_MOUNT);
         Assert.Equal(2, sent.Type);
         Assert.Equal(0, sent.AdvanceType);
+
+        data = new GC_Mount_Data();   // the last mount, at star 9
+        data.SetModelID(300);
+        data.SetCurMount(0);
+        data.SetCurDevelopMount(12);
+        data.SetCurStarLevel(9);
+        data.SetCurMountExp(500);
+        Wire.Send(MessageID.PACKET_GC_MOUNT_DATA, data, () => window.expnum.text == "500/10000");
+        Assert.Equal("12000", window.money.text);
         UIManager.CloseUI(UIInfo.MountUI);
     }
 

@@ -41,6 +41,7 @@ public class WindowTests
         GameObject equipButton = TipsButton("装备");
         ItemTraitTitle title = UIManager.Instance().GetUIGameObject(UIInfo.ItemTipsCmpUI).GetComponentInChildren<ItemTraitTitle>();
         Assert.StartsWith("基础属性 强化(3/", title.traitType.text + " " + title.traitOptType.text + title.TraitOptData.text);
+        Assert.Equal("武器", UIManager.Instance().GetUIGameObject(UIInfo.ItemTipsCmpUI).GetComponentInChildren<ItemTypeInfo>().itemtype_info.text);
         UICamera.Tap(equipButton, Vector2.zero);
         var equip = Wire.Heard<CG_Item_Operate_Req>(MessageID.PACKET_CG_ITEM_OPERATE_REQ);
         Assert.Equal(43u, equip.WID);

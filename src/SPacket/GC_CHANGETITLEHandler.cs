@@ -14,8 +14,8 @@ namespace SocketInstance
 public class GC_CHANGETITLEHandler : Ipacket
 {
     /// <summary>
-    /// Applies a title change to the local player only. Any NState other than 0 is accepted and
-    /// ignored.
+    /// Hands the result to the achievement manager (a refusal shows its notice there) and, when
+    /// NState is 0, applies the title to the local player's head.
     /// </summary>
     public uint Execute(PacketDistributed ipacket)
     {
@@ -25,6 +25,7 @@ public class GC_CHANGETITLEHandler : Ipacket
             return (uint)PACKET_EXE.PACKET_EXE_CONTINUE;
         }
 
+        AchievementDataManager.Instance.ReciveChangeTitleRst(packet.TitleID, packet.NState);
         if (packet.NState == 0)
         {
             // Without a local player there is nothing to set, so the message is consumed and
