@@ -307,6 +307,31 @@ public class WorldJobsTests
         });
     }
 
+    // A death the server sends (GC_CHAR_REVIVE waiting) lays the main player down; the revive the game's Lua revive window
+    // (not shipped) asks for from its button, CG_CHAR_REVIVE_REQ, brings it back, and then the stick walks it and the skill
+    // button uses its skill.
+    [Fact]
+    public void RevivedPlayerWalksAndUsesItsSkill()
+    {
+        var me = ReadyToFight(out _);
+        var death = new GC_Char_Revive();
+        death.SetNID(me.objID); death.SetNType((int)GlobalDefine.ReviveType.ReviveType_QuotaReviveDirect); death.SetNReviveTime(0); death.SetNIsDing(1);
+        Wire.Send(MessageID.PACKET_GC_CHAR_REVIVE, death, () => me.IsDie());
+        var revive = (CG_Char_Revive_Req)PacketDistributed.CreatePacket(MessageID.PACKET_CG_CHAR_REVIVE_REQ);
+        revive.SetNType((int)GlobalDefine.ReviveType.ReviveType_QuotaReviveDirect);
+        revive.SendPacket();
+        Assert.True(World.RunUntil(() => !me.IsDie(), 30));
+        GameObject stick = JoyStickLogic.Instance().gameObject;
+        Vector3 from = me.transform.position;
+        UICamera.currentCamera = UICamera.mainCamera;   // as during input
+        UICamera.Notify(stick, "OnPress", true);
+        UICamera.Notify(stick, "OnDrag", new Vector2(50, 0));
+        Assert.True(World.RunUntil(() => Vector3.Distance(me.transform.position, from) > 1, 60));
+        UICamera.Notify(stick, "OnPress", false);
+        Assert.True(PlayerControl.Instance.OnSkillButton(0));
+        Wire.Heard<HotfixCore.CG_Use_Skill>(MessageID.PACKET_CG_USE_SKILL);
+    }
+
     // In a local copy, the main player ready to fight (the bandit out of reach) and a foe of that id (1000 HP) spawned before him.
     static void LocalFight(uint id, Action<ClientCha, ClientCha> body)
     {

@@ -582,14 +582,22 @@ class Session
         Send(MessageID.PACKET_GC_CHANGE_ROTATION, p);
     }
 
+    // GC_CHAR_REVIVE with NIsDing 0 (sent outright: the client's pooled packet keeps the last death's value of a field not
+    // sent) brings the character back; the death state is the server's (a synced state), so GC_CHANGE_STATE puts it back to idle.
     void Revive(Character c, CG_Char_Revive_Req req)
     {
         var p = new GC_Char_Revive();
         p.SetNID((int)c.ObjID);
         p.SetNType(req.NType);
         p.SetNReviveTime(0);
+        p.SetNIsDing(0);
         Program.Log("REVIVE type " + req.NType);
         Send(MessageID.PACKET_GC_CHAR_REVIVE, p);
+        var idle = new GC_Change_State();
+        idle.SetWID((int)c.ObjID);
+        idle.SetNStateType((int)GlobalDefine.RoleState.STATE_IDLE);
+        idle.SetNStateTime(0);
+        Send(MessageID.PACKET_GC_CHANGE_STATE, idle);
     }
 
     // The scene's lines: one line per scene.
