@@ -15,7 +15,7 @@ public class HudTests
         Assert.NotNull(MainUILogic.Instance());
         var hud = new[] { UIInfo.JoyStickRoot, UIInfo.SkillBarRoot, UIInfo.PlayerFrameRoot, UIInfo.GroupInMain, UIInfo.MiniMap, UIInfo.DJMenuBar,
             UIInfo.FunctionButtonRoot, UIInfo.ExpRoot, UIInfo.ChatMainUI, UIInfo.SceneNotice, UIInfo.PlayerFrameNotice };
-        Assert.True(World.RunUntil(() => System.Array.TrueForAll(hud, w => UIManager.Instance().IsUIShow(w)), 30));
+        Assert.True(World.RunUntil(() => System.Array.TrueForAll(hud, w => UIManager.Instance().IsUIShow(w)) && PlayerFrameLogic.Instance().m_PlayerNameLabel.text != "", 30));
         Assert.Equal("Tester", PlayerFrameLogic.Instance().m_PlayerNameLabel.text);
         Assert.Equal(4, PlayerFrameLogic.Instance().m_PkModePopupList.items.Count);   // the four PK modes to choose from
     }

@@ -242,7 +242,13 @@ public class HeadInfoTests
         return board;
     }
 
-    static ClientCha Elder() => System.Linq.Enumerable.First(ClientCha_NPC.AllClientCha_NPC.Keys, n => n.m_targetNPC.objAttrID == 100).m_targetNPC;
+    // The server places the NPCs once the main player stands in the scene: a world just entered may not have them yet.
+    static ClientCha Elder()
+    {
+        ClientCha_NPC npc = null;
+        Assert.True(World.RunUntil(() => (npc = System.Linq.Enumerable.FirstOrDefault(ClientCha_NPC.AllClientCha_NPC.Keys, n => n.m_targetNPC.objAttrID == 100)) != null));
+        return npc.m_targetNPC;
+    }
 
     [Fact]
     public void NameBoardShowsTheTitleAndVipTheServerGives()
@@ -426,6 +432,7 @@ public class OtherMessagesTests
         UICamera.Tap(leave, Vector2.zero);
         Assert.Equal((int)CG_ChangeScene.TYPE.ExitFB, Wire.Heard<CG_ChangeScene>(MessageID.PACKET_CG_CHANGESCENE).NType);
         Assert.True(World.RunUntil(() => GameManager.gameManager.RunningScene == 15 && ObjManager.Instance.PlayerCha != null));
+        Assert.False(leave.activeInHierarchy);   // and hides again in the town
         // Both changes reloaded the level in place (one level file): the NPCs of the scenes left are gone, not kept out of use.
         Assert.All(ClientCha_NPC.AllClientCha_NPC.Keys, npc => Assert.True(npc.m_targetNPC.bIsInUse));
     }

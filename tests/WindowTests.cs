@@ -117,7 +117,7 @@ public class WindowTests
         try
         {
             GameManager.gameManager.ReLogin();   // back to the login screen, where the player logs in again
-            World.RunUntil(() => ServerChooseController.Instance() != null);
+            Assert.True(World.RunUntil(() => ServerChooseController.Instance() != null));
             ClientNetLogic.GetInstance().SetIsInGame(false);
             new GameObject("Hand").AddComponent<Hand>();
             Assert.True(Shown(UIInfo.QueueUpMessage), "queue tips not shown");

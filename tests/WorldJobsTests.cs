@@ -209,8 +209,9 @@ public class WorldJobsTests
         ci.SkillManager.SetSkillLevel(2, 1);
         ci.SkillManager.OwnSkillInfo[0] = 2;
         ci.SkillManager.SetCoolDown(1, 0);
-        bandit = null;
-        foreach (var o in ObjManager.Instance.allClientChaIdInScene.Values) if (o.objAttrID == 200) bandit = (ClientCha)o;
+        ClientCha found = null;   // the server places the NPCs once the main player stands in the scene: maybe not yet
+        Assert.True(World.RunUntil(() => { foreach (var o in ObjManager.Instance.allClientChaIdInScene.Values) if (o.objAttrID == 200) found = (ClientCha)o; return found != null; }));
+        bandit = found;
         Place(me, 5, 25);
         Place(bandit, 6.5f, 25);
         me.SetChaRotation(Quaternion.LookRotation(Vector3.right));
