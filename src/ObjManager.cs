@@ -855,6 +855,10 @@ public class ObjManager : Singleton<ObjManager>
             LuaManager.GetInstance().CallFunction("OnMainPlayerCreated");
             LuaManager.GetInstance().CallLuaFunctionScript("OnUIEvent", "PlayerFrameLogic", null, "UpdateData");  
         }
+        if (PlayerFrameLogic.Instance() != null)
+        {
+            PlayerFrameLogic.Instance().UpdateData();
+        }
 
         if (ExpLogic.Instance() != null)
         {

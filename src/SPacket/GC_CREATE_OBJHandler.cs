@@ -182,13 +182,6 @@ public class GC_CREATE_OBJHandler : Ipacket
             m_ClientCI.SendGameStartEvent();
         }
 
-        // The player frame opens with the scene and can start before the main player comes (when the server's answer to the
-        // scene's ready message comes a frame late): it takes the player's name, HP and PK modes now, as InitTest does.
-        if (ClientCha.MainPlayerCharID == (long)packet.CharID && PlayerFrameLogic.Instance() != null)
-        {
-            PlayerFrameLogic.Instance().UpdateData();
-        }
-
         if (LuaManager.GetInstance() && ClientCI.GetClientCI() != null && ClientCI.GetClientCI().IsInDuelScn())
         {
             // 决斗场景创建镜子
