@@ -26,12 +26,18 @@ public class HudTests
     {
         ClientCha me = Wire.Enter();
         Assert.True(World.RunUntil(() => JoyStickLogic.Instance() != null, 30));
+        Walk(me);
+        Wire.Heard<CG_Client_Obj_Move>(MessageID.PACKET_CG_CLIENT_OBJ_MOVE);
+    }
+
+    // A finger held on the stick, dragged to its rim, walks the player more than a unit, then lets go.
+    public static void Walk(ClientCha me)
+    {
         GameObject stick = JoyStickLogic.Instance().gameObject;
         Vector3 from = me.transform.position;
         UICamera.currentCamera = UICamera.mainCamera;   // as during input
         UICamera.Notify(stick, "OnPress", true);
         UICamera.Notify(stick, "OnDrag", new Vector2(50, 0));
-        Wire.Heard<CG_Client_Obj_Move>(MessageID.PACKET_CG_CLIENT_OBJ_MOVE);
         Assert.True(World.RunUntil(() => Vector3.Distance(me.transform.position, from) > 1, 60));
         UICamera.Notify(stick, "OnPress", false);
     }

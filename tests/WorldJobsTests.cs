@@ -322,13 +322,7 @@ public class WorldJobsTests
         revive.SetNType((int)GlobalDefine.ReviveType.ReviveType_QuotaReviveDirect);
         revive.SendPacket();
         Assert.True(World.RunUntil(() => !me.IsDie(), 30));
-        GameObject stick = JoyStickLogic.Instance().gameObject;
-        Vector3 from = me.transform.position;
-        UICamera.currentCamera = UICamera.mainCamera;   // as during input
-        UICamera.Notify(stick, "OnPress", true);
-        UICamera.Notify(stick, "OnDrag", new Vector2(50, 0));
-        Assert.True(World.RunUntil(() => Vector3.Distance(me.transform.position, from) > 1, 60));
-        UICamera.Notify(stick, "OnPress", false);
+        HudTests.Walk(me);
         Assert.True(PlayerControl.Instance.OnSkillButton(0));
         Wire.Heard<HotfixCore.CG_Use_Skill>(MessageID.PACKET_CG_USE_SKILL);
     }
