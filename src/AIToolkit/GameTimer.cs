@@ -80,17 +80,17 @@ namespace AIToolkit
     
         public void UpdateTime()
         {
-            deltaTime = Time.deltaTime * Time.timeScale;
+            deltaTime = Time.deltaTime;
             gameTime += deltaTime;            
         }
     
         /// <summary>
-        /// Milliseconds of game time from Unity's Time.time. A float holds whole milliseconds
+        /// Milliseconds of real time from Unity's Time.realtimeSinceStartup. A float holds whole milliseconds
         /// exactly only up to 2^24 ms, about 4.6 hours.
         /// </summary>
         public float GetTimeMS()
         {
-            return Time.time * 1000;
+            return Time.realtimeSinceStartup * 1000;
         }
     
         public float LocalTime()
