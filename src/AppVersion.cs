@@ -44,8 +44,8 @@ public class AppVersion : IComparable<AppVersion> {
     SecondaryVersion = secondary;
     PatchVersion = patch;
     AppVersionInt = appVersionInt;
-    // AppVersionExceptPatchVersion is not set here, so it stays 0 for versions built from an
-    // integer.
+    // Same packing without the patch part, e.g. 10902 gives 10900.
+    AppVersionExceptPatchVersion = ChiefVersionMod * ChiefVersion + SecondaryVersionMod * SecondaryVersion;
     AppVersionStr = GCGame.Utils.Text.Format("{0}.{1}.{2}", ChiefVersion, secondary, PatchVersion);
   }
   #endregion
