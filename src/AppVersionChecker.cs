@@ -32,9 +32,12 @@ public class AppVersionChecker {
       yield return null;
     }
 
-    // Waits forever if every remote try failed, because the flag is only set on success.
-    while (!GameManager.AppVersion.RemoteVersionHasInit) {
-      yield return null;
+    // The flag is only set on success. A failed remote load ends the check without a result:
+    // InitRemoteResVersion has already shown the failure on the login screen, and a negative
+    // result would start the app update with no remote version.
+    if (!GameManager.AppVersion.RemoteVersionHasInit) {
+      Debug.Log("AppVersion remote version could not be loaded");
+      yield break;
     }
 
     AppVersion remote = GetRemoteAppVersion();
