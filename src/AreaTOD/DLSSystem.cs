@@ -565,21 +565,21 @@ public class DLSSystem : MonoBehaviour {
 		}
 		else
 		{
-			// A zero fade sets the weight to 1 but not inFadingProcess, so Update does not perform
-			// the switch to the next scenario.
+			// A zero fade sets the weight to 1 and lets Update perform the switch on the next frame.
 			currentFadingProcess = 1f;
+			inFadingProcess = true;
 		}
 		
 	}
 
 	public void FadeToScenario(int index, float fadeTime)
 	{
-		// Unlike FadeToNextScenario, this does not enable the fading keyword, and a negative index
-		// is not rejected.
+		// A negative index is not rejected.
 		if(groupSum > index)
 		{
 			nextSceneario = index;
 			UpdateNextLightmap();
+			EnableLightmapFading(true);
 			UpdateLerpWeight(0);
 			UpdateNextRenderSettingAndMainlight();
 		}
@@ -592,6 +592,7 @@ public class DLSSystem : MonoBehaviour {
 		else
 		{
 			currentFadingProcess = 1f;
+			inFadingProcess = true;
 		}
 	}
 
