@@ -80,7 +80,7 @@ public class AutoHideChaHandler : Singleton<AutoHideChaHandler>, IManager
         }
         else
         {
-            if (linkedNode.Value.GetIsModelShow())
+            if (linkedNode.Value.GetIsModelShow() && (maxCount < 0 || !IsInShowModelList(linkedNode.Value.objID)))
             {
                 linkedNode.Value.HideOrShowModel(false);
                 linkedNode.Value.ModelCommand = ClientCha.ModelCommandType.None;
