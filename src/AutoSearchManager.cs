@@ -517,7 +517,7 @@ public class AutoSearchManager : MonoBehaviour
                 return false;
 
             // When the current scene forbids transfer, the search is stopped; when only the target
-            // scene is barred, a box is shown and the stored state stays.
+            // scene is barred, a box is shown and the search is stopped too.
             if (!GCGame.Utils.IsSceneCanTransfer())
             {
                 CentreNoticeLogic.AddNotice(8431);
@@ -528,6 +528,7 @@ public class AutoSearchManager : MonoBehaviour
             if (!GCGame.Utils.IsSceneCanChange(scnID))
             {
                 MessageBoxLogic.OpenOKBox(GCGame.Table.StrDictionary.GetClientDictionaryString("{#7743}"), null, null, MessageBoxLogic.PASSWORD.INVALID);
+                StopSearch();
                 return false;
             }
 
