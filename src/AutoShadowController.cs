@@ -24,6 +24,7 @@ public class AutoShadowController : MonoBehaviour
 						lightinfo.x=lightdir.x;
 						lightinfo.y=lightdir.y;
 						lightinfo.z=lightdir.z;
+						lightinfo.w=gameObject.transform.position.y;
 						tRender.materials[i].SetVector("_lightinfo", lightinfo);
 					}
 				}
