@@ -162,9 +162,9 @@ public class BubbleTips : MonoBehaviour
 		Vector3 centerScreenPoint = UICamera.currentCamera.WorldToScreenPoint(m_BoxCollider.gameObject.transform.position);
         if (!this.adjustAutomaticlly)
         {
-            // Without auto-adjust, the bubble goes at the collider centre plus the offsets, set
-            // directly as a position.
-            bubble.gameObject.transform.position = new Vector3(centerScreenPoint.x + centerOffsetX, centerScreenPoint.y + centerOffsetY, centerScreenPoint.z);
+            // Without auto-adjust, the bubble goes at the collider centre plus the offsets, converted
+            // back to world space.
+            bubble.gameObject.transform.position = UICamera.currentCamera.ScreenToWorldPoint(new Vector3(centerScreenPoint.x + centerOffsetX, centerScreenPoint.y + centerOffsetY, centerScreenPoint.z));
 
         }
         else
@@ -334,8 +334,8 @@ public class BubbleTips : MonoBehaviour
         }
 
 
-        // Throws if the last member returned null.
-        return result.ToString();
+        // Gives "N/A" if the last member returned null.
+        return null == result ? "N/A" : result.ToString();
     }
 	#endregion
 	
