@@ -182,8 +182,12 @@ public class Buff : IResetable
         // is created.
         enableTimeUpdate = false;
 
-        // If the buff ID is missing, buffTable is null and this line throws before InitHandler can
-        // skip the null table.
+        // If the buff ID is missing, buffTable is null; return here so InitHandler can skip the
+        // null table.
+        if (buffTable == null)
+        {
+            return;
+        }
         time = buffTable.Time;
         this.buffType = buffType;
         buffAddType = (GlobalDefine.BuffAddType)buffTable.AddType;
