@@ -48,6 +48,11 @@ public class BuffManager
                     {
                         RemoveBuffInternal(buffToTick);
                     }
+                    else
+                    {
+                        // Held just above zero so it is still treated as an expired timed buff.
+                        buffToTick.time = float.Epsilon;
+                    }
                     continue;
                 }                
             }
@@ -86,8 +91,11 @@ public class BuffManager
         {
             if (isShownQiBao)
             {
-                // Hiding does not check SkillBarLogic.Instance() for null, unlike showing.
-                SkillBarLogic.Instance().ShowQiBaoButton(false);
+                // Hiding checks SkillBarLogic.Instance() for null, like showing.
+                if (SkillBarLogic.Instance() != null)
+                {
+                    SkillBarLogic.Instance().ShowQiBaoButton(false);
+                }
                 isShownQiBao = false;
             }
         }
@@ -428,7 +436,7 @@ public class BuffManager
         {
             OutPutLog("Replace buff: BuffType = {0}, BuffAddType = {1}, NewTime = {2}, OldTime = {3}", buff.buffType, buff.buffAddType, buff.time, oldBuff.time);
 			//修改为新增或者替换时，新buff比老buff时间长为先决条件 
-            if (buff.time == -1 || oldBuff.time < buff.time)
+            if (buff.time == -1 || (oldBuff.time != -1 && oldBuff.time < buff.time))
             {
                 RemoveBuffInternal(oldBuff);
                 AddBuffInternal(buff);
