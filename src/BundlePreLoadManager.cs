@@ -192,8 +192,15 @@ public class BundlePreLoadManager
         SceneNPCObj.Clear();
 
 
-        // The cutscene objects are only forgotten here, not destroyed. They were parented under
+        // The cutscene objects are destroyed here. They were parented under
         // GameManager when they were instantiated.
+        foreach (KeyValuePair<int, GameObject> pair in CutSceneObj)
+        {
+            if (pair.Value != null)
+            {
+                GameObject.Destroy(pair.Value);
+            }
+        }
         CutSceneObj.Clear();
 
     }
@@ -233,6 +240,13 @@ public class BundlePreLoadManager
         }
         SceneNPCObj.Clear();
 
+        foreach (KeyValuePair<int, GameObject> pair in CutSceneObj)
+        {
+            if (pair.Value != null)
+            {
+                GameObject.Destroy(pair.Value);
+            }
+        }
         CutSceneObj.Clear();
     }
 
