@@ -145,11 +145,12 @@ public class ClientNetMng : MonoBehaviour
 
 	void Awake() 
 	{
-		// A second instance destroys its own GameObject. Execution still falls through, so
-		// m_Instance is reassigned to this instance.
+		// A second instance destroys its own GameObject and returns, so m_Instance keeps the
+		// original instance.
 		if (m_Instance != null)
 		{
 			Destroy (gameObject);
+			return;
 		}
 		// 加载下一个场景时不销毁
 		DontDestroyOnLoad(gameObject);
