@@ -20,9 +20,9 @@ public class CThreadWork : Singleton<CThreadWork>
 
     public CThreadWork()
     {
-        // The maximum count is 99. A Release beyond 99 pending signals throws
-        // SemaphoreFullException, and the warning above 98 queued items marks that limit.
-        m_Semaphore = new Semaphore(0,99);
+        // The maximum count is int.MaxValue, so every queued request gets its own signal;
+        // the warning above 98 queued items only reports a large backlog.
+        m_Semaphore = new Semaphore(0,int.MaxValue);
 
         m_que = new Queue<CPathBytes>();
 
