@@ -148,9 +148,9 @@ public class CastManager
 		if ( GameManager.gameManager.EffectManager != null )
 		{
 			Transform parentTransform = GlobalFunction.FindClientChaChildByName( ownerCha, tabCastType.SelfEffectPos );
-			// parentTransform is used without a null check, so SelfEffectPos must name an existing
-			// child of the character.
-			GameManager.gameManager.EffectManager.PlayEffect( tabCastType.SelfEffectID, parentTransform.gameObject, Vector3.zero, Quaternion.identity, -1.0f, out effectGlobalID, ownerCha.gameObject.layer, ownerCha.IsMainPlayer() );		
+			// The effect is played only when SelfEffectPos names an existing child of the character.
+			if ( parentTransform != null )
+				GameManager.gameManager.EffectManager.PlayEffect( tabCastType.SelfEffectID, parentTransform.gameObject, Vector3.zero, Quaternion.identity, -1.0f, out effectGlobalID, ownerCha.gameObject.layer, ownerCha.IsMainPlayer() );		
 		}
 
 		if ( ownerCha.visualManager != null )
