@@ -106,7 +106,7 @@ namespace CinemaDirector
         {
             if (cameraPath != null)
             {
-                cameraPath.SetFirstPointTransform(camTransform.position, camTransform.localRotation);
+                cameraPath.SetFirstPointTransform(camTransform.position, camTransform.rotation);
             }
         }
 
