@@ -79,6 +79,7 @@ namespace CinemaDirector
                         clientChar.animationController.currAnimationState.time = pausedTime - triggerTime;
                     }
                 }
+                triggerTime += Time.realtimeSinceStartup - pausedTime;
             }
         }
     }
