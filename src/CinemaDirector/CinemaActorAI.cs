@@ -3,8 +3,8 @@ using System;
 
 namespace CinemaDirector {
 	/// <summary>
-	/// Base state holds a per-instance timer. The factory returns one shared instance per type, so
-	/// actors running the same state share stateTime and curstateTime.
+	/// Base state holds a per-instance timer. The factory returns a new instance per call, so
+	/// actors running the same state keep their own stateTime and curstateTime.
 	/// </summary>
 	public class CinemaActorAIState
 	{
@@ -175,10 +175,10 @@ namespace CinemaDirector {
         {
             switch(state)
             {
-                case CinemaAIState.idle :return  Singleton<CinemaIdleState>.getInstance();
-				case CinemaAIState.pathfinding : return Singleton<CinemaPathFindingState>.getInstance();
-				case CinemaAIState.battle: return Singleton<CinemaBattleState>.getInstance();
-				case CinemaAIState.randomwalk: return Singleton<CinemaRandomWalkState>.getInstance();
+                case CinemaAIState.idle :return  new CinemaIdleState();
+				case CinemaAIState.pathfinding : return new CinemaPathFindingState();
+				case CinemaAIState.battle: return new CinemaBattleState();
+				case CinemaAIState.randomwalk: return new CinemaRandomWalkState();
                 // An unknown state gives null, and ChangeState would then throw on OnEnterState.
                 default : return null;
             }
