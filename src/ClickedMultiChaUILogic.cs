@@ -169,8 +169,8 @@ public class ClickedMultiChaUILogic : MonoBehaviour {
     /// </summary>
     public void OnWrapContent(GameObject item, int wrapIndex, int realIndex)
     {
-        // The list is indexed by wrapIndex, not realIndex.
-        ClientCha allClickedCha = _allClickedCha[wrapIndex];
+        // The list is indexed by realIndex, which runs from 0 down to -(count-1).
+        ClientCha allClickedCha = _allClickedCha[-realIndex];
         UILabel label = item.GetComponent<UILabel>();
 
         // Deal with Button bg
