@@ -1594,7 +1594,10 @@ public class ClientCI
         {
             clientCha.StopRun();
             clientCha.IsDoingAI = false;
-            clientCha.aiEntity.Reset();
+            if (clientCha.aiEntity != null)
+            {
+                clientCha.aiEntity.Reset();
+            }
         }
     }
 
