@@ -3643,14 +3643,14 @@ public partial class ClientCha :  ModelObjPELRERA
         attackDef = true;
 
 
-        // If the buff list is null, the loop below dereferences it anyway.
+        // If the buff list is null, the loop below is skipped.
         var tabBuffValueList = buffManager.GetAllRecordLogicHandler();
         if (tabBuffValueList == null)
         {
             attackDef = false;
         }
 
-        for (int i = 0; i < tabBuffValueList.Count; i++)
+        for (int i = 0; tabBuffValueList != null && i < tabBuffValueList.Count; i++)
         {
             if (tabBuffValueList[i] == null)
             {
@@ -5981,12 +5981,12 @@ public partial class ClientCha :  ModelObjPELRERA
         {
             if (value != null && value.Length > 0)
             {
-                // A '*'-separated title is a dictionary key with arguments. Note that four or more
-                // parts skip sub[2] and read sub[4], which requires at least five parts.
+                // A '*'-separated title is a dictionary key with arguments. At most three
+                // arguments are passed.
                 String[] sub = value.Split('*');
                 if (sub.Length > 3)
                 {
-                    Title_ = StrDictionary.GetClientDictionaryString(sub[0], sub[1], sub[3], sub[4]);
+                    Title_ = StrDictionary.GetClientDictionaryString(sub[0], sub[1], sub[2], sub[3]);
                 }
                 else if (sub.Length > 2)
                 {
