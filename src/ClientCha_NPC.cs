@@ -83,8 +83,11 @@ public class ClientCha_NPC : MonoBehaviour
 
     void Update()
     {
-        // Update reads m_targetNPC without a null check, so it expects InitClientCha_NPC to have
-        // found a ClientCha.
+        // Nothing to drive until InitClientCha_NPC has found a ClientCha.
+        if (m_targetNPC == null)
+        {
+            return;
+        }
         if (m_targetNPC.IsNeutralNPC())
         {
             //Runing行为
@@ -215,7 +218,7 @@ public class ClientCha_NPC : MonoBehaviour
                 {
                     ClientCha client = idCha.Value as ClientCha;
                     if (client == null || m_mainPlayer == null || m_mainPlayer.targetNPC == null)
-                        break;
+                        continue;
 
                     if (client.objID != m_mainPlayer.targetNPC.objID && client.charID != 0 && client.gameObject.layer == 22)
                     {//在缓冲层的玩家才显示                       
