@@ -40,9 +40,13 @@ public class CollisionMatRecovery : MonoBehaviour
 	{
 		m_SharedMats = this.GetComponent<Renderer>().sharedMaterials;
 		m_Mats = this.GetComponent<Renderer>().materials;
-		if ( m_Mats == m_SharedMats )
+		m_bAlreadyMatInstance = true;
+		for( int i = 0 ; i < m_Mats.Length ; i++ )
 		{
-			m_bAlreadyMatInstance = true;
+			if ( m_Mats[i] != m_SharedMats[i] )
+			{
+				m_bAlreadyMatInstance = false;
+			}
 		}
 		for( int i = 0 ; i < m_Mats.Length ; i++ )
 		{
