@@ -197,13 +197,15 @@ public class CutsceneInit : MonoBehaviour
             if (info.ShowSkipUI == 1)
             {
                 UIManager.ShowUI(UIInfo.CutSceneSkip);
-                LuaManager.GetInstance().BetterCallFunction("CutSceneSkipLogic.SetSkipBtnShow", false);
+                if (LuaManager.GetInstance())
+                    LuaManager.GetInstance().BetterCallFunction("CutSceneSkipLogic.SetSkipBtnShow", false);
             }
         }
         else
         {
             UIManager.ShowUI(UIInfo.CutSceneSkip);
-            LuaManager.GetInstance().BetterCallFunction("CutSceneSkipLogic.SetSkipBtnShow", false);
+            if (LuaManager.GetInstance())
+                LuaManager.GetInstance().BetterCallFunction("CutSceneSkipLogic.SetSkipBtnShow", false);
         }
     }
 
@@ -220,10 +222,6 @@ public class CutsceneInit : MonoBehaviour
         // Clearing this means a later PlayCallBack does nothing until Play() is called again.
         m_StopPlay = false;
 
-        if (CutSceneDelegateHandler != null)
-        {
-            CutSceneDelegateHandler();
-        }
         if (CutSceneDelegateHandler != null)
         {
             CutSceneDelegateHandler();
