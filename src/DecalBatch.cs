@@ -67,9 +67,11 @@ public class DecalBatch : MonoBehaviour
     {
         if (m_bDirty && m_bVisible)
         {
-            // The first visible Update registers again, so the list can hold this component twice
-            // and it is drawn twice.
-            OnEnable();
+            // The first visible Update registers this component only if it is not already listed.
+            if (!DecalCollection.Instance().m_Decals.Contains(this))
+            {
+                OnEnable();
+            }
             m_bDirty = false;
         }
     }
