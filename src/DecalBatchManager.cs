@@ -7,8 +7,8 @@ public class DecalBatchManager : MonoBehaviour
     public delegate Vector3 DelegateGetHeight(int x, int y);
 
     /// <summary>
-    /// Fixed buffer of 100 decals at one quad each; larger m_Size or more decals overrun the
-    /// arrays.
+    /// Fixed buffer of 100 decals at one quad each; decals that do not fit in the arrays are
+    /// not drawn.
     /// </summary>
     const int MAX_DECAL = 100;
 
@@ -116,6 +116,11 @@ public class DecalBatchManager : MonoBehaviour
             DecalBatch batch = DecalCollection.Instance().m_Decals[i];
             if (batch.IsVisible())
             {
+                int nDecal = nVert / ((m_Size + 1) * (m_Size + 1));
+                if (nVert + (m_Size + 1) * (m_Size + 1) > m_vertices.Length || (nDecal + 1) * 6 * m_Size * m_Size > m_triangles.Length)
+                {
+                    break;
+                }
                 Vector3 pos = batch.transform.position;
                 _GenerateVerts(pos, nVert);
                 nVert += (m_Size + 1) * (m_Size + 1);
