@@ -267,11 +267,12 @@ public class DramaAnimManager : MonoBehaviour
         }
 
         // An event at the clip's length calls OnDramaCameraEnded when playback finishes; it is
-        // added to the clip again on every play.
+        // added to the clip only once.
         AnimationEvent animeEvent = new AnimationEvent();
         animeEvent.functionName = "OnDramaCameraEnded";
         animeEvent.time = m_animation.clip.length;
-        m_animation.clip.AddEvent(animeEvent);
+        if (!Array.Exists(m_animation.clip.events, e => e.functionName == "OnDramaCameraEnded"))
+            m_animation.clip.AddEvent(animeEvent);
 
         m_animation.Play(m_animation.clip.name);
 
@@ -312,6 +313,7 @@ public class DramaAnimManager : MonoBehaviour
 
     public void OnDramaCameraEnded()
     {
+        m_fAnimTotalTime = 0.0f;
         UIEventDefaultHandler.IsClickEventGotoWorldObj = true;
         isPlayingCutscene = false;
 
@@ -471,10 +473,17 @@ public class DramaAnimManager : MonoBehaviour
    
     private void LoadFinishedHandler(string sceneName, UnityEngine.Object cutSceneObj, object param1, object param2, object param3 = null)
     {
-        // A failed load clears the playing state, but the black screen and hidden UI from
-        // SetCutSceneParam stay in place.
+        // A failed load clears the playing state and restores the black screen and hidden UI
+        // from SetCutSceneParam.
         if (cutSceneObj == null)
         {
+            DisableBlackScreen();
+            if (UIManager.Instance() != null)
+            {
+                UIManager.Instance().HandleLayerFunction(LayerFunctionType.ShowLayer, UIPathData.UIType.TYPE_BASE, UIPathData.UIType.TYPE_TIP,
+                    UIPathData.UIType.TYPE_POP, UIPathData.UIType.TYPE_NGUI, UIPathData.UIType.TYPE_MENUPOP, UIPathData.UIType.TYPE_MESSAGE);
+                HeadInfoManager.ShowOrHideNameBoard(true);
+            }
             isPlayingCutscene = false;
             cutSceneType = DramaType.None;
             if (LuaManager.GetInstance() != null)
@@ -558,6 +567,7 @@ public class DramaAnimManager : MonoBehaviour
 
     public void CutSceneStopHandler()
     {
+		int finishedCutSceneId = m_CutSceneId;
 		if(m_CutSceneId == 15)
 		{
 			SDKCallback.Instance().gameEvent(UserBehaviorDefine.EnumIndex.FinishWadangCutScene);
@@ -640,8 +650,8 @@ public class DramaAnimManager : MonoBehaviour
         }
         BundleManager.ReleaseCachedBundle(cutScenePath);
 
-        // When no fade follows, m_CutSceneId is already -1 by this point.
-        LuaManager.GetInstance().CallFunction("ClientCI.CutSceneFinish", m_CutSceneId);
+        // The id saved at entry is passed, since m_CutSceneId may already be -1 by this point.
+        LuaManager.GetInstance().CallFunction("ClientCI.CutSceneFinish", finishedCutSceneId);
     }
 
 	FadeScreenEffect fadeEffect;

@@ -106,6 +106,7 @@ namespace UnityEngine
         readonly List<AnimationEvent> m_Events = new List<AnimationEvent>();
         public float length { get; set; }
         public WrapMode wrapMode { get; set; }
+        public AnimationEvent[] events { get { return m_Events.ToArray(); } }
         public void AddEvent(AnimationEvent evt) { m_Events.Add(evt); m_Events.Sort((a, b) => a.time.CompareTo(b.time)); }
         internal override void OnCloned(Object src, Dictionary<Object, Object> map) { m_Events.Clear(); m_Events.AddRange(((AnimationClip)src).m_Events); }
         // Events whose time lies in (from, to] go to the animated object as messages.
