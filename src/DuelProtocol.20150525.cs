@@ -506,7 +506,7 @@ public class GC_ServerDuel: PacketDistributed  {
       }
       
       size = 0;
-      { int messageSize = DuelData.SerializedSize();
+      if (HasDuelData) { int messageSize = DuelData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) messageSize) + messageSize; }
       {
         int dataSize = 0;
@@ -596,9 +596,11 @@ public class GC_ServerDuel: PacketDistributed  {
   }
   public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
     int size = SerializedSize();
-    output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-    output.WriteRawVarint32((uint) DuelData.SerializedSize());
-    DuelData.WriteTo(output);
+    if (HasDuelData) {
+      output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint) DuelData.SerializedSize());
+      DuelData.WriteTo(output);
+    }
     // Elements are written in list order, and MergeFrom appends them in the order read. This keeps
     // index i pointing to the same opponent across all lists.
     if (opponentName_.Count > 0) {
