@@ -276,9 +276,11 @@ public class EffectManager : MonoBehaviour
                 }
             }
 
-            // Other characters' SkillHurt effects also lower the skill count here, clamped at
-            // zero.
-            if(effect.effectsTab.EffectType == GCGame.Table.Tab_Effects.EffectTypeEnum.SkillHurt)
+            // Other characters' SkillHurt effects still registered in the scene also lower the
+            // skill count here, clamped at zero.
+            EffectControl sceneEffect;
+            if(effect.effectsTab.EffectType == GCGame.Table.Tab_Effects.EffectTypeEnum.SkillHurt
+                && effectInScene.TryGetValue(effect.effectGlobalID, out sceneEffect) && sceneEffect == effect)
             {
                 skillEffectInSceneCount--;
                 if (skillEffectInSceneCount < 0)
