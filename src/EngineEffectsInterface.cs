@@ -1369,7 +1369,7 @@ public partial class EngineEffectsInterface
 
         //  关卡内小型道具开关
         confLevel = GetSingleEffectQualityConf(SingleEffectQualityConf.SceneSmallObjDisable);
-        if (confLevel == 2)
+        if (confLevel >= 2)
         {
             //  画质级别切换，修改所有场景物件渲染设置
             ShowSmallObjectInScene(true);
