@@ -34,7 +34,7 @@ public class FPSWatcher : MonoBehaviour
     {
         // Adds instantaneous FPS each frame, scaled by timeScale, so a paused game contributes
         // zero.
-        accum += Time.timeScale/Time.deltaTime;
+        accum += Time.deltaTime > 0 ? Time.timeScale/Time.deltaTime : 0;
         ++frames;
     }
 
