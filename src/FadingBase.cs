@@ -261,8 +261,8 @@ public class VectorFadingHelper : FadingProcessHelper
 }
 
 /// <summary>
-/// Equality goes by material only, yet GetHashCode stays per object, so hash-based lookups will not
-/// match two holders that share a material.
+/// Equality and GetHashCode go by material only, so hash-based lookups match two holders that
+/// share a material.
 /// </summary>
 public class MaterialProerptyHolder
 {
@@ -294,12 +294,12 @@ public class MaterialProerptyHolder
 
 	public override int GetHashCode()
 	{
-		return base.GetHashCode();
+		return (object)material == null ? 0 : material.GetHashCode();
 	}
 }
 
 /// <summary>
-/// Equality goes by renderer, with the same per-object hash code as MaterialProerptyHolder.
+/// Equality and hash code go by renderer, as in MaterialProerptyHolder.
 /// </summary>
 public class ParticleSystemProerptyHolder
 {
@@ -333,6 +333,6 @@ public class ParticleSystemProerptyHolder
 
 	public override int GetHashCode()
 	{
-		return base.GetHashCode();
+		return (object)renderer == null ? 0 : renderer.GetHashCode();
 	}
 }
