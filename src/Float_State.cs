@@ -79,7 +79,7 @@ public class Float_State : State
         }
 
         //计算初始速度
-        manager.ownerCha.floatVelocity = 10 * flCurrHitDownAnimTime - manager.ownerCha.chaFloatTrueHeight / flCurrHitDownAnimTime;
+        manager.ownerCha.floatVelocity = flCurrHitDownAnimTime > 0 ? 10 * flCurrHitDownAnimTime - manager.ownerCha.chaFloatTrueHeight / flCurrHitDownAnimTime : 0;
 
         //获取随机的动画
         Tab_RoleModel model = TableManager.GetRoleModelByID(manager.ownerCha.GetObjModelIDIncludeChangeModel());
