@@ -43,10 +43,9 @@ public class GC_ActiveRedPacket : PacketDistributed {
     int size = memoizedSerializedSize;
     if (size != -1) return size;
 
-    // The size is taken from Info without checking HasInfo, so Info must be set before
-    // serializing.
+    // The size counts Info only when HasInfo is set; a missing Info adds nothing.
     size = 0;
-    {
+    if (HasInfo) {
       int msgSize = Info.SerializedSize ();
       size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize (1) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size ((uint)msgSize) + msgSize;
     }
@@ -55,7 +54,7 @@ public class GC_ActiveRedPacket : PacketDistributed {
   }
   public override void WriteTo (CodedOutputStream output) {
     int size = SerializedSize ();
-    {
+    if (HasInfo) {
       // Field 1 goes on the wire as tag, then length, then the nested message bytes.
       output.WriteTag (1, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
       output.WriteRawVarint32((uint) Info.SerializedSize());
