@@ -81,9 +81,8 @@ public class GC_Auction_GoodsData : PacketDistributed
 		if (HasGoodsID) {
 			size += pb::CodedOutputStream.ComputeInt32Size(1, GoodsID);
 		}
-		{
-		  	// ItemData is sized even when HasItemData is false, so it must be non-null before this
-		  	// runs or the call throws.
+		if (HasItemData) {
+		  	// ItemData is sized only when HasItemData is set.
 		  	int messageSize = ItemData.SerializedSize();
 		  	size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) messageSize) + messageSize;
 		}
@@ -103,11 +102,13 @@ public class GC_Auction_GoodsData : PacketDistributed
 		if (HasGoodsID) {
 			output.WriteInt32(1, GoodsID);
 		}
-		// Field 2 is always written, with no HasItemData check, so its size here must match what
+		// Field 2 is written only when HasItemData is set, so its size here must match what
 		// SerializedSize counted.
-		output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-		output.WriteRawVarint32((uint) ItemData.SerializedSize());
-		ItemData.WriteTo(output);
+		if (HasItemData) {
+			output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+			output.WriteRawVarint32((uint) ItemData.SerializedSize());
+			ItemData.WriteTo(output);
+		}
 
 		
 	}
@@ -144,8 +145,7 @@ public class GC_Auction_GoodsData : PacketDistributed
 	public override bool IsInitialized()
 	{
 		if (!hasGoodsID) return false;
-		// A missing ItemData passes this check even though SerializedSize and WriteTo still
-		// dereference it.
+		// A missing ItemData passes this check; SerializedSize and WriteTo then skip it.
 		if (HasItemData) {
 			if (!ItemData.IsInitialized()) return false;
 		}
