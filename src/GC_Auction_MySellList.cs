@@ -222,10 +222,12 @@ public class GC_Auction_MySellList_Goods : PacketDistributed {
             size += CodedOutputStream.ComputeInt32Size(8, LeftTime);
         }
         // The embedded message costs its tag, a varint holding its length, and its own bytes. For
-        // example, a 20-byte GoodData costs 1 + 1 + 20 = 22 bytes. This term is added without
-        // checking HasGoodData.
-        int SingleGoodDataSize = GoodData.SerializedSize();
-        size += CodedOutputStream.ComputeTagSize(9) + CodedOutputStream.ComputeRawVarint32Size((uint)SingleGoodDataSize) + SingleGoodDataSize;
+        // example, a 20-byte GoodData costs 1 + 1 + 20 = 22 bytes. This term is added only when
+        // HasGoodData is set.
+        if (HasGoodData) {
+            int SingleGoodDataSize = GoodData.SerializedSize();
+            size += CodedOutputStream.ComputeTagSize(9) + CodedOutputStream.ComputeRawVarint32Size((uint)SingleGoodDataSize) + SingleGoodDataSize;
+        }
         memoizedSerializedSize = size;
         return size;
     }
@@ -257,9 +259,11 @@ public class GC_Auction_MySellList_Goods : PacketDistributed {
         }
         // Tag 9 with wire type 2 (length-delimited) becomes the byte 74. The length must come
         // before the body so the reader knows where it ends.
-        output.WriteTag(9, WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)GoodData.SerializedSize());
-        GoodData.WriteTo(output);
+        if (HasGoodData) {
+            output.WriteTag(9, WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)GoodData.SerializedSize());
+            GoodData.WriteTo(output);
+        }
     }
     
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
