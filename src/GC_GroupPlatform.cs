@@ -308,18 +308,23 @@ public class GC_GroupPlatform : PacketDistributed
     }
 
     /// <summary>
-    /// Flags are cleared but values stay, which is harmless since every read goes through a
-    /// has-flag first.
+    /// Flags are cleared and values set back to 0, so a reused instance reads 0 for absent fields.
     /// </summary>
     public override void ResetAndRecycle()
     {
       GC_GroupPlatform messageToClear = this;
       messageToClear.hasMsgSubType = false;
+      messageToClear.msgSubType_ = 0;
       messageToClear.hasNData1 = false;
+      messageToClear.nData1_ = 0;
       messageToClear.hasNData2 = false;
+      messageToClear.nData2_ = 0;
       messageToClear.hasNData3 = false;
+      messageToClear.nData3_ = 0;
       messageToClear.hasNData4 = false;
+      messageToClear.nData4_ = 0;
       messageToClear.hasNData5 = false;
+      messageToClear.nData5_ = 0;
       foreach (global::GroupInfo element in messageToClear.MatchedGroupListList) {
         if (element != null)
         {
