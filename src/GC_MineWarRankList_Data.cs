@@ -92,9 +92,8 @@ public class GC_MineWarRankList_Data : PacketDistributed {
         // 130-byte item costs 1 + 2 + 130 = 133 bytes.
         size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
-      {
-        // Unlike the other fields, this one is counted without checking HasSelfInfo. It relies on
-        // SelfInfo being assigned before sizing.
+      if (HasSelfInfo) {
+        // Like the other optional fields, this one is counted only when HasSelfInfo is set.
         int msgSize = SelfInfo.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -117,7 +116,7 @@ public class GC_MineWarRankList_Data : PacketDistributed {
         output.WriteRawVarint32((uint) element.SerializedSize());
         element.WriteTo(output);
       }
-      {
+      if (HasSelfInfo) {
         output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint) SelfInfo.SerializedSize());
         SelfInfo.WriteTo(output);
