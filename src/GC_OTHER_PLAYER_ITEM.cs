@@ -494,10 +494,10 @@ public class GC_OTHER_PLAYER_ITEM : PacketDistributed
                 dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(gemsList[i]);
             }
             size += dataSize;
-            // Fields 18 to 20 are at or above 16 and need a two-byte tag, yet only one byte per
+            // Fields 18 to 20 are at or above 16 and need a two-byte tag, so the tag size per
             // element is counted here and in the next two blocks. This sum must be kept in step
             // with the tag width the write loop below actually produces.
-            size += gems_.Count;
+            size += pb::CodedOutputStream.ComputeTagSize(gemsFieldNumber) * gems_.Count;
         }
         {
             int dataSize = 0;
@@ -506,7 +506,7 @@ public class GC_OTHER_PLAYER_ITEM : PacketDistributed
                 dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(QiHunsList[i]);
             }
             size += dataSize;
-            size += QiHuns_.Count;
+            size += pb::CodedOutputStream.ComputeTagSize(QiHunsFieldNumber) * QiHuns_.Count;
         }
         {
             int dataSize = 0;
@@ -515,7 +515,7 @@ public class GC_OTHER_PLAYER_ITEM : PacketDistributed
                 dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(QiHunLevelsList[i]);
             }
             size += dataSize;
-            size += QiHunLevels_.Count;
+            size += pb::CodedOutputStream.ComputeTagSize(QiHunLevelsFieldNumber) * QiHunLevels_.Count;
         }
         if (HasWNewAdvancedLevel)
         {
