@@ -208,20 +208,24 @@ public partial class GC_SRS_CityWar_Response : PacketDistributed
             // tag, so 11 bytes in all.
             size += pb::CodedOutputStream.ComputeInt32Size(1, NRequestType);
         }
+        if (HasSSignUpInfo)
         {
             // Each sub-message is framed as tag, varint length, then body. For example, a 3-byte
             // body under field 2 costs 1 + 1 + 3 = 5 bytes.
             int sSignupInfoSize = this.SSignUpInfo.SerializedSize();
             size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) sSignupInfoSize) + sSignupInfoSize;
         }
+        if (HasSVoteInfo)
         {
             int sVoteInfoSize = this.SVoteInfo.SerializedSize();
             size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) sVoteInfoSize) + sVoteInfoSize;
         }
+        if (HasSWarInfo)
         {
             int sWarInfoSize = this.SWarInfo.SerializedSize();
             size += pb::CodedOutputStream.ComputeTagSize(4) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) sWarInfoSize) + sWarInfoSize;
         }
+        if (HasSWarStateInfo)
         {
             int sWarStateInfoSize = this.SWarStateInfo.SerializedSize();
             size += pb::CodedOutputStream.ComputeTagSize(5) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) sWarStateInfoSize) + sWarStateInfoSize;
@@ -243,6 +247,7 @@ public partial class GC_SRS_CityWar_Response : PacketDistributed
             // length will not match the bytes.
             output.WriteInt32(1, NRequestType);
         }
+        if (HasSSignUpInfo)
         {
             output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
             // The length prefix must equal the number of bytes that WriteTo then emits. Both come
@@ -250,16 +255,19 @@ public partial class GC_SRS_CityWar_Response : PacketDistributed
             output.WriteRawVarint32((uint) SSignUpInfo.SerializedSize());
             SSignUpInfo.WriteTo(output);
         }
+        if (HasSVoteInfo)
         {
             output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
             output.WriteRawVarint32((uint) this.SVoteInfo.SerializedSize());
             this.SVoteInfo.WriteTo(output);
         }
+        if (HasSWarInfo)
         {
             output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
             output.WriteRawVarint32((uint) this.SWarInfo.SerializedSize());
             this.SWarInfo.WriteTo(output);
         }
+        if (HasSWarStateInfo)
         {
             output.WriteTag(5, pb::WireFormat.WireType.LengthDelimited);
             output.WriteRawVarint32((uint) this.SWarStateInfo.SerializedSize());
