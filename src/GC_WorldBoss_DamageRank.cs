@@ -115,14 +115,13 @@ public class GC_WorldBoss_DamageRank : PacketDistributed {
       int messageSize = element.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)messageSize) + messageSize;
     }
-    {
-      // Unlike the list and BossHp, this is counted without a HasSelfTongData check, so
-      // SelfTongData must be set before sizing or writing.
+    if (HasSelfTongData) {
+      // Like BossHp, this is counted only when SelfTongData has been set.
       int messageSize = SelfTongData.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)messageSize) + messageSize;
     }
-    {
-      // Counted unconditionally too, so SelfData must also be set before sizing or writing.
+    if (HasSelfData) {
+      // Counted only when SelfData has been set.
       int messageSize = SelfData.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(4) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)messageSize) + messageSize;
     }
@@ -146,14 +145,18 @@ public class GC_WorldBoss_DamageRank : PacketDistributed {
       output.WriteRawVarint32((uint) element.SerializedSize());
       element.WriteTo(output);
     }
-      // Written without a presence check, matching the unconditional size; the bytes written and
-      // SerializedSize stay in step only while both keep this treatment.
+    // Written under the same presence checks as the size; the bytes written and
+    // SerializedSize stay in step only while both keep this treatment.
+    if (HasSelfTongData) {
       output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
       output.WriteRawVarint32((uint) SelfTongData.SerializedSize());
       SelfTongData.WriteTo(output);
+    }
+    if (HasSelfData) {
       output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
       output.WriteRawVarint32((uint) SelfData.SerializedSize());
       SelfData.WriteTo(output);
+    }
     if (HasBossHp) {
       output.WriteInt32(5, BossHp);
     }
