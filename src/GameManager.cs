@@ -305,6 +305,7 @@ public sealed class GameManager : MonoBehaviour
         {
             // 只允许有一个Instance
             UnityEngine.Object.Destroy(gameObject);
+            return;
         }
 
         m_ActiveScene = new Games.Scene.ActiveScene();
@@ -934,6 +935,9 @@ public sealed class GameManager : MonoBehaviour
 
     public void OnDestroy()
     {
+        if (gameManager != this)
+            return;
+
         // UIRect销毁
         CustomTick<UIRect>.UIRectInstace.ClearAllScript();
         ListPool.Instance.Clear();
