@@ -159,6 +159,10 @@ namespace Games.Scene
 
                         m_UIRoot = uiRoot;
                     }
+                    else if (null == m_UIRoot.GetComponent<UIManager>())
+                    {
+                        m_UIRoot.AddComponent<UIManager>();
+                    }
                 }
                 else
                 {
