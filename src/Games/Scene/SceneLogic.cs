@@ -595,6 +595,11 @@ namespace Games.Scene
         }
         #endregion
 
+        private void OnDestroy()
+        {
+            Destroy();
+        }
+
         private void Destroy()
         {
             if (null != GameManager.gameManager)
