@@ -646,7 +646,7 @@ public enum School
 	/// value to give seconds.
 	/// </summary>
 	public const float ANIM_FPS = 25.0f;
-	public const float FRAME_TIME = 0f;
+	public const float FRAME_TIME = 1.0f / ANIM_FPS;
 
 	/// <summary>
 	/// Used with FLOAT_MAX_HEIGHT 4.5, a launch reaching that height needs an initial speed of
