@@ -50,7 +50,7 @@ public class GlobalDefine_ItemFlagWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_GWFireTotalTime(IntPtr L)
 	{
-		ToLua.Push(L, GlobalDefine.ItemFlag.Begin);
+		ToLua.Push(L, GlobalDefine.ItemFlag.GWFireTotalTime);
 		return 1;
 	}
 
