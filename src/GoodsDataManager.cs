@@ -6,7 +6,7 @@ using WellaTra;
 /// <summary>
 /// 游戏商品数据
 /// </summary>
-public class GoodsDataManager
+public partial class GoodsDataManager
 {
     /// 商品列表
     public static List<WellaTra.Goods> GoodsDataList = new List<WellaTra.Goods>();
