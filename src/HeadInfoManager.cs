@@ -211,6 +211,7 @@ public class HeadInfoManager : MonoBehaviour
             hasLoadItem = true;
             UIManager.LoadItem(UIInfo.HeadInfoItem, delegate(GameObject resItem, object param1)
             {
+                hasLoadItem = false;
                 if (resItem != null && Instance != null)
                 {
                     HeadInfoPrefab = resItem;
@@ -473,7 +474,7 @@ public class HeadInfoManager : MonoBehaviour
 
     public void UpdateScale()
     {
-        if (GameManager.gameManager.ActiveScene.UIRoot != null)
+        if (GameManager.gameManager != null && GameManager.gameManager.ActiveScene != null && GameManager.gameManager.ActiveScene.UIRoot != null)
         {
             Vector2 size = Vector2.one;
             size.y = GameManager.gameManager.ActiveScene.UIRoot.GetComponent<UIRoot>().manualHeight;
