@@ -67,8 +67,6 @@ public class InitTest : MonoBehaviour
         GameObject obj = GameObject.Instantiate(resObj) as GameObject;
         obj.SetActive(true);
 
-        // PlayerCha is set for every loaded model, including other players, so the last load wins.
-        Singleton<ObjManager>.GetInstance().PlayerCha = obj.GetComponent<ClientCha>();
         GameObject node = GameObject.Find("PlayerNode");
         if (node == null)
         {
@@ -91,6 +89,7 @@ public class InitTest : MonoBehaviour
         //设置自己
         if (ClientCha.PlayerScnID == (ushort)param[2])
         {
+            Singleton<ObjManager>.GetInstance().PlayerCha = obj.GetComponent<ClientCha>();
 
             //updatebaseinfo
             LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "PlayerFrameLogic", null, "UpdateData", null);
@@ -109,8 +108,15 @@ public class InitTest : MonoBehaviour
         obj.SetActive(true);
 
         Singleton<ObjManager>.GetInstance().PlayerCha = obj.GetComponent<ClientCha>();
-        // PlayerNode is a static field that is never assigned here, so it must be set elsewhere
-        // before this runs.
+        // PlayerNode is looked up, or created, when it is not yet set.
+        if (PlayerNode == null)
+        {
+            PlayerNode = GameObject.Find("PlayerNode");
+            if (PlayerNode == null)
+            {
+                PlayerNode = new GameObject("PlayerNode");
+            }
+        }
         obj.transform.parent = PlayerNode.transform;
         PlayerNode.transform.position = Vector3.zero;
         obj.transform.localPosition = new Vector3((float)101.373, (float)0.456, (float)52.85);
