@@ -743,10 +743,9 @@ public class ItemTipsManager : MonoBehaviour, INewBieGuide
                                             int.TryParse(temPosList[i], out pos);
                                             SItemUnitClient equipCell = ClientCI.GetClientCI().GetItemByPos((ushort)pos);
                                             Tab_ItemBase tmpBasItem = TableManager.GetItemBaseByID(itemID);
-                                            // Only a different item at a listed position breaks
-                                            // the suit. An empty position (null) leaves isSuite
-                                            // true.
-                                            if (equipCell != null && (long)equipCell.ModelID != itemID)
+                                            // An empty position or a different item at a listed
+                                            // position breaks the suit.
+                                            if (equipCell == null || (long)equipCell.ModelID != itemID)
                                             {
                                                 isSuite = false;
                                                 break;
