@@ -715,12 +715,12 @@ public class MaterialEffectController
                     }
                 }
 
-                // A part attached while the fake shadow is on gets its own shadow at once;
-                // otherwise it would stay without shadow until the next enable.
-                if (bShadowEnabled && FakeShadowMaterialInstance)
+                // Once a shadow material exists, an attached part gets its own shadow at once,
+                // shown only while the fake shadow is on; later enables just switch it.
+                if (FakeShadowMaterialInstance)
                 {
                     materialHolder.GenFakeShadow(FakeShadowMaterialInstance);
-                    materialHolder.ToggleFakeShadow(true);
+                    materialHolder.ToggleFakeShadow(bShadowEnabled);
                 }
             }
         }
@@ -1113,8 +1113,10 @@ public class MaterialEffectController
             }
             else
             {
-                // An instant return restores the original shaders but leaves the ice keyword on.
+                // An instant return restores the original shaders and clears the ice at once.
                 ResetMaterialShader(inCategory);
+                SetMaterialProperty(inCategory, EngineEffectsInterface.ShaderPropertyID_IceEfFadingProgress, (int)0);
+                IceFadingBackDone(inCategory);
             }
         }
     }
@@ -1156,10 +1158,9 @@ public class MaterialEffectController
                 // The fader raises rim alpha towards the requested value; the rim color is written
                 // with alpha 0 below so the glow starts invisible.
                 PropertyFader[inCategory].AddFader(new AlphaFadingHelper(inRimColor.a, EngineEffectsInterface.ShaderPropertyID_RimColor, inDuration, 0.0f, null));
+                // Alpha is cleared only when fading, so an instant call shows the rim at once.
+                inRimColor.a = 0;
             }
-            // Alpha is cleared even with no duration, so an instant call leaves the rim fully
-            // transparent.
-            inRimColor.a = 0;
             SetMaterialProperty(inCategory, EngineEffectsInterface.ShaderPropertyID_RimColor, inRimColor);
             SetMaterialProperty(inCategory, EngineEffectsInterface.ShaderPropertyID_RimPower, inRimPower);
         }
@@ -1917,6 +1918,9 @@ public class MaterialEffectController
             SwitchMaterialKeyWord(i, "IceEffect_ON", false);
             SwitchMaterialKeyWord(i, "DissolveEffect_ON", false);
         }
+
+        mShadowFactor = 1.0f;
+        RefreshShadowIntensity();
 
         EngineEffectsInterface.HangEffectAutoHideRelease(this);
 
