@@ -80,10 +80,10 @@ public class MenuMailLogic : MonoBehaviour
     {
         foreach (var item in Singleton<ClientMailManager>.Instance.m_List)
         {
-            double num = 1259666013 + item.Key.createtime + item.Value.timelimit * 3600 + 8 * 3600;
+            double num = 1259666013.0 + item.Key.createtime + item.Value.timelimit * 3600 + 8 * 3600;
             double ticks = System.Convert.ToDouble(num);
             System.DateTime dt = new System.DateTime(1970, 1, 1, 0, 0, 0, 0).AddSeconds(ticks);
-            if (dt > DateTime.Now)
+            if (dt <= DateTime.Now)
             {
                 Singleton<ClientMailManager>.Instance.DelMail(item.Key);
             }
