@@ -220,8 +220,8 @@ public class CG_Auction_ReqPage : PacketDistributed {
 }
 
 /// <summary>
-/// Server auction listing entry; it embeds a GC_Item_Changed as field 11, which must be set before
-/// sizing or writing.
+/// Server auction listing entry; it embeds an optional GC_Item_Changed as field 11, sized and
+/// written only when present.
 /// </summary>
 [Serializable]
 public class GC_Auction_Goods : PacketDistributed {
@@ -470,12 +470,13 @@ public class GC_Auction_Goods : PacketDistributed {
       // fields.
       size += pb::CodedOutputStream.ComputeInt32Size(LeftTimeFieldNumber, LeftTime);
     }
-    // GoodData is sized without a HasGoodData check; a null GoodData throws here and again in
-    // WriteTo.
+    // GoodData is sized only when present.
+    if (HasGoodData) {
     int subSize = GoodData.SerializedSize();
     // An embedded message costs tag plus length varint plus body; a 20-byte GoodData adds 1 + 1 +
     // 20 = 22 bytes.
     size += pb::CodedOutputStream.ComputeTagSize(GoodDataFieldNumber) + pb::CodedOutputStream.ComputeRawVarint32Size ((uint)subSize) + subSize;
+    }
     memoizedSerializedSize = size;
     return size;
   }
@@ -514,11 +515,13 @@ public class GC_Auction_Goods : PacketDistributed {
     }
     // Written as wire type 2 (length-delimited) so the reader knows how many bytes belong to the
     // sub-message before parsing it.
+    if (HasGoodData) {
     output.WriteTag(GoodDataFieldNumber, pb::WireFormat.WireType.LengthDelimited);
     // The length prefix must equal the bytes GoodData.WriteTo emits next, or the reader misaligns
     // every following field.
     output.WriteRawVarint32 ((uint)GoodData.SerializedSize());
     GoodData.WriteTo(output);
+    }
   }
   
   public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
