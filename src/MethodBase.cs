@@ -679,7 +679,11 @@ public class MethodBase : MethodObjPELRERA
         //根据方式类型设置进入锁帧状态设置锁帧状态的时间这则段赋值不同这是因为普通方式类型进入锁帧状态通过施放者而MethodUnit是通过对象自身的
         if (GetMethodType() == GlobalDefine.MethodType.METHODTYPE_CHASKILL)
         {
-            sourceCha.SetLockFrameTime(trigger.shortData[1] / 25f);
+            ClientCha tSourceCha = sourceCha;
+            if (tSourceCha != null)
+            {
+                tSourceCha.SetLockFrameTime(trigger.shortData[1] / 25f);
+            }
         }
         else if (GetMethodType() == GlobalDefine.MethodType.METHODTYPE_METHODUNIT)
         {
