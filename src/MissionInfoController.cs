@@ -379,7 +379,10 @@ public class MissionInfoController : UIControllerBase<MissionInfoController>
 
         m_MissionEconomicAwardItem[0].SetActive(data.ExpReward==0?false:true);
         m_MissionEconomicAwardItem[1].SetActive(data.YuanBaoReward == 0 ? false : true);
-        m_MissionEconomicAwardItem[2].SetActive(data.MoneyReward == 0 ? false : true);
+        if (m_MissionEconomicAwardItem.Length > 2)
+        {
+            m_MissionEconomicAwardItem[2].SetActive(data.MoneyReward == 0 ? false : true);
+        }
 
         // Item rewards stop at whichever is smaller, the table's item count or the number of
         // spawned cells.
