@@ -29,9 +29,12 @@ public class MissionListItemLogic : MonoBehaviour
         set { m_MissionID = value; }
     }
 
+    private bool m_RedDotSet = false;
+
     void Start()
     {
-        sp_red.gameObject.SetActive(false);
+        if (!m_RedDotSet)
+            sp_red.gameObject.SetActive(false);
     }
     public void SetMissionListItemData(int index, bool isCompleted, bool isView)
     {
@@ -40,6 +43,7 @@ public class MissionListItemLogic : MonoBehaviour
         if (MissionID != -1)
             sp_complete.gameObject.SetActive(isCompleted);
         sp_red.gameObject.SetActive(isView);
+        m_RedDotSet = true;
     }
 
     public void ItemClickHandler()
