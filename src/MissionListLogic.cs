@@ -70,8 +70,12 @@ public class MissionListLogic : MonoBehaviour
         SetMissionListData();
     }
 
-    void OnDestory()
+    void OnDestroy()
     {
+        if (m_Instance == this)
+        {
+            m_Instance = null;
+        }
         ItemCellLogic.Clear();
         GameManager.gameManager.MissionManager.SetAllMissionView();
     }
@@ -532,7 +536,11 @@ public class MissionListLogic : MonoBehaviour
         rewardObj[1].SetActive(tabMissionBaseNew.YuanBaoReward == 0 ? false : true);
         rewardObj[2].SetActive(tabMissionBaseNew.MoneyReward == 0 ? false : true);
         // Reward items fill cells from the start and stop at whichever runs out first, item IDs or
-        // cells. Cells past that point keep whatever the previous quest put in them.
+        // cells. Cells that receive no item are hidden.
+        for (int index = 0; index < ItemCellLogic.Count; ++index)
+        {
+            ItemCellLogic[index].gameObject.SetActive(false);
+        }
         for (int index = 0; index < tabMissionBaseNew.getItemIDCount() && index < ItemCellLogic.Count; ++index)
         {
             Tab_ItemBase tabRewardItem = TableManager.GetItemBaseByID(tabMissionBaseNew.GetItemIDbyIndex(index), 0);
@@ -544,6 +552,7 @@ public class MissionListLogic : MonoBehaviour
 
             // The item count is cast to ushort, so values above 65535 wrap around.
             itemData.Num = (ushort)tabMissionBaseNew.GetItemNumbyIndex(index);
+            ItemCellLogic[index].gameObject.SetActive(true);
             ItemCellLogic[index].SetData(itemData);
             ItemCellLogic[index].UpdateCell();
         }
