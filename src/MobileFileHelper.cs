@@ -153,7 +153,7 @@ class MobileFileHelper
         
     /// <summary>
     /// Copies every listed file from streaming assets into LocalResPathRoot under the same relative
-    /// path. A missing or empty list starts no download, so DownloadResFinish is never called.
+    /// path. A missing or empty list starts no download, and DownloadResFinish is called at once.
     /// </summary>
     void OnDownloadLocalResFileList(bool bSuccess)
     {
@@ -166,7 +166,7 @@ class MobileFileHelper
         // Cleared first, so entries from an earlier read aren't fetched again.
         m_dicLocalFiles.Clear();
 
-        ReadVersionFileToDic(strInfoPath, m_dicLocalFiles);
+        bool bListRead = ReadVersionFileToDic(strInfoPath, m_dicLocalFiles);
 
 
         //ready to download.
@@ -191,14 +191,18 @@ class MobileFileHelper
             DownloadHelper.StartDownload(m_MonoBehaviour, lstDownFiles, false, lstRecPaths,
                                             DownloadResFinish);
         }
+        else
+        {
+            DownloadResFinish(bListRead);
+        }
     }
 
     /// <summary>
-    /// Marks the copy finished whatever bSuccess is, and always passes true on.
+    /// Marks the copy finished only when bSuccess is true, and passes the result on.
     /// </summary>
     void DownloadResFinish(bool bSuccess)
     {
-        IsCopyFinished = true;
+        IsCopyFinished = bSuccess;
         m_curDelFun(IsCopyFinished);
     }
 
