@@ -295,7 +295,7 @@ public class ModelMethodMain
                     else if (triggerByID.TriggerMethod == GlobalDefine.TriggerMethod.TRIGGER_METHOD_METHODUNIT)
                     {
                         ModelMethodUnit modelMethodUnitByID = GameManager.gameManager.MethodManager.GetModelMethodUnitByID((int)triggerByID.shortData[0]);
-                        ModelMethodMain modelMethodMainByID = GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID.modelMethodMainID);
+                        ModelMethodMain modelMethodMainByID = (modelMethodUnitByID == null) ? null : GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID.modelMethodMainID);
                         if (modelMethodMainByID != null)
                         {
                             byte key = triggerByID.byteData[0];
@@ -317,7 +317,7 @@ public class ModelMethodMain
                     else if (triggerByID.TriggerMethod == GlobalDefine.TriggerMethod.TRIGGER_METHOD_RANDOMMETHODUNITS)
                     {
                         ModelMethodUnit modelMethodUnitByID2 = GameManager.gameManager.MethodManager.GetModelMethodUnitByID((int)triggerByID.shortData[0]);
-                        ModelMethodMain modelMethodMainByID2 = GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID2.modelMethodMainID);
+                        ModelMethodMain modelMethodMainByID2 = (modelMethodUnitByID2 == null) ? null : GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID2.modelMethodMainID);
                         if (modelMethodMainByID2 != null)
                         {
                             byte key = triggerByID.byteData[0];
@@ -343,7 +343,7 @@ public class ModelMethodMain
                     else if (triggerByID.TriggerMethod == GlobalDefine.TriggerMethod.TRIGGER_METHOD_CIRCLEMETHODUNITS)
                     {
                         ModelMethodUnit modelMethodUnitByID3 = GameManager.gameManager.MethodManager.GetModelMethodUnitByID((int)triggerByID.shortData[0]);
-                        ModelMethodMain modelMethodMainByID3 = GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID3.modelMethodMainID);
+                        ModelMethodMain modelMethodMainByID3 = (modelMethodUnitByID3 == null) ? null : GameManager.gameManager.MethodManager.GetModelMethodMainByID(modelMethodUnitByID3.modelMethodMainID);
                         if (modelMethodMainByID3 != null)
                         {
                             byte key = triggerByID.byteData[0];
