@@ -605,7 +605,7 @@ public class ModelObjPELRERA : ObjPELRERA
                 {
                     return false;
                 }
-                return true;
+                return false;
             case ModelState.LoadedAndShowed:
                 if (cachedGameObject.layer == 22)
                 {
