@@ -610,6 +610,7 @@ public class MonsterGenerator : MonoBehaviour
     public IEnumerator GenMonsterEnumerator(int heapid)
     {
         HeapDataCollection heap = heapDataCollection[heapid];
+        currentActiveHeap = heapid;
         if (heap != null)
         {
             for (int i = 0; i < heap.monsters.Count; i++)
