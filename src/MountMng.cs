@@ -75,6 +75,13 @@ public class MountMng
         // one model under the character.
         if (mountModelObj != null)
         {
+            if (clientCha.modelObj != null)
+            {
+                clientCha.modelObj.transform.parent = clientCha.transform;
+                clientCha.modelObj.transform.localPosition = Vector3.zero;
+                clientCha.modelObj.transform.localRotation = Quaternion.identity;
+                clientCha.modelObj.transform.localScale = new Vector3(clientCha.objScale, clientCha.objScale, clientCha.objScale);
+            }
             GameObject.DestroyImmediate(mountModelObj);
         }
 
@@ -436,7 +443,10 @@ public class MountMng
                 Holder.RefreshNameBoardNotClientCha(8, Name, -1, color, true);
                 // The character's own head info is moved onto the model so that it sits together
                 // with the mount's name board.
-                clientCha.headInfoHodler.ChangeAttachPointToModel(1.0f);
+                if (clientCha.headInfoHodler != null)
+                {
+                    clientCha.headInfoHodler.ChangeAttachPointToModel(1.0f);
+                }
 
                 CheckEscortIcon();
             }
