@@ -14,6 +14,8 @@ public class MyShopItem : MonoBehaviour
 	private int m_itemPrice;
 	private GlobalDefine.ShopType m_ShopType;
 	private ushort m_sellItemWID;
+	private string m_buyBtnName;
+	private int m_buyNumsMax;
 	public UILabel m_LNums;
 	public UILabel m_LTips;
 	public UILabel m_LPrice;
@@ -36,6 +38,8 @@ public class MyShopItem : MonoBehaviour
 	public void Awake()
 	{
 		Instance = this;
+		this.m_buyBtnName = this.m_btnName.text;
+		this.m_buyNumsMax = this.SELFSHOP_NUMS_MAX;
 	}
 
 	/// <summary>
@@ -58,6 +62,8 @@ public class MyShopItem : MonoBehaviour
 			num = itemShopByID.Item;
 			num2 = itemShopByID.Money;
 			this.m_nShopID = nID;
+			this.SELFSHOP_NUMS_MAX = this.m_buyNumsMax;
+			this.m_btnName.text = this.m_buyBtnName;
 		}
 		else
 		{
@@ -121,6 +127,8 @@ public class MyShopItem : MonoBehaviour
 	{
 		this.m_nItemID = -1;
 		this.m_nShopID = -1;
+		this.m_ShopType = GlobalDefine.ShopType.None;
+		this.m_sellItemWID = 0;
 		this.m_nNums = 1;
 		this.m_LNums.text = this.m_nNums.ToString();
 		this.m_LPrice.text = "0";
