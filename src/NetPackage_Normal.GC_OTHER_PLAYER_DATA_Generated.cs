@@ -428,10 +428,10 @@ public class GC_OTHER_PLAYER_DATA : PacketDistributed
             size += pb::CodedOutputStream.ComputeUInt32Size(nEquipColorFieldNumber, NEquipColor);
         }
 
-        {
+        if (HasGemSpiritDatas) {
             int singleMessageSize = GemSpiritDatas.SerializedSize();
-            // Counted without checking HasGemSpiritDatas, and WriteTo also writes it
-            // unconditionally. The two must stay matched.
+            // Counted only when HasGemSpiritDatas is set, and WriteTo checks the same flag.
+            // The two must stay matched.
             size += pb::CodedOutputStream.ComputeTagSize(gemSpiritDatasFieldNumber) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)singleMessageSize) + singleMessageSize;
         }
 
@@ -528,10 +528,12 @@ public class GC_OTHER_PLAYER_DATA : PacketDistributed
             output.WriteUInt32(nEquipColorFieldNumber, NEquipColor);
         }
 
-        // Written even when HasGemSpiritDatas is false, to match the size computed above.
-        output.WriteTag(gemSpiritDatasFieldNumber, pb::WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)this.GemSpiritDatas.SerializedSize());
-        this.GemSpiritDatas.WriteTo(output);
+        // Written only when HasGemSpiritDatas is set, to match the size computed above.
+        if (HasGemSpiritDatas) {
+            output.WriteTag(gemSpiritDatasFieldNumber, pb::WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)this.GemSpiritDatas.SerializedSize());
+            this.GemSpiritDatas.WriteTo(output);
+        }
 
         if (HasMastername) {
             output.WriteBytes(masternameFieldNumber, Mastername);
