@@ -361,7 +361,7 @@ public class GC_Auction_OtherSellList_Goods : PacketDistributed {
         if (HasLeftTime) {
             size += pb::CodedOutputStream.ComputeInt32Size(8, LeftTime);
         }
-        {
+        if (HasGoodData) {
             int item = GoodData.SerializedSize();
             // Field 9 is length-delimited: 1 byte of tag, then a varint length, then the item
             // body.
@@ -396,11 +396,13 @@ public class GC_Auction_OtherSellList_Goods : PacketDistributed {
         if (HasLeftTime) {
             output.WriteInt32(8, LeftTime);
         }
-        // Written without a presence check, just as SerializedSize counts it without one, so the
-        // size and the bytes written stay in step.
-        output.WriteTag(9, pb::WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)GoodData.SerializedSize());
-        GoodData.WriteTo(output);
+        // Written only when present, just as SerializedSize counts it, so the size and the bytes
+        // written stay in step.
+        if (HasGoodData) {
+            output.WriteTag(9, pb::WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)GoodData.SerializedSize());
+            GoodData.WriteTo(output);
+        }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
         GC_Auction_OtherSellList_Goods _this_ = (GC_Auction_OtherSellList_Goods)_base;
