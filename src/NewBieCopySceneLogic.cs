@@ -5,6 +5,7 @@ public class NewBieCopySceneLogic : MonoBehaviour
     public static NewBieCopySceneLogic Instance = null;
     public GameObject m_MovingCircle = null;
     string m_EffectName = "Public/tongyong_renwutishi01";
+    bool m_EffectRefTaken = false;
     public void Awake()
     {
         Instance = this;
@@ -18,13 +19,14 @@ public class NewBieCopySceneLogic : MonoBehaviour
         }
     }
     /// <summary>
-    /// Takes one bundle reference for the loaded effect. OnDestroy releases it by name, even if
-    /// loading never finished.
+    /// Takes one bundle reference for the loaded effect. OnDestroy releases it by name, only if
+    /// it was taken.
     /// </summary>
     void LoadEffectCallBack(string modelName, UnityEngine.Object resObj, object param1, object param2, object param3 = null)
     {
         m_MovingCircle = Instantiate(resObj, Vector3.zero, Quaternion.identity) as GameObject;
         BundleManager.IncreaseBundleAssetsRef(modelName);
+        m_EffectRefTaken = true;
         m_MovingCircle.SetActive(false);
     }
     public void SetMoveEffectPos(float x, float z)
@@ -49,7 +51,11 @@ public class NewBieCopySceneLogic : MonoBehaviour
     }
     public void OnDestroy()
     {
-        BundleManager.DecreaseBundleAssetsRef(m_EffectName);
+        if (m_EffectRefTaken)
+        {
+            BundleManager.DecreaseBundleAssetsRef(m_EffectName);
+            m_EffectRefTaken = false;
+        }
         Instance = null;
     }
 }
