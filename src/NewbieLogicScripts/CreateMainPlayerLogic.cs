@@ -124,8 +124,8 @@ namespace NewbieLogicScripts
 
             objci.SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_MP, roleAttr.MP, -1);//魔法值，初始值
 
-            // HP starts at 0 and not at HP max, even though the original comment says full.
-            objci.SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_HP, 0, -1);//生命值，默认满级
+            // HP starts at HP max, as the original comment says.
+            objci.SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_HP, roleAttr.HP, -1);//生命值，默认满级
             objci.SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_PZ, roleAttr.PZ, -1);//推搡值，怪物默认为100，玩家默认为0
 
             objci.SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_Lv, roleAttr.Level, -1);//玩家等级，怪物不涉及
