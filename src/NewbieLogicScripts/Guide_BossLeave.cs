@@ -38,14 +38,17 @@ namespace NewbieLogicScripts
 		public IEnumerator Leave(ILogicOwner logicOwner)
 		{
 			yield return null;
-			// Looked up again a frame later; no null check, so the boss must still exist here.
+			// Looked up again a frame later; the boss may already be gone here.
 			ClientCha cha = UtilsForLua.GetClientChaByAttrID(BossAttrId);
 
-			// boss离开的时候需要放慢速度才 才能和动作协调
-			cha.animationController.currAnimationState.speed = 0.5f;
-			// Removal is delayed three seconds so the slowed leave animation can play out before
-			// the object disappears.
-			Singleton<ObjManager>.Instance.RemoveObj(cha.objID, 3.0f);
+			if (cha != null)
+			{
+				// boss离开的时候需要放慢速度才 才能和动作协调
+				cha.animationController.currAnimationState.speed = 0.5f;
+				// Removal is delayed three seconds so the slowed leave animation can play out before
+				// the object disappears.
+				Singleton<ObjManager>.Instance.RemoveObj(cha.objID, 3.0f);
+			}
 
 			logicOwner.PopCurrentLogicImplAndExcuteNextImpl();
 		}
