@@ -399,6 +399,7 @@ namespace NewbieLogicScripts
                 Guide_SlowDownAnimationSpeed guide_down = new Guide_SlowDownAnimationSpeed();
                 guide_down.BossAttrId = 2368;
                 guide_down.slowDownPercent = 0.7f;
+                localList.Add(guide_down);
 
                 //关闭池子
                 ChangeObjStateByObjRef changeObjState = new ChangeObjStateByObjRef();
@@ -474,7 +475,7 @@ namespace NewbieLogicScripts
             {
                 //当玩家血量小于20%，增加一声血量到50%
                 float nowHpV = Singleton<ObjManager>.Instance.PlayerCha.maxHitPoint * 0.5f;
-                Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_HPMax, (int)nowHpV, -1);
+                Singleton<ObjManager>.Instance.PlayerCha.GetClientCI().SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_HP, (int)nowHpV, -1);
             }
 
             // Skipped until InitAll finishes, because both groups are null before then.
