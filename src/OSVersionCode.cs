@@ -9,7 +9,7 @@ using UnityEngine;
 internal sealed class OSVersionCode : Singleton<OSVersionCode>
 {  
     /// <summary>
-    /// Holds the major version from the last dotted number in the OS string, or 0 if there is none.
+    /// Holds the major version from the first number in the OS string, or 0 if there is none.
     /// </summary>
     private int _os_version;
 
@@ -18,19 +18,19 @@ internal sealed class OSVersionCode : Singleton<OSVersionCode>
         string operationSystem = SystemInfo.operatingSystem;
         Debug.Log(operationSystem);
         Regex re = new Regex(@"[0-9.]+");  
-        // Only matches containing a dot count, so a build or API number like "28" is skipped.
+        // The first number in the string is the OS version, with or without a dot; later ones are skipped.
         foreach (Match ma in re.Matches(operationSystem))  
         {  
-            if (ma.Value.Contains("."))  
+            if (ma.Value.Trim('.').Length > 0)  
             {  
-                string[] vs = ma.Value.Split('.');  
+                string[] vs = ma.Value.Trim('.').Split('.');  
                 int version;
-                // For a match like "4.4.2" this keeps 4. A failed parse gives 0 and overwrites any
-                // earlier value.
+                // For a match like "4.4.2" this keeps 4. A failed parse gives 0.
                 Int32.TryParse(vs[0], out version);
                 _os_version = version;
 
                 Debug.Log(version);
+                break;
             }  
         }  
     }
