@@ -275,7 +275,7 @@ public class ObjManager : Singleton<ObjManager>
                 if (cha != null)
                 {
                     DelayDeleteTempList.Add(cha);
-                    if (!AddOneNpc(cha.objAttrID, cha))
+                    if (!useCache || !AddOneNpc(cha.objAttrID, cha))
                     {
                         Destroy(cha.cachedGameObject, 0);
                     }
