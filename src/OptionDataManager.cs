@@ -89,6 +89,8 @@ public class OptionDataManager
     public void OnExecute(OptionData.DialogEventType _EventType, int clickIndex)
     {
         OptionData optionData = GetOptionData(_EventType);
+        if (optionData == null)
+            return;
         switch (clickIndex)
         {
             case 1:
