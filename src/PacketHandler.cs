@@ -146,6 +146,7 @@ public class GC_RANKINGLIST_TONG : PacketDistributed
         {
             size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(3, Total);
         }
+        if (hasClientRank)
         {
             // Embedded message layout is tag, then length varint, then body. A 20-byte body costs
             // 1 + 1 + 20 = 22 bytes, and a 200-byte body costs 1 + 2 + 200 = 203.
@@ -179,6 +180,7 @@ public class GC_RANKINGLIST_TONG : PacketDistributed
         {
             output.WriteInt32(3, Total);
         }
+        if (hasClientRank)
         {
             // The length prefix has to be written before the body. A reader uses it to know where
             // this sub-message ends.
@@ -746,6 +748,7 @@ public class GC_RANKINGLIST_PLAYER : PacketDistributed
         {
             size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(3, Total);
         }
+        if (hasClientRank)
         {
             // Same layout as the guild page: tag, length varint, then the embedded entry.
             int msgSize = ClientRank.SerializedSize();
@@ -774,6 +777,7 @@ public class GC_RANKINGLIST_PLAYER : PacketDistributed
         {
             output.WriteInt32(3, Total);
         }
+        if (hasClientRank)
         {
             output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
             output.WriteRawVarint32((uint)ClientRank.SerializedSize());
@@ -1286,6 +1290,7 @@ public class GC_RANKINGLIST_DEFAULT : PacketDistributed
         {
             size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(3, Total);
         }
+        if (hasClientRank)
         {
             // Tag, length varint, then the embedded row, as on the other pages.
             int msgSize = ClientRank.SerializedSize();
@@ -1314,6 +1319,7 @@ public class GC_RANKINGLIST_DEFAULT : PacketDistributed
         {
             output.WriteInt32(3, Total);
         }
+        if (hasClientRank)
         {
             output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
             output.WriteRawVarint32((uint)ClientRank.SerializedSize());
