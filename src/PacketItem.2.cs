@@ -402,7 +402,7 @@ using scg = global::System.Collections.Generic;
         }
 
 		/// <summary>
-		/// The DuelData part is counted without checking HasDuelData. Each repeated list adds one
+		/// The DuelData part is counted only when HasDuelData is set. Each repeated list adds one
 		/// tag byte per entry on top of its value bytes. Example: levels {5, 300} give (1 + 2) + 2
 		/// tag bytes = 5.
 		/// </summary>
@@ -413,7 +413,9 @@ using scg = global::System.Collections.Generic;
 
 				size = 0;
                 // Tag byte + length varint + body for the nested message.
-                size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) DuelData.SerializedSize()) + DuelData.SerializedSize();
+                if (HasDuelData) {
+                    size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) DuelData.SerializedSize()) + DuelData.SerializedSize();
+                }
                 {
                     int dataSize = 0;
                     for (int i = 0; i < opponentNameList.Count; i++)
@@ -513,11 +515,13 @@ using scg = global::System.Collections.Generic;
 
 		public override void WriteTo(pb::CodedOutputStream output) {
 			int size = SerializedSize();
-            // DuelData is always written first, with tag 10. The order must match the size counted
-            // above.
-            output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-            output.WriteRawVarint32((uint) DuelData.SerializedSize());
-            DuelData.WriteTo(output);
+            // DuelData, when present, is written first, with tag 10. The order must match the size
+            // counted above.
+            if (HasDuelData) {
+                output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+                output.WriteRawVarint32((uint) DuelData.SerializedSize());
+                DuelData.WriteTo(output);
+            }
 			if (opponentName_.Count > 0)
             {
                 for (int i = 0; i < opponentName_.Count; i++)
