@@ -73,7 +73,7 @@ public class PageSignGroup : MonoBehaviour
         }
         // Init with the same prefab only resizes and keeps the existing signs. A different prefab
         // rebuilds everything.
-        if (pageSignPrefab == signPrefab)
+        if (pageSignPrefab == signPrefab && signSprites != null)
         {
             ChangePageNum(pageNum);
             return;
