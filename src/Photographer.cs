@@ -87,6 +87,7 @@ public class Photographer : MonoBehaviour
             Texture2D texture2d = ScaleTexture(texture, MAX_WIDTH, targetHeight);
             // JPEG quality 50 keeps the file small for saving and sharing.
             byte[] result = texture2d.EncodeToJPG(50);
+            GameObject.Destroy(texture2d);
 
             return result;
         }
