@@ -185,8 +185,11 @@ public partial class PlayerControl : MonoBehaviour
         if (targetCha == null)
         {
             targetEffect.SetActive(false);
-            clientCha.targetNPC = null;
-            clientCha.targetNpcID = -1;
+            if (clientCha != null)
+            {
+                clientCha.targetNPC = null;
+                clientCha.targetNpcID = -1;
+            }
         }
         else
         {
@@ -452,6 +455,7 @@ public partial class PlayerControl : MonoBehaviour
             {
                 missionLuaList = temp[0] as LuaInterface.LuaTable;
                 temp2 = missionLuaList.ToArray();
+                m_MissonIDList.Clear();
 
                 for (int i = 0; i < temp2.Length; i++)
                 {
@@ -515,7 +519,7 @@ public partial class PlayerControl : MonoBehaviour
                     packet.Type = 6u;
                     packet.SendPacket(true);
 
-                    object[] instanceID = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "MissionManger", null,
+                    object[] instanceID = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "MissionManager", null,
                         "GetClientObjIDCurOwnMission", new object[] { MissionDictionary.Id });
 
                     // Arrival at a type 6 point also removes the client object tied to that
@@ -527,7 +531,7 @@ public partial class PlayerControl : MonoBehaviour
             // On death the mission's client object is removed.
             if (clientCha.isDie)
             {
-                object[] instanceID = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "MissionManger", null,
+                object[] instanceID = LuaManager.GetInstance().CallLuaFunctionScript("UIBehavior", "MissionManager", null,
                         "GetClientObjIDCurOwnMission", new object[] { MissionDictionary.Id });
 
                 Singleton<ObjManager>.Instance.RemoveObj((int)instanceID[0], 0f);
