@@ -59,10 +59,10 @@ public class PlayerFrameLogic : MonoBehaviour
 
     private static PlayerFrameLogic m_Instance = null;
 	/// <summary>
-	/// This field initializer calls Unity's Time API while the class is being loaded. Unity only
+	/// This field is set from Unity's Time API in Awake, not while the class is being loaded. Unity only
 	/// allows that API on the main thread.
 	/// </summary>
-	static private float m_fCDTimeSecond = Time.realtimeSinceStartup;
+	static private float m_fCDTimeSecond = 0f;
 	static private float m_fItemDescSecound;
 
    [Header("PK模式切换")]
@@ -105,6 +105,9 @@ public class PlayerFrameLogic : MonoBehaviour
         // The instance is set in Awake so that other scripts can reach it from their Start
         // methods.
         m_Instance = this;
+
+        if (m_fCDTimeSecond == 0f)
+            m_fCDTimeSecond = Time.realtimeSinceStartup;
 
         // These tween arrays are read by index later, so each sprite must carry enough TweenWidth
         // components. ChangeMP needs at least two on the mana sprite.
