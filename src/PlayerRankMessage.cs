@@ -644,14 +644,22 @@ public class GC_RANKS_PLAYER : PacketDistributed
         {
             num += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(1, this.Time);
         }
-        // Unlike Time, the three sub-lists are sized without a has-check. Money, Level and Power
-        // must all be set to non-null before calling this, or a NullReferenceException is thrown.
-        int moneySize = this.Money.SerializedSize();
-        num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(2) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)moneySize) + moneySize;
-        int levelSize = this.Level.SerializedSize();
-        num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(3) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)levelSize) + levelSize;
-        int powerSize = this.Power.SerializedSize();
-        num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)powerSize) + powerSize;
+        // Like Time, each of the three sub-lists is sized only when its has-flag is set.
+        if (this.HasMoney)
+        {
+            int moneySize = this.Money.SerializedSize();
+            num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(2) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)moneySize) + moneySize;
+        }
+        if (this.HasLevel)
+        {
+            int levelSize = this.Level.SerializedSize();
+            num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(3) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)levelSize) + levelSize;
+        }
+        if (this.HasPower)
+        {
+            int powerSize = this.Power.SerializedSize();
+            num += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)powerSize) + powerSize;
+        }
         this.memoizedSerializedSize = num;
         return num;
     }
@@ -663,17 +671,26 @@ public class GC_RANKS_PLAYER : PacketDistributed
         {
             output.WriteInt32(1, this.Time);
         }
-        // The three sub-lists are always written, even an empty one. An empty list still costs its
+        // Each set sub-list is written, even an empty one. An empty list still costs its
         // tag plus a zero length byte: 1 + 1 + 0 = 2 bytes.
-        output.WriteTag(2, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)this.Money.SerializedSize());
-        this.Money.WriteTo(output);
-        output.WriteTag(3, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)this.Level.SerializedSize());
-        this.Level.WriteTo(output);
-        output.WriteTag(4, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint)this.Power.SerializedSize());
-        this.Power.WriteTo(output);
+        if (this.HasMoney)
+        {
+            output.WriteTag(2, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)this.Money.SerializedSize());
+            this.Money.WriteTo(output);
+        }
+        if (this.HasLevel)
+        {
+            output.WriteTag(3, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)this.Level.SerializedSize());
+            this.Level.WriteTo(output);
+        }
+        if (this.HasPower)
+        {
+            output.WriteTag(4, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+            output.WriteRawVarint32((uint)this.Power.SerializedSize());
+            this.Power.WriteTo(output);
+        }
     }
 
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base)
