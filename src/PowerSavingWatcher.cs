@@ -135,6 +135,10 @@ public class PowerSavingWatcher : MonoBehaviour
 
         // Unsubscribing keeps later touches from running this again.
         UIEventDefaultHandler.Instance.HasTouchEvent -= OnUserHaveTouch;
+        if (bScreenInDarkModel)
+        {
+            PlatformHelper.Instance().SetScreenBrightness(brightnessOldValue);
+        }
         bScreenInDarkModel = false;
     }
 
