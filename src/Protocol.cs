@@ -121,29 +121,29 @@ public class GC_RANKLISTS : PacketDistributed {
     if (HasRplType) {
       size += pb::CodedOutputStream.ComputeInt32Size(1, RplType);
     }
-    { 
+    if (HasTong) {
       // Each nested message costs its tag, a varint of its own length, then its bytes. For
       // example, a 200-byte Tong adds 1 + 2 + 200 = 203.
       int myTempSize = Tong.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(2) 
         + pb::CodedOutputStream.ComputeRawVarint32Size((uint) myTempSize) + myTempSize;
     }
-    { 
+    if (HasPlayer) {
       int myTempSize = Player.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(3) 
         + pb::CodedOutputStream.ComputeRawVarint32Size((uint) myTempSize) + myTempSize;
     }
-    { 
+    if (HasO1) {
       int myTempSize = O1.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(4) 
         + pb::CodedOutputStream.ComputeRawVarint32Size((uint) myTempSize) + myTempSize;
     }
-    { 
+    if (HasO2) {
       int myTempSize = O2.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(5) 
         + pb::CodedOutputStream.ComputeRawVarint32Size((uint) myTempSize) + myTempSize;
     }
-    { 
+    if (HasO3) {
       int myTempSize = O3.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(6) 
         + pb::CodedOutputStream.ComputeRawVarint32Size((uint) myTempSize) + myTempSize;
@@ -159,21 +159,31 @@ public class GC_RANKLISTS : PacketDistributed {
     }
     // The length prefix has to be written before the body and has to equal the size counted in
     // SerializedSize, or a reader will split the following fields in the wrong places.
+    if (HasTong) {
     output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
     output.WriteRawVarint32((uint) Tong.SerializedSize());
     Tong.WriteTo(output);
+    }
+    if (HasPlayer) {
     output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
     output.WriteRawVarint32((uint) Player.SerializedSize());
     Player.WriteTo(output);
+    }
+    if (HasO1) {
     output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
     output.WriteRawVarint32((uint) O1.SerializedSize());
     O1.WriteTo(output);
+    }
+    if (HasO2) {
     output.WriteTag(5, pb::WireFormat.WireType.LengthDelimited);
     output.WriteRawVarint32((uint) O2.SerializedSize());
     O2.WriteTo(output);
+    }
+    if (HasO3) {
     output.WriteTag(6, pb::WireFormat.WireType.LengthDelimited);
     output.WriteRawVarint32((uint) O3.SerializedSize());
     O3.WriteTo(output);
+    }
   }
 
   public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
