@@ -99,7 +99,7 @@ public class QingGongControl : MonoBehaviour
             return;
         }
 
-        this.animationBegin = tabInfo.AnimationBegin;
+        this.animationBegin = (height == 0f && time != tabInfo.Time) ? tabInfo.AnimationFly : tabInfo.AnimationBegin;
         this.animationFly = tabInfo.AnimationFly;
         this.animationEnd = tabInfo.AnimationEnd;
         
