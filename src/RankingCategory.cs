@@ -44,10 +44,10 @@ public class RankingCategory : MonoBehaviour
 
     void Awake()
     {
-        // Starts in Reverse, which marks the category as collapsed. Toggle uses playDirection as
+        // Starts in Forward, which marks the category as collapsed. Toggle uses playDirection as
         // the expand/collapse state.
         playTween.ifDisabledOnPlay = AnimationOrTween.EnableCondition.DoNothing;
-        playTween.playDirection = AnimationOrTween.Direction.Reverse;
+        playTween.playDirection = AnimationOrTween.Direction.Forward;
         tweener.ResetToBeginning();
         EventDelegate.Add(playTween.onFinished, OnPlayTweenFinished);
         EventDelegate.Add(button.onClick, OnClick);
