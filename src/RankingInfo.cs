@@ -174,6 +174,9 @@ public struct ColumnValues
             case RanklistType.O3_Level:
             case RanklistType.O4_Level:
             case RanklistType.Level:
+            case RanklistType.O5_Level:
+            case RanklistType.O6_Level:
+            case RanklistType.O7_Level:
                 col_value = RankingListUtils.Converse.GetCharacterLevelString((int)data.value);
                 break;
             case RanklistType.DouShenYanWu:
