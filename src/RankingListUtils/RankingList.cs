@@ -601,7 +601,7 @@ namespace RankingListUtils
                     if (obj.param_types[i].method != null)
                         obj.parameters[i] = Invoke(ref obj.param_types[i], param);
                 }
-                return obj.method.Invoke(obj.obj, param);
+                return obj.method.Invoke(obj.obj, obj.parameters);
             }
         }
     }
