@@ -36,7 +36,7 @@ public class RoadGuide : MonoBehaviour
 	void Start () 
     {
         // The arrow model loads asynchronously, so arrowObject stays null until loadOver runs;
-        // SetInvalid before that point would throw.
+        // SetInvalid before that point only clears the flag.
         BundleManager.LoadEffectInQueue("yingdao_jiantou", true, loadOver);
 	}
 
@@ -53,7 +53,8 @@ public class RoadGuide : MonoBehaviour
     public void SetInvalid()
     {
         bIsValid = false;
-        arrowObject.SetActive(bIsValid);
+        if (arrowObject != null)
+            arrowObject.SetActive(bIsValid);
     }
 
     /// <summary>
