@@ -25,8 +25,8 @@ public class GC_CREATE_ITEMHandler : Ipacket
         Obj_Init_Data Item = new Obj_Init_Data();
         Item.m_RoleAttrID = packet.NModelID;
         // Positions are divided by 10000, and the packet's Y becomes the world Z.
-        Item.m_fX = packet.FPosX / 10000;
-        Item.m_fZ = packet.FPosY / 10000;
+        Item.m_fX = packet.FPosX / 10000.0f;
+        Item.m_fZ = packet.FPosY / 10000.0f;
         Item.m_ObjID = packet.NID;
         // m_Param1 carries the item count.
         Item.m_Param1 = packet.NNum;
