@@ -28,10 +28,10 @@ namespace SPacket.SocketInstance
             }       
 
             // Removes CharID from the holder's hatred list, then refreshes the PK display of that
-            // character if it is in the scene. headInfoHodler is used without a null check.
+            // character if it is in the scene and its head display is attached.
             cha.GetClientCI().RemoveHatred(packet.CharID);
             ClientCha pkChaRemoved = Singleton<ObjManager>.GetInstance().FindChaInSceneByCharID(packet.CharID);
-            if (pkChaRemoved != null)
+            if (pkChaRemoved != null && pkChaRemoved.headInfoHodler != null)
             {
                pkChaRemoved.headInfoHodler.RefreshPkModel();
             }
