@@ -27,10 +27,8 @@ namespace SPacket.SocketInstance
         Vector3 vector3 = new Vector3((float) num1, (float) num2, (float) num3);
         // A fifth value makes the player run straight to the point, and only when that value is 1.
         // Otherwise the move goes through path search, which reports back when it ends.
-        if (gcJieYiMoveToPoint.PointInfoCount >= (ushort) 5)
+        if (gcJieYiMoveToPoint.PointInfoCount >= (ushort) 5 && gcJieYiMoveToPoint.GetPointInfo(4) == 1)
         {
-          if (gcJieYiMoveToPoint.GetPointInfo(4) != 1)
-            return 2;
           playerCha.RunTo(vector3);
         }
         else
