@@ -412,9 +412,9 @@ namespace SPacket.SocketInstance
 			ClientCha src = Singleton<ObjManager>.GetInstance().GetObj<ClientCha>(castptl.ISrcID);
 			if(target != null && src != null)
 			{
-				// Unlike the plain add handler, this one dereferences the created effect without a
-				// null check.
+				// A null from the factory is skipped.
 				Buff buff = BuffFactory.CreateBuff((GlobalDefine.BuffType)castptl.WBuffID, src, (float)castptl.FDuration);
+				if (buff == null) return (uint)SPacket.RESULT.PACK_HANDLE_OVER;
 				buff.valueChangeHandlerForRunTime = new ChangeValueHandler();
 				buff.valueChangeHandlerForRunTime.valueType = (int)castptl.IValueType;
 				buff.valueChangeHandlerForRunTime.value = castptl.FValue;
