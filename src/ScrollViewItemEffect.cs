@@ -41,6 +41,16 @@ public class ScrollViewItemEffect : MonoBehaviour
         SetTransformInfo();
     }
 
+    void OnDestroy()
+    {
+        if (mScrollView != null)
+        {
+            UIPanel panel = mScrollView.GetComponent<UIPanel>();
+            if (panel != null)
+                panel.onClipMove -= OnMove;
+        }
+    }
+
     public void SetTransformInfo()
     {
         // Call again after children are added or removed, because only children present now are
@@ -63,7 +73,8 @@ public class ScrollViewItemEffect : MonoBehaviour
                     for (int j = 0; j < allChildUrls.Length; ++j)
                     {
                         Transform childTransform2 = childTransform.Find(allChildUrls[j].Trim());
-                        mAffectTransform[childTransform].Add(childTransform2);
+                        if (childTransform2 != null)
+                            mAffectTransform[childTransform].Add(childTransform2);
                     }
                 }
             }
@@ -77,7 +88,8 @@ public class ScrollViewItemEffect : MonoBehaviour
                     for (int j = 0; j < allChildUrls.Length; ++j)
                     {
                         Transform childTransform2 = childTransform.Find(allChildUrls[j].Trim());
-                        mAffectTransform[childTransform].Add(childTransform2);
+                        if (childTransform2 != null)
+                            mAffectTransform[childTransform].Add(childTransform2);
                     }
                 }
             }
