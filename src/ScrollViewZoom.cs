@@ -34,6 +34,12 @@ public class ScrollViewZoom : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        if (mScrollView != null)
+            mScrollView.GetComponent<UIPanel>().onClipMove -= OnMove;
+    }
+
     void LateUpdate()
     {
         if (mScrollView == null)
