@@ -118,7 +118,7 @@ public class ServerTopWindow : MonoBehaviour
                 LuaManager.GetInstance().CallFunction("ServerDataManager.SetFirstServer");
             }
         }
-        else 
+        else if (LuaManager.GetInstance() != null)
         {
             LuaManager.GetInstance().CallFunction("ServerDataManager.SetFirstServer");
         }       
