@@ -92,6 +92,7 @@ public class ShareManager : MonoBehaviour {
 
             Texture2D newTexture = ScaleTexture(texture, MAX_WIDTH, newHeight);
             byte[] buffer = newTexture.EncodeToJPG(80);
+            Destroy(newTexture);
             return buffer;
         }
         else
