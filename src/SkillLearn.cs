@@ -40,6 +40,7 @@ public class SkillLearn
 
 	public bool InitSkill(GCGame.Table.Tab_PlayerLearnSkill skillLearnTab, int career)
 	{
+		careerId = career;
 		// Cleared first so that running init again replaces the list instead of adding to it.
 		skillsList.Clear();
 		int[] learnSkill = skillLearnTab.LearnSkill;
