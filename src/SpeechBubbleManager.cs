@@ -329,7 +329,7 @@ public class SpeechBubbleManager
                                 continue;
                             if (canTriggerSpeechList[i].speechTab.GetTriggerParambyIndex(0) < hpCent)
                                 continue;
-                            if (hpCent - (float)canTriggerSpeechList[i].speechTab.GetTriggerParambyIndex(0) < hpCent - findHpCent)
+                            if (findHpCent < 0 || (float)canTriggerSpeechList[i].speechTab.GetTriggerParambyIndex(0) < findHpCent)
                             {
                                 findHpCent = canTriggerSpeechList[i].speechTab.GetTriggerParambyIndex(0);
                             }
