@@ -22,7 +22,8 @@ public static class StandaloneCrashReport
     {
         // Call Init once. Every call adds another log handler and registers again, so each report
         // would be written more than once.
-        Register(CallBackFunc);
+        sbk = CallBackFunc;
+        Register(sbk);
         Application.logMessageReceived += MyLogCallback;
     }
 
