@@ -20,6 +20,7 @@ public class StateManager
     public StateManager(ClientCha owner, GlobalDefine.RoleState type = GlobalDefine.RoleState.STATE_IDLE)
     {
         ownerCha = owner;
+        ChangeState(type, 0.0f, true);
     }
 
     //返回当前状态类型
