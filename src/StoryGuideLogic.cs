@@ -53,10 +53,11 @@ public class StoryGuideLogic : MonoBehaviour
         if (startRecordTime)
         {
             waitTime -= Time.deltaTime;
-            // The timer is not reset, so after it runs out OnClick repeats every physics tick
-            // until the panel is gone.
+            // Once the timer runs out it is stopped and reset before OnClick, so the close fires once.
             if (waitTime < 0)
             {
+                startRecordTime = false;
+                waitTime = 4;
                 OnClick();
             }
         }
