@@ -84,7 +84,7 @@ public class TOD : MonoBehaviour
 		
 		foreach(Material mat in mats)
 		{ 
-			if(mat.HasProperty("_Color"))
+			if(mat != null && mat.HasProperty("_Color"))
 			{ 
 				if (!m_MaterialList.ContainsKey(mat))
 				{
