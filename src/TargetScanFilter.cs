@@ -402,8 +402,7 @@ public class TargetScan
     {
         List<T> targets = new List<T>();
 
-        // Entries are cast with as, so an object that is not a T is added as null. The sort below
-        // would then dereference it.
+        // Entries are cast with as, and an object that is not a T is skipped.
         Dictionary<int, ObjPELRERA>.Enumerator iter = ObjManager.Instance.GetEnumeratorByType( objType );
 
         while (iter.MoveNext())
@@ -416,7 +415,12 @@ public class TargetScan
             {
                 continue;
             }
-            targets.Add(iter.Current.Value as T);
+            T obj = iter.Current.Value as T;
+            if (obj == null)
+            {
+                continue;
+            }
+            targets.Add(obj);
         }
 
         targets.Sort(
