@@ -12,11 +12,11 @@ public class TongChaInfoData
     }
 
     /// <summary>
-    /// A null or empty packet leaves the previous list in place instead of clearing it.
+    /// A null packet leaves the previous list in place; an empty packet clears it.
     /// </summary>
     public void InitTongChaList(GC_REFRESH_TongChaInfo packet)
     {
-        if (packet == null || packet.nTongChaInfoCount <= 0)
+        if (packet == null)
             return;
 
         // Cleared before refilling so repeated refreshes do not accumulate entries.
