@@ -66,9 +66,11 @@ public class UICenterOnChildEx : UICenterOnChild
         // With a UIGrid, the grid's child list order is used. Otherwise hierarchy order is used.
         UIGrid grid = GetComponent<UIGrid>();
         List<Transform> childList = null;
+        List<Transform> activeChildren = new List<Transform>();
         if (grid != null)
         {
             childList = grid.GetChildList();
+            childList.RemoveAll(c => !c.gameObject.activeInHierarchy);
             int count = 0;
             for (int i = 0, imax = childList.Count; i < imax; ++i)
             {
@@ -79,7 +81,7 @@ public class UICenterOnChildEx : UICenterOnChild
                 if (sqrDist < min)
                 {
                     min = sqrDist;
-                    // centerKey indexes the full list, inactive children included, while
+                    // centerKey indexes childList, which holds only active children, and
                     // finalCenterKey counts only active children. Paging below uses finalCenterKey
                     // to pick neighbours.
                     centerKey = i;
@@ -97,6 +99,7 @@ public class UICenterOnChildEx : UICenterOnChild
                 Transform child = trans.GetChild(i);
                 if (!child.gameObject.activeInHierarchy)
                     continue;
+                activeChildren.Add(child);
                 float sqrDist = Vector3.SqrMagnitude(child.position - pickingCenter);
                 if (sqrDist < min)
                 {
@@ -111,7 +114,7 @@ public class UICenterOnChildEx : UICenterOnChild
 
         // Paging applies only during a touch, and only while the nearest child is still the one
         // already centred. That means the drag alone did not reach a new child.
-        if (nextPageThreshold > 0f && UICamera.currentTouch != null && mCenteredObject != null)
+        if (nextPageThreshold > 0f && UICamera.currentTouch != null && mCenteredObject != null && newCenter != null)
         {
             if (mCenteredObject.transform == ((grid != null)? childList[centerKey] : trans.GetChild(centerKey)))
             {
@@ -169,7 +172,7 @@ public class UICenterOnChildEx : UICenterOnChild
                         {
                             if (finalCenterKey > 0)
                             {
-                                newCenter = trans.GetChild(finalCenterKey - 1);
+                                newCenter = activeChildren[finalCenterKey - 1];
                             }
                             else
                             {
@@ -178,12 +181,12 @@ public class UICenterOnChildEx : UICenterOnChild
                                 {
                                     if (wrap.m_realIndex < wrap.maxIndex && wrap.m_realIndex > wrap.minIndex)
                                     {
-                                        newCenter = trans.GetChild(trans.childCount - 1);
+                                        newCenter = activeChildren[activeChildren.Count - 1];
                                     }
                                 }
                                 else
                                 {
-                                    newCenter = trans.GetChild(0);
+                                    newCenter = activeChildren[0];
                                 }
                             }
                         }
@@ -218,9 +221,9 @@ public class UICenterOnChildEx : UICenterOnChild
                         }
                         else
                         {
-                            if (finalCenterKey < trans.childCount - 1)
+                            if (finalCenterKey < activeChildren.Count - 1)
                             {
-                                newCenter = trans.GetChild(finalCenterKey + 1);
+                                newCenter = activeChildren[finalCenterKey + 1];
                             }
                             else
                             {
@@ -229,12 +232,12 @@ public class UICenterOnChildEx : UICenterOnChild
                                 {
                                     if (wrap.m_realIndex < wrap.maxIndex && wrap.m_realIndex > wrap.minIndex)
                                     {
-                                        newCenter = trans.GetChild(0);
+                                        newCenter = activeChildren[0];
                                     }
                                 }
                                 else
                                 {
-                                    newCenter = trans.GetChild(trans.childCount - 1);
+                                    newCenter = activeChildren[activeChildren.Count - 1];
                                 }
                             }
                         }
