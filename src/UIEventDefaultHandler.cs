@@ -392,34 +392,33 @@ public class UIEventDefaultHandler : MonoBehaviour {
     #endregion
 
     /// <summary>
-    /// Checks only the first type present in the dictionary; a present but empty list returns false
-    /// without looking at later types.
+    /// Checks every type present in the dictionary; true when any of their lists holds a panel.
     /// </summary>
     private bool IsRegistUIOpenClickEvent()
     {
         if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickUIEmptyArea))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyArea].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyArea].Count > 0) return true;
         }
-        else if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndLetMeHandleCloseUI))
+        if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndLetMeHandleCloseUI))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndLetMeHandleCloseUI].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndLetMeHandleCloseUI].Count > 0) return true;
         }
-        else if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndNotHitClientCha))
+        if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndNotHitClientCha))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndNotHitClientCha].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickUIEmptyAreaAndNotHitClientCha].Count > 0) return true;
         }
-        else if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyArea))
+        if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyArea))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyArea].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyArea].Count > 0) return true;
         }
-        else if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndNotHitClientCha))
+        if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndNotHitClientCha))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndNotHitClientCha].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndNotHitClientCha].Count > 0) return true;
         }
-        else if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndLetMeHandleCloseUI))
+        if (allNeedClickEmptyAreaToCloseUI.ContainsKey(ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndLetMeHandleCloseUI))
         {
-            return allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndLetMeHandleCloseUI].Count > 0;
+            if (allNeedClickEmptyAreaToCloseUI[ClickEmptyAreaToCloseUIType.ClickOtherUIOrUIEmptyAreaAndLetMeHandleCloseUI].Count > 0) return true;
         }
 
         return false;
