@@ -740,6 +740,8 @@ public class UIHeadInfoHolder
         }
     }
 
+    private bool bFarmOverHeadMarkShow = false;
+
     //刷新农场面具
     public void RefreshFarmOverHeadMark(int status, bool isShow = false)
     {
@@ -748,6 +750,7 @@ public class UIHeadInfoHolder
             ValidCommandQueue();
             headInfoData.Commands.Enqueue(HeadInfoHolderData.CommandType.RefreshFarmOverHeadMark);
             headInfoData.FarmOverHeadMarkState = status;
+            bFarmOverHeadMarkShow = isShow;
         }
         else
         {
@@ -1146,7 +1149,7 @@ public class UIHeadInfoHolder
                 }
                 if (fontStyle <= 0 || (defStyleID > 0 && bForceUseDefStyle))
                     fontStyle = defStyleID;
-                headInfoLogic.ChangeNameColorAndStyle(Color.white, defStyleID);
+                headInfoLogic.ChangeNameColorAndStyle(Color.white, fontStyle);
             }
         }
     }
@@ -1364,7 +1367,7 @@ public class UIHeadInfoHolder
                         break;
                     case HeadInfoHolderData.CommandType.RefreshFarmOverHeadMark:
                         {
-                            RefreshFarmOverHeadMark(headInfoData.FarmOverHeadMarkState);
+                            RefreshFarmOverHeadMark(headInfoData.FarmOverHeadMarkState, bFarmOverHeadMarkShow);
                         }
                         break;
                 }
