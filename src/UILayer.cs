@@ -203,6 +203,11 @@ public class UILayer
     {
         UILayer.ShowUIResult result = UILayer.ShowUIResult.ErrorNotShowed;
 
+        if (addedUIs.ContainsKey(uiData.name) && addedUIs[uiData.name] == null)
+        {
+            addedUIs.Remove(uiData.name);
+        }
+
         if (addedUIs.ContainsKey(uiData.name))
         {
             //若为从未完成动画过原先关闭的UI，则为使用动画进行关闭,这里需要设置为显示，使用动画来移动到目的效果位置
