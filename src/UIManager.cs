@@ -637,7 +637,7 @@ public class UIManager : MonoBehaviour
                 var touch = global::UICamera.GetTouch(i, true);
                 if (touch.pressed)
                 {
-                    touch.current.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+                    touch.pressed.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
                 }
             }
         }
