@@ -88,7 +88,8 @@ public class UITitleSelectItem : MonoBehaviour
             {
                 allUIItems[i].gameObject.SetActive(true);
                 UILabel label = allUIItems[i].GetComponentInChildren<UILabel>();
-                label.text = AchievementDataManager.Instance.GetTitle(allTitleIds[i]).Name;
+                Tab_HeadTitle itemTitle = AchievementDataManager.Instance.GetTitle(allTitleIds[i]);
+                label.text = itemTitle != null ? itemTitle.Name : "无";
                 
                 if (allTitleIds[i] == currentTitle)
                 {
@@ -149,7 +150,8 @@ public class UITitleSelectItem : MonoBehaviour
         UILabel label = go.GetComponentInChildren<UILabel>();
         if (label != null)
         {
-            label.text = AchievementDataManager.Instance.GetTitle(allTitleIds[realIndex]).Name;
+            Tab_HeadTitle itemTitle = AchievementDataManager.Instance.GetTitle(allTitleIds[realIndex]);
+            label.text = itemTitle != null ? itemTitle.Name : "无";
 
             UIToggle toggle = go.GetComponent<UIToggle>();
             if (toggle != null)
