@@ -252,7 +252,7 @@ public class UtilsForLua
             DateTime time = DateTime.Now;
             // The output pattern for a date treated as the current one comes from dictionary entry
             // 5024; other dates use entry 5023.
-            if (dateTime.Year == time.Year && dateTime.Day == time.Day)
+            if (dateTime.Year == time.Year && dateTime.Month == time.Month && dateTime.Day == time.Day)
             {
                 return dateTime.ToString(GCGame.Table.StrDictionary.GetClientDictionaryString("#{5024}"));
             }
@@ -343,7 +343,7 @@ public class UtilsForLua
     public static float GetCurrentMethodTime(int chaId)
     {
         ClientCha target = ObjManager.Instance.GetObj<ClientCha>(chaId);
-        if (target != null)
+        if (target != null && target.currMethod != null)
         {
             return target.currMethod.GetMethodCurrTime();
         }
@@ -710,6 +710,10 @@ public class UtilsForLua
     {
         ClientCha tempCha = Singleton<ObjManager>.Instance.PlayerCha;
         if (tempCha == null)
+        {
+            return false;
+        }
+        if (tempCha.PathFinderIns == null)
         {
             return false;
         }
