@@ -115,7 +115,7 @@ namespace VegetationCollision {
 					// The pooled list avoids a new allocation per child and is handed back with
 					// Remove.
 					ListPool.Instance.Get<MeshFilter>(out filters, 20);
-					childTransform.GetComponentsInChildren<MeshFilter>(filters);
+					childTransform.GetComponents<MeshFilter>(filters);
 					for (int j = 0 ; j < filters.Count; j++)
 					{
 						Mesh mesh = filters[j].sharedMesh;
