@@ -4,6 +4,7 @@ using System.Timers;
 using UnityEngine;
 using LitJson;
 using System.IO;
+using System.Runtime.CompilerServices;
 
 namespace WellaTra
 {
@@ -64,14 +65,20 @@ namespace WellaTra
             UploadLog();
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private static void UploadLog()
         {
-            CYLog.DebugLog("GameEvent Count:" + gameEvent.Count);
-            if (gameEvent.Count != 0)
+            string[] sentEvents;
+            lock (gameEvent)
+            {
+                sentEvents = gameEvent.ToArray();
+            }
+            CYLog.DebugLog("GameEvent Count:" + sentEvents.Length);
+            if (sentEvents.Length != 0)
             {
                 // Events are rewritten to the file on every tick and cleared only after a
                 // successful upload, so unsent events are re-sent in the next zip.
-                CmbiLogger.WriteLog(gameEvent.ToArray(), CmbiConfig.GAME_EVENT_NEW_LOG_FILENAME);
+                CmbiLogger.WriteLog(sentEvents, CmbiConfig.GAME_EVENT_NEW_LOG_FILENAME);
             }
             if (CmbiLogger.GetFilesCount() != 0)
             {
@@ -103,7 +110,10 @@ namespace WellaTra
                     CYLog.DebugLog(zipFileName + "文件上传成功");
                     // Removes all files in LOG_PATH, the zip and the logs included.
                     CmbiLogger.DeleteLog();
-                    gameEvent.Clear();
+                    lock (gameEvent)
+                    {
+                        gameEvent.RemoveRange(0, Math.Min(sentEvents.Length, gameEvent.Count));
+                    }
                 }
             }
         }
