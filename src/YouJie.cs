@@ -234,6 +234,7 @@ public class GC_YouJieItemBuy : PacketDistributed {
   {
       hasNType = false;
       hasRst = false;
+      rst_ = 0;
       memoizedSerializedSize = -1;
 	  GameManager.GC_YouJieItemBuyPool.Release(this);
   }
