@@ -5,8 +5,8 @@ using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 
 /// <summary>
-/// Zip packing and unpacking helpers. Every failure inside ZipFiles is logged rather than thrown,
-/// so callers cannot tell that the archive was not written.
+/// Zip packing and unpacking helpers. Every failure inside ZipFiles is logged and then thrown again,
+/// so callers can tell that the archive was not written.
 /// </summary>
 public class ZipUtils
 {
@@ -58,6 +58,7 @@ public class ZipUtils
         catch (Exception ex)
         {
             Debug.LogError(string.Format("Exception during processing {0}", ex));
+            throw;
         }
     }
     //解压文件
