@@ -12,8 +12,13 @@ public class PlayerPreferenceDataTests
     {
         if (s_ClientCI == null)
         {
-            ClientNetMng netMng = new GameObject("ClientNetMng").AddComponent<ClientNetMng>();
-            s_ClientCI = netMng.CreateMainClientCI();
+            // The game keeps one ClientNetMng: the booted world's if one stands, else one made here.
+            ClientNetMng netMng = ClientNetMng.GetInstance();
+            if (netMng == null)
+            {
+                netMng = new GameObject("ClientNetMng").AddComponent<ClientNetMng>();
+            }
+            s_ClientCI = netMng.clientCI ?? netMng.CreateMainClientCI();
         }
         typeof(ClientCI).GetField("nCharID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(s_ClientCI, charID);
         Assert.Same(s_ClientCI, ClientCI.GetClientCI());
@@ -22,6 +27,7 @@ public class PlayerPreferenceDataTests
     [Fact]
     public void EachCharacterKeepsItsOwnSettings()
     {
+        long before = ClientCI.GetClientCI() != null ? ClientCI.GetClientCI().GetCharID() : 0;
         PlayAs(35001);
         PlayerPreferenceData.HidePlayerTitle = true;
         Assert.Equal("1", PlayerPrefs.GetString("35001__HidePlayerTitle"));
@@ -34,5 +40,6 @@ public class PlayerPreferenceDataTests
         PlayAs(35001);
         Assert.True(PlayerPreferenceData.HidePlayerTitle);
         Assert.False(PlayerPreferenceData.CloseBGMSound);
+        PlayAs(before);                                          // the world's character again
     }
 }
