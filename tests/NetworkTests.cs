@@ -76,6 +76,14 @@ public class NetworkTests
         Assert.True(World.RunUntil(() => (ulong)TimerType.GetMethod("GetServerTimeMS").Invoke(timer, null) != 0)); // SyncTime ran
         Assert.InRange(UtilsForLua.GetServerTime(), DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 5, DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 1);
         Assert.InRange((int)TimerType.GetMethod("GetLag").Invoke(timer, null), 0, 1000);
+
+        // With time slowed (as the skill-opening guide slows it) the server time still runs with the real clock.
+        ulong before = (ulong)TimerType.GetMethod("GetServerTimeMS").Invoke(timer, null);
+        var clock = System.Diagnostics.Stopwatch.StartNew();
+        try { Time.timeScale = 0.1f; World.RunUntil(() => false, 30); }
+        finally { Time.timeScale = 1f; }
+        long ran = (long)((ulong)TimerType.GetMethod("GetServerTimeMS").Invoke(timer, null) - before);
+        Assert.InRange(ran, 800, clock.ElapsedMilliseconds + 200);
     }
 
     // AIToolkit.GameTimer is internal to the game assembly.
