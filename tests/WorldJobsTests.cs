@@ -393,9 +393,9 @@ public class WorldJobsTests
         Assert.False(buffs.HasBuff(11));
     }
 
-    // The add rules: a Replace buff gives way only to a longer one; in local-copy play (Simulation) a buff another excludes is
-    // refused, one that excludes others clears them, and a buff runs out by itself; online a buff stays until the server
-    // removes it.
+    // The add rules: a Replace buff gives way only to a longer one (one without timer, -1, to none); in local-copy play
+    // (Simulation) a buff another excludes is refused, one that excludes others clears them, and a buff runs out by itself;
+    // online a buff stays until the server removes it.
     [Fact]
     public void BuffReplaceExcludeAndExpiry()
     {
@@ -407,6 +407,10 @@ public class WorldJobsTests
         AddBuff(me, 203, 12, 12);
         Assert.Equal(203, buffs.GetBuff(12).guid);
         RemoveBuff(me, 203);
+        AddBuff(me, 205, 66, -1);
+        AddBuff(me, 206, 66, 5);
+        Assert.Equal(205, buffs.GetBuff(66).guid);
+        RemoveBuff(me, 205);
 
         As(GlobalDefine.ClientNetConnectType.Simulation, () =>
         {
