@@ -56,8 +56,7 @@ public class GlobalDefineWrap {
 		L.RegVar("TABLE_SEPARATOR", new LuaCSFunction(get_TABLE_SEPARATOR), null);
 		L.RegConstant("MAX_TARGET_NUM", (double)50);
 		L.RegConstant("ANIM_FPS", (double)25);
-		// Registered as 0 here, so Lua code must not divide by FRAME_TIME.
-		L.RegConstant("FRAME_TIME", (double)0);
+		L.RegConstant("FRAME_TIME", (double)0.0399999991059303);
 		L.RegConstant("FLOAT_GRAVITY_ACCEL", (double)20);
 		L.RegConstant("FLOAT_MAX_HEIGHT", (double)4.5);
 		// These odd decimals are float values widened to double, for example 0.6f read back as
