@@ -41,6 +41,7 @@ public class PacketTests
             var item = new GC_OTHER_PLAYER_ITEM();
             item.SetWID(i);
             item.AddBNewFlags(7 * i);
+            item.AddGems(300 * i); // field 18: a two-byte tag each
             var trait = new SItemTraitPB();
             trait.SetWData(1000 * i);
             item.AddANewTrait(trait);
@@ -60,6 +61,7 @@ public class PacketTests
         Assert.Equal(new uint[] { 1, 2 }, back.linkItemList.Select(x => x.WID));
         Assert.Equal(14u, back.GetLinkItem(1).GetBNewFlags(0));
         Assert.Equal(2000u, back.GetLinkItem(1).GetANewTrait(0).WData);
+        Assert.Equal(new uint[] { 600 }, back.GetLinkItem(1).gemsList);
         back.ResetAndRecycle();
     }
 
