@@ -352,9 +352,14 @@ public class MailTests
     {
         Wire.Enter();
         Wire.Send(MessageID.PACKET_GC_MAIL, Mail(1, 1, "系统邮件", 100), () => Mails.m_List.ContainsKey(Key(1)));
+        GC_Mail expired = Mail(4, 1, "过期邮件", 0);   // created in 2009, its 7 hours long past
+        expired.MailID.SetCreatetime(1000);
+        MailID expiredKey = new MailID { serverID = 1001, createtime = 1000, sequence = 4 };
+        Wire.Send(MessageID.PACKET_GC_MAIL, expired, () => Mails.m_List.ContainsKey(expiredKey));
         Assert.True(Mails.IsHavaUnreadMail());
         World.Tap(FunctionRootLogic.Instance().gameObject, "BtnMail");
         Assert.True(World.RunUntil(() => MenuMailLogic.instance != null && MenuMailLogic.instance.MailScriptList.ContainsKey(Key(1))), "the mail is not listed");
+        Assert.False(Mails.m_List.ContainsKey(expiredKey) || MenuMailLogic.instance.MailScriptList.ContainsKey(expiredKey), "the expired mail is kept");
         MailUnitLogic row = MenuMailLogic.instance.MailScriptList[Key(1)];
         Assert.Equal("系统邮件", row.title.text);
         Assert.Equal("mailicon_unread", row.haveread.spriteName);
