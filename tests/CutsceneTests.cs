@@ -83,6 +83,8 @@ public class CutsceneTests : IDisposable
         Assert.Equal(reported + 1, CutScenesSeen.Count(Me, Opening));
         Assert.False(DramaAnimManager.Instance.isPlayingCutscene);
         Assert.Same(newbie, NewbieLogic.instance); // OnCutSceneEnded started the tutorial
+        ClientCha hero = ObjManager.Instance.PlayerCha;
+        Assert.Equal(hero.maxHitPoint, hero.hitPoint); // the tutorial's hero starts at full health
     }
 
     // The tutorial's main group from its first step to its last, each waiting on its condition: a story closed, the player in a
