@@ -224,7 +224,7 @@ public class ItemBatchFunc : MonoBehaviour
         m_Instance = this;
     }
 
-    void OnDestory()
+    void OnDestroy()
     {
         m_Instance = null;
     }
