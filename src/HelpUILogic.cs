@@ -40,10 +40,7 @@ public class HelpUILogic : MonoBehaviour
 		Instance = this;
 	}
 
-	/// <summary>
-	/// Unity calls only OnDestroy, so this is not called and Instance is not cleared.
-	/// </summary>
-	void OnDestory()
+	void OnDestroy()
 	{
 		Instance = null;
 	}
