@@ -16,11 +16,7 @@ public class BubbleTipsLogic : MonoBehaviour {
 	}
 	
 	
-	/// <summary>
-	/// Unity calls only OnDestroy; this method name does not match, so m_Instance is not cleared
-	/// here.
-	/// </summary>
-	private void OnDestory()
+	private void OnDestroy()
 	{
 		m_Instance = null;
 	}
