@@ -139,7 +139,7 @@ public class CutsceneTests : IDisposable
         Assert.Equal(2368, Foes().Single().objAttrID);
         Fight(group, 37); // hit below 60% the boss rages: cutscene 50 and the real boss in its place, which the player kills
         Assert.Equal(new[] { reportedLater[0] + 1, reportedLater[1] + 1 }, new[] { CutScenesSeen.Count(Me, 37), CutScenesSeen.Count(Me, 50) });
-        Assert.True(World.RunUntil(() => group.currentLogicIndex == 44, 300)); // the chair goes with the second group; cutscene 38, story 113
+        Assert.True(World.RunUntil(() => group.currentLogicIndex == 45, 300)); // the chair goes with the second group; the boss slowed, cutscene 38, story 113
         Assert.Equal(1, ObjManager.Instance.allClientChaIdInScene.Count);
         StoryDialogLogic.StopStory();
         // Cutscene 30, then the last step selects the created role again and the server sends it to the town.
