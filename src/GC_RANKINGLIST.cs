@@ -86,20 +86,25 @@ public class GC_RANKINGLIST : PacketDistributed {
       if (HasType) {
         size += pb::CodedOutputStream.ComputeInt32Size(1, Type);
       }
-      // Unlike the type field, the three nested entries are sized and written without any Has
-      // check, so all three must be set before serializing or this throws on null.
+      // Like the type field, each nested entry is sized and written only when its Has flag is set.
+      if (HasTong) {
       int Tong_MessageSize = Tong.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(2) +
       pb::CodedOutputStream.ComputeRawVarint32Size((uint)Tong_MessageSize)+
       Tong_MessageSize;
+      }
+      if (HasPlayer) {
       int Player_MessageSize = Player.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(3) +
       pb::CodedOutputStream.ComputeRawVarint32Size((uint)Player_MessageSize)+
       Player_MessageSize;
+      }
+      if (HasDefault) {
       int Default_MessageSize = Default.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(4) +
       pb::CodedOutputStream.ComputeRawVarint32Size((uint)Default_MessageSize)+
       Default_MessageSize;
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -110,15 +115,21 @@ public class GC_RANKINGLIST : PacketDistributed {
       }
         // Write order and tags must match the size computed above, since each nested body is
         // preceded by its cached length.
+      if (HasTong) {
         output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint)Tong.SerializedSize());
         Tong.WriteTo(output);
+      }
+      if (HasPlayer) {
         output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint)Player.SerializedSize());
         Player.WriteTo(output);
+      }
+      if (HasDefault) {
         output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint)Default.SerializedSize());
         Default.WriteTo(output);
+      }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       GC_RANKINGLIST _this = (GC_RANKINGLIST)_base;
@@ -159,8 +170,7 @@ public class GC_RANKINGLIST : PacketDistributed {
     }
 
     /// <summary>
-    /// A nested entry counts only when its Has flag is set, so an unset entry passes this check
-    /// even though serialization still requires it.
+    /// A nested entry counts only when its Has flag is set, as in serialization.
     /// </summary>
     public override bool IsInitialized() {
         if (HasTong && !Tong.IsInitialized())
