@@ -275,6 +275,18 @@ public class RankingTests
         RankingInfo second = RankingListLogic.Instance.GetComponentsInChildren<RankingInfo>(true)[1];
         Assert.True(second.gameObject.activeInHierarchy, "the second row is hidden");
         Assert.Equal("乙", second.Labels[1].text);
+
+        // A later snapshot with the player list alone (no own entry, no guild or general list) shows too.
+        var alone = new GC_RANKINGLIST_PLAYER();
+        alone.SetTime(2000); alone.SetOffset(0); alone.SetTotal(1);
+        var row = new GC_RANKINTLIST_DATA_PLAYER();
+        row.SetCid(990); row.SetValue(7000); row.SetRank(1); row.SetPreRank(1); row.SetOccupation(1); row.SetIcon(0);
+        row.SetName(Google.ProtocolBuffers.ByteString.CopyFrom(System.Text.Encoding.GetEncoding(936).GetBytes("丙")));
+        alone.AddRanks(row);
+        var page = new GC_RANKINGLIST();
+        page.SetType((int)RanklistType.Power);
+        page.SetPlayer(alone);
+        Wire.Send(MessageID.PACKET_GC_RANKINGLIST, page, () => first.Labels[1].text == "丙");
         UIManager.CloseUI(UIInfo.RankingList);
     }
 }
