@@ -99,6 +99,11 @@ public class CutsceneTests : IDisposable
         int reported = CutScenesSeen.Count(Me, 36);
         LogicGroup group = null;
         Assert.True(World.RunUntil(() => NewbieLogic.instance == newbie && (group = (LogicGroup)newbie.mainGroup).currentLogicIndex == 5));
+        ClientCha player = ObjManager.Instance.PlayerCha; // hurt below a fifth, the player is healed to half, the maximum kept
+        float max = player.maxHitPoint;
+        player.GetClientCI().SetAtb(GlobalDefine.EUnitAttr2.eUnitAttr2_HP, (int)(max * 0.1f), -1);
+        World.RunUntil(() => false, 1);
+        Assert.Equal(new[] { max, (int)(max * 0.5f) }, new[] { player.maxHitPoint, player.hitPoint });
         GameObject[] held = SceneObjHolder.Instance.AllSceneObj;
         Assert.False(held[0].activeSelf || held[2].activeSelf || held[3].activeSelf);
         Assert.Contains(ObjManager.Instance.allClientChaIdInScene.Values, o => ((ClientCha)o).objAttrID == 1505); // the CaiHua it talks to
