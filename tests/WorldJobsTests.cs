@@ -61,6 +61,12 @@ public class WorldJobsTests
         Wire.Send(MessageID.PACKET_GC_CREATE_ITEM, drop, () => om.allItemObjIdInScene.ContainsKey(60003));
         Assert.True(World.RunUntil(() => Wire.Count<CG_PickUpItem>(MessageID.PACKET_CG_PICKUPITEM, m => m.WID == 60003) > 0, 150));
         Assert.False(om.allItemObjIdInScene.ContainsKey(60003));
+
+        var half = new GC_Create_Item(); // a drop half a unit off the grid is placed there, not on the whole unit below
+        half.SetNID(60004); half.SetNModelID(1); half.SetFPosX((int)x * 10000 + 5000); half.SetFPosY(((int)z - 2) * 10000 + 5000); half.SetNNum(1); half.SetNItemColor(1);
+        new SPacket.SocketInstance.GC_CREATE_ITEMHandler().Execute(half); // the client's handler, as its packet dispatch calls it; no frame has moved the drop yet
+        Assert.True(Dist2D(((ClientItemObj)om.allItemObjIdInScene[60004]).transform.position, (int)x + 0.5f, (int)z - 1.5f) < 0.01f);
+        Assert.True(World.RunUntil(() => !om.allItemObjIdInScene.ContainsKey(60004), 150));
     }
 
     // Job 9: the main player's client info from GC_INIT_CLIENTCI, then attribute, flag, state and equipment changes.
