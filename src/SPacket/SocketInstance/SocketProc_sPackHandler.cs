@@ -386,10 +386,8 @@ namespace SPacket.SocketInstance
 					buff.SetBuffGUID(castptl.IBuffGUID);
 					buff.bCreatedFromServer = true;
 					buff.buff_runtime_value = castptl.IValue;
+					target.buffManager.AddBuff(buff);
 				}
-				
-				// AddBuff is reached even when CreateBuff returns null.
-				target.buffManager.AddBuff(buff);					
 			}
 			return (uint)SPacket.RESULT.PACK_HANDLE_OVER;
 		}
