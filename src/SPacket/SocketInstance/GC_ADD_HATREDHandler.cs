@@ -18,7 +18,7 @@ namespace SPacket.SocketInstance
 			// The other side is looked up by CharID so its head info can redraw its PK state; it
 			// may not be in the scene.
 			ClientCha petHatred = Singleton<ObjManager>.GetInstance().FindChaInSceneByCharID(qPacket.CharID);
-			if (petHatred != null)
+			if (petHatred != null && petHatred.headInfoHodler != null)
 			{
 				// Refresh pk model.
 				petHatred.headInfoHodler.RefreshPkModel();
