@@ -188,7 +188,10 @@ namespace WellaTra
         {
             //save log event
             string uid = this.sdkUser == null ? "0" : this.sdkUser.GameUid;
-            this.gameEventList.Add(CmbiLogger.GameEventNewLog(uid, eventId));
+            lock (this.gameEventList)
+            {
+                this.gameEventList.Add(CmbiLogger.GameEventNewLog(uid, eventId));
+            }
         }
 
         public override void killGame()
