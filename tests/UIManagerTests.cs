@@ -71,5 +71,13 @@ public class UIManagerTests
         UIManager.CloseUI(UIInfo.ServerChoose);
         Assert.False(ui.IsPopUIShow());
         Assert.Equal(0, ui.GetLayer(UIPathData.UIType.TYPE_POP).UICountWithActiveAndDeActive());
+
+        // A window whose object was destroyed outside UIManager opens again as a new one.
+        Assert.True(UIManager.ShowUI(UIInfo.ServerChoose));
+        GameObject gone = ui.GetUIGameObject(UIInfo.ServerChoose);
+        UnityEngine.Object.DestroyImmediate(gone);
+        Assert.True(UIManager.ShowUI(UIInfo.ServerChoose));
+        Assert.True(ui.IsUIShow(UIInfo.ServerChoose));
+        Assert.NotSame(gone, ui.GetUIGameObject(UIInfo.ServerChoose));
     }
 }

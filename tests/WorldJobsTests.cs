@@ -149,6 +149,14 @@ public class WorldJobsTests
         Assert.True(World.RunUntil(() => reached != null, 150));
         Assert.Same(npc, reached);
         Assert.InRange(Dist2D(me.transform.position, 27, 3), 0.5f, 2.5f);
+
+        // The server sends the main player to a point (GC_JIEYIMOVETOPOINT, in hundredths): a fifth value other than 1 walks
+        // it there by auto path.
+        var toPoint = new GC_JieYiMoveToPoint();
+        foreach (int v in new[] { 2400, 0, 800, 0, 0 }) toPoint.AddPointInfo(v);
+        Wire.Send(MessageID.PACKET_GC_JIEYIMOVETOPOINT, toPoint, () => Dist2D(me.transform.position, 24, 8) < 0.1f, 150);
+        Assert.True(AutoSearchManager.instance.isAutoSearching);
+        AutoSearchManager.instance.StopSearch();
     }
 
     // Goals the path cannot reach: one inside the wall ends on the nearest free cell beside it; one in the walled pocket is
