@@ -1,4 +1,4 @@
-// Jobs 14 and 15 as a player meets them in the newbie scene (entered through the server): NewbieLogic plays the opening cutscene
+// Cutscenes and the tutorial as a player meets them in the newbie scene (entered through the server): NewbieLogic plays the opening cutscene
 // through DramaAnimManager, its end goes to the server stand-in (CG_CUTSCENESKIPORFINISH) and starts the tutorial's main group,
 // which runs to its end; and a cutscene started in the town, which plays in its own scene.
 using CinemaDirector;

@@ -1,10 +1,10 @@
-// Jobs 18-23 (issue 13): each feature from the server's packet to its data/window, and from its UI action to the CG packet
+// The features (achievements to guild): each feature from the server's packet to its data/window, and from its UI action to the CG packet
 // that the server stand-in receives; then the rules the features rest on.
 using Assets.DJMain.DJScript.RankingList;
 using UnityEngine;
 using Xunit;
 
-// Job 18: achievements and titles.
+// Achievements and titles.
 [Collection("Engine")]
 public class AchievementTests
 {
@@ -151,7 +151,7 @@ public class AchievementTests
     }
 }
 
-// Job 19: cards.
+// Cards.
 [Collection("Engine")]
 public class CardTests
 {
@@ -222,7 +222,7 @@ public class CardTests
     }
 }
 
-// Job 20: ranking lists, asked of the SRS server page by page.
+// Ranking lists, asked of the SRS server page by page.
 [Collection("Engine")]
 public class RankingTests
 {
@@ -330,7 +330,7 @@ public class RankingPageTests
     }
 }
 
-// Job 21: mail.
+// Mail.
 [Collection("Engine")]
 public class MailTests
 {
@@ -430,7 +430,7 @@ public class MailTests
     }
 }
 
-// Job 22: team and friends.
+// Team and friends.
 [Collection("Engine")]
 public class TeamTests
 {
@@ -503,7 +503,7 @@ public class TeamTests
     }
 }
 
-// Job 23: guild (Tong).
+// Guild (Tong).
 [Collection("Engine")]
 public class GuildTests
 {

@@ -1,4 +1,4 @@
-// Jobs 10, 16 and 27 on the main screen: the HUD that MainUILogic opens on entering the world, the stick walking the player,
+// Movement, windows and head info on the main screen: the HUD that MainUILogic opens on entering the world, the stick walking the player,
 // the floating HP number and a summoned partner's stage effect.
 using System.Collections.Generic;
 using Proto;
@@ -20,7 +20,7 @@ public class HudTests
         Assert.Equal(4, PlayerFrameLogic.Instance().m_PkModePopupList.items.Count);   // the four PK modes to choose from
     }
 
-    // Job 10: a finger held on the stick and dragged to its rim walks the player, and the move goes to the server.
+    // Movement: a finger held on the stick and dragged to its rim walks the player, and the move goes to the server.
     [Fact]
     public void TheStickWalksThePlayer()
     {
@@ -42,7 +42,7 @@ public class HudTests
         UICamera.Notify(stick, "OnPress", false);
     }
 
-    // Job 27: the server's HP change shows its number rising over the player's head.
+    // Head info: the server's HP change shows its number rising over the player's head.
     [Fact]
     public void HpChangeFloatsOverTheHead()
     {
@@ -54,7 +54,7 @@ public class HudTests
         Wire.Send(MessageID.PACKET_GC_SHOWATBCHANGEEFFECT, p, () => System.Array.Exists(UnityEngine.Object.FindObjectsOfType<UILabel>(), l => l.text == "+25"));
     }
 
-    // Job 29: a summoned partner stands by its owner with its name, and its stage effect is played at its attach point.
+    // A summoned partner stands by its owner with its name, and its stage effect is played at its attach point.
     [Fact]
     public void SummonedPartnerStandsByItsOwner()
     {

@@ -1,4 +1,4 @@
-// Job 17 (issue 13): items. The bag as the server fills it (GC_ITEM_CHANGED), the fast-use offer, batch use, item events,
+// Items. The bag as the server fills it (GC_ITEM_CHANGED), the fast-use offer, batch use, item events,
 // auto potion, each to the CG packet that goes out; then the item rules they rest on.
 using Xunit;
 

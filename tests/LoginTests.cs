@@ -1,4 +1,4 @@
-// Job 2, the forced update: a server stand-in serving a newer app version stops the player at LoginUILogic's version gate,
+// The login screen's forced update: a server stand-in serving a newer app version stops the player at LoginUILogic's version gate,
 // which starts the update downloader (stubs/Downloader, Downloader.exe beside the player) on the new client's installer and
 // quits. The player runs as its own process from the test's output folder (the game's statics are one per process) on a copy
 // of the data, against a second server stand-in process; the gate comes before any game-server login, so that server's TCP

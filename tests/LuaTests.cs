@@ -1,4 +1,4 @@
-// Job 31 (issue 8): the game's Lua state as LuaManager builds it in the booted world (LuaBinder's bindings,
+// The Lua host and bridge: the game's Lua state as LuaManager builds it in the booted world (LuaBinder's bindings,
 // Main.lua); calls both ways, then a Lua error inside a call, an absent function, and a delegate made from Lua.
 using LuaInterface;
 using UnityEngine;

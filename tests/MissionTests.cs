@@ -1,4 +1,4 @@
-// Job 24: missions follow the server's GC_MISSION_UPDATE; the NPC's mission window sends CG_MISSSION_UPDATE (accept, hand in).
+// Missions follow the server's GC_MISSION_UPDATE; the NPC's mission window sends CG_MISSSION_UPDATE (accept, hand in).
 using Games.Mission;
 using UnityEngine;
 using Xunit;

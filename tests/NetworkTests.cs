@@ -1,4 +1,4 @@
-// Jobs 3, 4 and 6 (issue 9): the game's ClientNetMng against the server stand-in through the native library — a refused
+// Game-server login, characters and server time: the game's ClientNetMng against the server stand-in through the native library — a refused
 // login's message, the ping that syncs the server time, and choosing another role from the world (GameManager.ReChooseRole
 // logs in again with the last account); login, character list and enter game: the start test.
 using System.Text;

@@ -1,4 +1,4 @@
-// Job 5 (issue 4): a CG packet from the pools goes out as the program sends it, the server's GC answer is routed by
+// Packets: a CG packet from the pools goes out as the program sends it, the server's GC answer is routed by
 // ClientNetLogic to its handler, both go back to their pools; then the wire rules that path rests on.
 using Google.ProtocolBuffers;
 using SPacket.SocketInstance;

@@ -1,4 +1,4 @@
-// Issue 14: the PC platform SDK glue against the HTTP side of the server stand-in (GameConfig.HOST points at it), and the
+// The PC platform SDK glue against the HTTP side of the server stand-in (GameConfig.HOST points at it), and the
 // render config shipped in Data/Resources/Config; then their error paths, against a local server that answers as told.
 // The QR sign-in reaching the game login with the stand-in's token is the start test's path (StartTests).
 using System;

@@ -1,4 +1,4 @@
-// Job 35: per-character preferences. PlayerPreferenceData keeps a character's game settings under
+// Per-character preferences. PlayerPreferenceData keeps a character's game settings under
 // "{charID}__{key}" (the keys UtilsForLua's Lua calls use).
 using System.Reflection;
 using UnityEngine;

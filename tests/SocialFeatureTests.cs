@@ -1,4 +1,4 @@
-// Jobs 25-30: welfare rewards, mounts, head info and notices, chat, the other feature messages, function unlocks — each from
+// Welfare rewards, mounts, head info and notices, chat, the other feature messages, function unlocks — each from
 // the server's message (sent by the server stand-in) to its manager and window, and from the window's button to the CG packet.
 using Games.DJReward;
 using UnityEngine;

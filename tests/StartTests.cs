@@ -1,4 +1,4 @@
-// The start (jobs 1, 3 and 4): the player runs against the server stand-in (in this process) through login, character
+// The start, game-server login and characters: the player runs against the server stand-in (in this process) through login, character
 // list and enter game until the main player stands in the world (one boot per test run: the game's own statics outlive
 // Player.Reset, so a second boot in the same process cannot log in).
 using System.Text;

@@ -1,4 +1,4 @@
-// Issue 7: the shipped table files, unpacked from Resources/tableZipFile and loaded as LoginUILogic and
+// The shipped table files, unpacked from Resources/tableZipFile and loaded as LoginUILogic and
 // GameManager do, answer lookups by id and index, give null for a missing id, and keep repeated keys.
 using GCGame.Table;
 using UnityEngine;

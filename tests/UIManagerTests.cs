@@ -1,4 +1,4 @@
-// Job 16 (issue 6): windows open and close through UIManager on their own layers, loaded by prefab path
+// UI windows: windows open and close through UIManager on their own layers, loaded by prefab path
 // as the game names them (placeholders registered as the start program does); a pop window replaces
 // the pop before it, and a message box opened by MessageBoxLogic closes on OK and calls back.
 using GCGame.Table;

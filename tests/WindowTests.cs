@@ -1,4 +1,4 @@
-// Issue 18: the feature windows the code opens, each from the game's own call to its result: the bag's item tips and their
+// The feature windows the code opens, each from the game's own call to its result: the bag's item tips and their
 // buttons, NPC options, mission tracking, a full server's queue tips, the QR pay window.
 using System.Linq;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// The world (jobs 8-13): objects, the main player's data, movement, skills, buffs and AI, driven as the server drives them.
+// The world: objects, the main player's data, movement, skills, buffs and AI, driven as the server drives them.
 using System.Text;
 using Google.ProtocolBuffers;
 using UnityEngine;
@@ -24,7 +24,7 @@ public class WorldJobsTests
     // How many CG_USE_SKILL of skill 2 (aimed at the target, if one is given) the client has sent.
     static int Skills(ClientCha target = null) => Wire.Count<HotfixCore.CG_Use_Skill>(MessageID.PACKET_CG_USE_SKILL, m => m.NSkillIndex == 2 && (target == null || m.WSkillTargetID == target.objID));
 
-    // Job 8: other players, collectables and drops arrive, move, turn, are pushed and go; a drop flies to the main player and is picked up.
+    // Objects: other players, collectables and drops arrive, move, turn, are pushed and go; a drop flies to the main player and is picked up.
     [Fact]
     public void ObjectsFollowTheServer()
     {
@@ -69,7 +69,7 @@ public class WorldJobsTests
         Assert.True(World.RunUntil(() => !om.allItemObjIdInScene.ContainsKey(60004), 150));
     }
 
-    // Job 9: the main player's client info from GC_INIT_CLIENTCI, then attribute, flag, state and equipment changes.
+    // Main-player data: the main player's client info from GC_INIT_CLIENTCI, then attribute, flag, state and equipment changes.
     [Fact]
     public void MainPlayerDataFollowsTheServer()
     {
@@ -119,7 +119,7 @@ public class WorldJobsTests
         Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_MOVE, move, () => Dist2D(cha.transform.position, x, z) < 1f);
     }
 
-    // Job 10: an auto path to a point behind XiTang's wall (x 20, z 0-15): the native pathfinder goes round its end, the
+    // Movement: an auto path to a point behind XiTang's wall (x 20, z 0-15): the native pathfinder goes round its end, the
     // main player walks it without crossing, and the move goes to the server; then an auto path to an NPC ends beside it.
     [Fact]
     public void MainPlayerWalksRoundTheWallAndToAnNpc()
@@ -234,7 +234,7 @@ public class WorldJobsTests
         return me;
     }
 
-    // Job 11: the skill button sends CG_USE_SKILL; the server's GC_USE_SKILL plays the method, whose timed collision trigger
+    // Skills and combat: the skill button sends CG_USE_SKILL; the server's GC_USE_SKILL plays the method, whose timed collision trigger
     // finds the bandit in range and hits it; once the server ends the skill state the player stands idle and walks again.
     [Fact]
     public void SkillButtonUsesTheSkillAndItsTriggerHits()
@@ -391,7 +391,7 @@ public class WorldJobsTests
         Wire.Send(MessageID.PACKET_GC_SERVER_OBJ_REMOVEBUFF, p);
     }
 
-    // Job 12: buffs the server puts on the main player: one of group 7 gives way to the next of its group; a removal by GUID
+    // Buffs: buffs the server puts on the main player: one of group 7 gives way to the next of its group; a removal by GUID
     // takes it off.
     [Fact]
     public void BuffIsReplacedByItsGroup()
@@ -456,7 +456,7 @@ public class WorldJobsTests
         finally { ci.StopAutoFight(); PlayerPreferenceData.AutoFightRange = range; }
     }
 
-    // Job 13: auto fight is the main player's behaviour tree, ticked by GameUpdater: with no enemy within the auto-fight range
+    // AI: auto fight is the main player's behaviour tree, ticked by GameUpdater: with no enemy within the auto-fight range
     // it stays at its start point and attacks nothing; once the bandit comes within range it takes it as its target, runs
     // up to it and attacks it (CG_USE_SKILL aimed at it).
     [Fact]
@@ -500,7 +500,7 @@ public class WorldJobsTests
         });
     }
 
-    // Job 13: auto mining with a mission collectable (as the mission module marks one) within the tree's reach: the player
+    // AI: auto mining with a mission collectable (as the mission module marks one) within the tree's reach: the player
     // walks up to it (NOD_MoveToCollect asks for the same destination every tick) and asks to collect it (CG_INTERACTNPC).
     [Fact]
     public void AutoMiningWalksToTheCollectableAndCollectsIt()
