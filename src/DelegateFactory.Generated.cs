@@ -1,4 +1,4 @@
-// Generated glue (tolua# DelegateFactory shape): the members that DelegateFactory.cs-.7.cs use but lack.
+// Generated glue (tolua# DelegateFactory shape): the members that the other DelegateFactory files use but lack.
 using System;
 using System.Collections.Generic;
 using LuaInterface;
