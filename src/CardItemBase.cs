@@ -29,10 +29,9 @@ public class CardItemBase : MonoBehaviour
     public CardPictureType picType;
 
     /// <summary>
-    /// Despite the name, returns true when cardID is in the usable range 1 to 100 and false
-    /// otherwise.
+    /// Returns true when cardID is in the usable range 1 to 100 and false otherwise.
     /// </summary>
-    public bool IsCardIDInvalid()
+    public bool IsCardIDValid()
     {
         if (cardID <= 0)
         {
@@ -46,7 +45,7 @@ public class CardItemBase : MonoBehaviour
     }
 
     /// <summary>
-    /// Resets to ID 0 so IsCardIDInvalid returns false and clicks on an empty slot are ignored.
+    /// Resets to ID 0 so IsCardIDValid returns false and clicks on an empty slot are ignored.
     /// </summary>
     public void Clear()
     {

@@ -54,8 +54,8 @@ public class CardItemBattle : MonoBehaviour
             return;
         }
 
-        // Tips open only for IDs 1 to 100, the range IsCardIDInvalid returns true for.
-        if (!cardItemBase.IsCardIDInvalid())
+        // Tips open only for IDs 1 to 100, the range IsCardIDValid returns true for.
+        if (!cardItemBase.IsCardIDValid())
         {
             return;
         }

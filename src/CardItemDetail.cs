@@ -244,9 +244,8 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        // The check passes only when IsCardIDInvalid returns true, so in practice it works as a
-        // validity check despite its name.
-        if (cardItemBase.IsCardIDInvalid() == false)
+        // The check passes only when IsCardIDValid returns true.
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
@@ -316,7 +315,7 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
@@ -356,7 +355,7 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
@@ -406,7 +405,7 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
@@ -437,7 +436,7 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
@@ -470,7 +469,7 @@ public class CardItemDetail : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }

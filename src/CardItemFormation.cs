@@ -78,7 +78,7 @@ public class CardItemFormation : MonoBehaviour {
         {
             return;
         }
-        if (cardItemBase.IsCardIDInvalid() == false)
+        if (cardItemBase.IsCardIDValid() == false)
         {
             return;
         }
