@@ -1005,9 +1005,9 @@ public class GlobalFunction
 
         int[] itemBless = itemUnit.gemSpiritInfo;
 
-        // Despite the name, this tracks the lowest quality among filled slots. It stays 10 when
-        // every slot is empty, which then yields no bonus.
-        int maxQuality = 10;
+        // The lowest quality among filled slots. It stays 10 when every slot is empty, which then
+        // yields no bonus.
+        int minQuality = 10;
         int extraValue = 0;
         for (int i = 0; i < 4; i++)
         {
@@ -1018,18 +1018,18 @@ public class GlobalFunction
             if (id != 0)
             {
                 Tab_ItemBless blessItem = TableManager.GetItemBlessByID(id , 0 ) ;
-                if (blessItem.Quality < maxQuality)
+                if (blessItem.Quality < minQuality)
                 {
-                    maxQuality = blessItem.Quality;
+                    minQuality = blessItem.Quality;
                 }
             }
         }
 
-        if (maxQuality > 0 && maxQuality <= 5)
+        if (minQuality > 0 && minQuality <= 5)
         {
             // Qualities 1 to 5 map to config ids 42 to 46. Both the bless row and the config row
             // are dereferenced without a null check.
-            Tab_ConfigForClientAndServer extraConfig = TableManager.GetConfigForClientAndServerByID(41 + maxQuality , 0  );
+            Tab_ConfigForClientAndServer extraConfig = TableManager.GetConfigForClientAndServerByID(41 + minQuality , 0  );
             int rate = extraConfig.Value;
 
             extraValue = rate;
@@ -1056,7 +1056,7 @@ public class GlobalFunction
 
         int baseIndex = gemPos * 4;  
 
-        int maxQuality = 10;
+        int minQuality = 10;
 
         for (int i = 0; i < 4; i++)
         {
@@ -1067,16 +1067,16 @@ public class GlobalFunction
             if (id != 0)
             {
                 Tab_ItemBless blessItem = TableManager.GetItemBlessByID(id, 0);
-                if (blessItem.Quality < maxQuality)
+                if (blessItem.Quality < minQuality)
                 {
-                    maxQuality = blessItem.Quality;
+                    minQuality = blessItem.Quality;
                 }
             }
         }
 
-        if (maxQuality > 0 && maxQuality <= 5)
+        if (minQuality > 0 && minQuality <= 5)
         {
-            Tab_ConfigForClientAndServer extraConfig = TableManager.GetConfigForClientAndServerByID(41 + maxQuality, 0);
+            Tab_ConfigForClientAndServer extraConfig = TableManager.GetConfigForClientAndServerByID(41 + minQuality, 0);
             int rate = extraConfig.Value;
 
             extraValue = rate;
