@@ -138,17 +138,17 @@ public class Circle_Scaner : IScaner
         }
 
 
-        // Despite the names, these are plain distances, and they are squared when compared. The
-        // collision radius widens the outer ring and narrows the inner ring.
-        float maxDisSqr = circleRadius + target.GetCollisionRadius();
-        float minDisSqr = circleMinRadius - target.GetCollisionRadius();
+        // Plain distances, squared when compared. The collision radius widens the outer ring and
+        // narrows the inner ring.
+        float maxDis = circleRadius + target.GetCollisionRadius();
+        float minDis = circleMinRadius - target.GetCollisionRadius();
 
         float distancesqr = vec.sqrMagnitude;
-        if (distancesqr <= maxDisSqr * maxDisSqr)
+        if (distancesqr <= maxDis * maxDis)
         {
             // If the inner radius minus the collision radius is zero or less, no hole is left, so
             // any target inside the outer ring counts.
-            if (minDisSqr <= 0 || distancesqr >= minDisSqr * minDisSqr)
+            if (minDis <= 0 || distancesqr >= minDis * minDis)
             {
                 return true;
             }
