@@ -537,10 +537,11 @@ public class GC_ShengShouUnlockPosResult : PacketDistributed {
     if (HasNResult) {
       size += pb::CodedOutputStream.ComputeUInt32Size(1, NResult);
     }
-    // UnlockPosData is sized and written whether or not HasUnlockPosData is set. A reply built
-    // without it will throw a NullReferenceException here.
-    int __UnlockPosDataSize = UnlockPosData.SerializedSize();
-    size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __UnlockPosDataSize) + __UnlockPosDataSize;
+    // UnlockPosData is sized and written only when HasUnlockPosData is set.
+    if (HasUnlockPosData) {
+      int __UnlockPosDataSize = UnlockPosData.SerializedSize();
+      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __UnlockPosDataSize) + __UnlockPosDataSize;
+    }
     
     memoizedSerializedSize = size;
     return size;
@@ -551,11 +552,12 @@ public class GC_ShengShouUnlockPosResult : PacketDistributed {
     if (HasNResult) {
       output.WriteUInt32(1, NResult);
     }
-    // Field 2 is always framed as length-delimited, matching the framing counted in
-    // SerializedSize.
-    output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-    output.WriteRawVarint32((uint)UnlockPosData.SerializedSize());
-    UnlockPosData.WriteTo(output);
+    // Field 2 is framed as length-delimited, matching the framing counted in SerializedSize.
+    if (HasUnlockPosData) {
+      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint)UnlockPosData.SerializedSize());
+      UnlockPosData.WriteTo(output);
+    }
   }
   
   public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
@@ -767,10 +769,11 @@ public class GC_ShengShouUpgradePosResult : PacketDistributed {
     if (HasNResult) {
       size += pb::CodedOutputStream.ComputeUInt32Size(1, NResult);
     }
-    // As with the unlock result, UpgradePosData must be assigned before this message is sized or
-    // written.
-    int __UpgradePosDataSize = UpgradePosData.SerializedSize();
-    size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __UpgradePosDataSize) + __UpgradePosDataSize;
+    // As with the unlock result, UpgradePosData is sized and written only when it is set.
+    if (HasUpgradePosData) {
+      int __UpgradePosDataSize = UpgradePosData.SerializedSize();
+      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __UpgradePosDataSize) + __UpgradePosDataSize;
+    }
     
     memoizedSerializedSize = size;
     return size;
@@ -781,9 +784,11 @@ public class GC_ShengShouUpgradePosResult : PacketDistributed {
     if (HasNResult) {
       output.WriteUInt32(1, NResult);
     }
-    output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-    output.WriteRawVarint32((uint)UpgradePosData.SerializedSize());
-    UpgradePosData.WriteTo(output);
+    if (HasUpgradePosData) {
+      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint)UpgradePosData.SerializedSize());
+      UpgradePosData.WriteTo(output);
+    }
   }
   
   public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
@@ -991,9 +996,11 @@ public class GC_ShengShouXiLianPosResult : PacketDistributed {
     if (HasNResult) {
       size += pb::CodedOutputStream.ComputeUInt32Size(1, NResult);
     }
-    // XiLianPosData must be non-null at this point, even if its presence flag is not set.
-    int __XiLianPosDataSize = XiLianPosData.SerializedSize();
-    size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __XiLianPosDataSize) + __XiLianPosDataSize;
+    // XiLianPosData is counted only when its presence flag is set.
+    if (HasXiLianPosData) {
+      int __XiLianPosDataSize = XiLianPosData.SerializedSize();
+      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) __XiLianPosDataSize) + __XiLianPosDataSize;
+    }
     
     memoizedSerializedSize = size;
     return size;
@@ -1004,9 +1011,11 @@ public class GC_ShengShouXiLianPosResult : PacketDistributed {
     if (HasNResult) {
       output.WriteUInt32(1, NResult);
     }
-    output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-    output.WriteRawVarint32((uint)XiLianPosData.SerializedSize());
-    XiLianPosData.WriteTo(output);
+    if (HasXiLianPosData) {
+      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint)XiLianPosData.SerializedSize());
+      XiLianPosData.WriteTo(output);
+    }
   }
   
   public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
