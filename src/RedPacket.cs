@@ -920,26 +920,30 @@ using HotfixCore;
         }
 
         /// <summary>
-        /// Always measures Info as field 1, whether or not HasInfo is set, so Info must be assigned
-        /// before this call. With a 30-byte body the total is 1 + 1 + 30 = 32.
+        /// Measures Info as field 1 when HasInfo is set. With a 30-byte body the total is
+        /// 1 + 1 + 30 = 32.
         /// </summary>
         public override int SerializedSize() {
                 int size = memoizedSerializedSize;
                 if (size != -1) return size;
                 
                 size = 0;
-                int infoSize = Info.SerializedSize();
-                size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)infoSize) + infoSize;
+                if (HasInfo) {
+                    int infoSize = Info.SerializedSize();
+                    size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)infoSize) + infoSize;
+                }
                 memoizedSerializedSize = size;
                 return size;
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public override void WriteTo(pb::CodedOutputStream output) {
-            // Writes Info the same way on every call; the HasInfo flag has no effect on output.
+            // Writes Info only when HasInfo is set.
             int size = SerializedSize();
-            output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-            output.WriteRawVarint32((uint)Info.SerializedSize());
-            Info.WriteTo(output);
+            if (HasInfo) {
+                output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+                output.WriteRawVarint32((uint)Info.SerializedSize());
+                Info.WriteTo(output);
+            }
         }
         
         public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base)
@@ -1255,18 +1259,22 @@ using HotfixCore;
                 if (size != -1) return size;
                 
                 size = 0;
-                // Info must be non-null here; the HasInfo flag is not consulted.
-                int infoSize = Info.SerializedSize();
-                size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)infoSize) + infoSize;
+                // Info is counted only when HasInfo is set.
+                if (HasInfo) {
+                    int infoSize = Info.SerializedSize();
+                    size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)infoSize) + infoSize;
+                }
                 memoizedSerializedSize = size;
                 return size;
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public override void WriteTo(pb::CodedOutputStream output) {
             int size = SerializedSize();
-            output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-            output.WriteRawVarint32((uint)Info.SerializedSize());
-            Info.WriteTo(output);
+            if (HasInfo) {
+                output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+                output.WriteRawVarint32((uint)Info.SerializedSize());
+                Info.WriteTo(output);
+            }
         }
         
         public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base)
