@@ -277,16 +277,15 @@ public class GC_YunXiaoWar_Data : PacketDistributed {
   #endregion
   #region Methods
   /// <summary>
-  /// The nested message is counted even when it was never set, so SYunXiaoWarGetAllData must be
-  /// non-null before sizing or writing. The size is tag + length varint + body. For example, a
-  /// 2-byte body gives 1 + 1 + 2 = 4 bytes.
+  /// The nested message is counted only when it was set. The size is tag + length varint + body.
+  /// For example, a 2-byte body gives 1 + 1 + 2 = 4 bytes.
   /// </summary>
   public override int SerializedSize() {
     int size = memoizedSerializedSize;
     if (size != -1) return size;
     
     size = 0;
-    {
+    if (HasSYunXiaoWarGetAllData) {
       int msgSize = this.SYunXiaoWarGetAllData.SerializedSize();
       size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
     }
@@ -296,7 +295,7 @@ public class GC_YunXiaoWar_Data : PacketDistributed {
   }
   public override void WriteTo(pb::CodedOutputStream output) {
     int size = SerializedSize();
-    {
+    if (HasSYunXiaoWarGetAllData) {
       // The length prefix is written before the body, so the reader knows where the nested message
       // ends.
       output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
