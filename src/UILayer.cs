@@ -195,6 +195,17 @@ public class UILayer
     }
 
     /// <summary>
+    /// Forgets a window whose object was destroyed outside UIManager, so it can be shown again.
+    /// </summary>
+    public void RemoveDestroyedUI(string name)
+    {
+        if (addedUIs.ContainsKey(name) && addedUIs[name] == null)
+        {
+            addedUIs.Remove(name);
+        }
+    }
+
+    /// <summary>
     /// uiData.name is the key and must match the name later passed to CloseUI. An existing entry is
     /// either reactivated or reported as a duplicate. Otherwise curWindow is instantiated under
     /// attachedParent.
@@ -203,10 +214,7 @@ public class UILayer
     {
         UILayer.ShowUIResult result = UILayer.ShowUIResult.ErrorNotShowed;
 
-        if (addedUIs.ContainsKey(uiData.name) && addedUIs[uiData.name] == null)
-        {
-            addedUIs.Remove(uiData.name);
-        }
+        RemoveDestroyedUI(uiData.name);
 
         if (addedUIs.ContainsKey(uiData.name))
         {

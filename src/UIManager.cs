@@ -581,10 +581,7 @@ public class UIManager : MonoBehaviour
             m_instance.m_dicCacheUI.Remove(pathData.name);
         }
 
-        if (addedUIs.ContainsKey(pathData.name) && addedUIs[pathData.name] == null)
-        {
-            addedUIs.Remove(pathData.name);
-        }
+        layer.RemoveDestroyedUI(pathData.name);
 
         // The window is already present. DoAddUI is called directly, and it also clears the wait
         // count that was just added.
