@@ -75,8 +75,6 @@ public class UICenterOnChildEx : UICenterOnChild
             for (int i = 0, imax = childList.Count; i < imax; ++i)
             {
                 Transform child = childList[i];
-                if (!child.gameObject.activeInHierarchy)
-                    continue;
                 float sqrDist = Vector3.SqrMagnitude(child.position - pickingCenter);
                 if (sqrDist < min)
                 {
