@@ -113,7 +113,7 @@ public class UITakeMedicine : TabPanel
             float currHPRatio = ((float)playerCha.hitPoint) / playerCha.maxHitPoint;
             float currMPRatio = ((float)playerCha.manaPoint) / playerCha.maxManaPoint;
             FunctionRootLogic.Instance().ShowDynamicButton(FunctionRootLogic.DynamicButton.LACKHPITEM, currHPRatio < orgHPRatio);
-            FunctionRootLogic.Instance().ShowDynamicButton(FunctionRootLogic.DynamicButton.LACKHPITEM, currMPRatio < orgMPRatio);
+            FunctionRootLogic.Instance().ShowDynamicButton(FunctionRootLogic.DynamicButton.LACKMPITEM, currMPRatio < orgMPRatio);
         }
     }
 

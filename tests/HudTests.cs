@@ -42,6 +42,37 @@ public class HudTests
         UICamera.Notify(stick, "OnPress", false);
     }
 
+    // The auto-potion sliders: a drag's end with full HP and MP below its threshold shows the MP potion button, not the HP one.
+    [Fact]
+    public void DragEndShowsThePotionButtonOfTheLackingPoints()
+    {
+        ClientCha me = Wire.Enter();
+        Assert.True(World.RunUntil(() => FunctionRootLogic.Instance() != null, 30));
+        var go = new GameObject("TakeMedicine");
+        go.SetActive(false);
+        var panel = go.AddComponent<UITakeMedicine>();
+        panel.LabelHP = new GameObject("LabelHP").AddComponent<UILabel>(); panel.UISliderHP = new GameObject("SliderHP").AddComponent<UISlider>();
+        panel.LabelMP = new GameObject("LabelMP").AddComponent<UILabel>(); panel.UISliderMP = new GameObject("SliderMP").AddComponent<UISlider>();
+        go.SetActive(true);
+        Assert.True(World.RunUntil(() => panel.LabelHP.text != "", 10));
+        panel.UISliderHP.value = 0.5f;
+        panel.UISliderMP.value = 0.5f;
+        me.hitPoint = me.maxHitPoint;
+        me.manaPoint = me.maxManaPoint / 10;
+        try
+        {
+            panel.UISliderMP.onDragFinished();
+            GameObject[] buttons = FunctionRootLogic.Instance().m_DynamicButtons;
+            Assert.True(buttons[(int)FunctionRootLogic.DynamicButton.LACKMPITEM].activeSelf);
+            Assert.False(buttons[(int)FunctionRootLogic.DynamicButton.LACKHPITEM].activeSelf);
+        }
+        finally
+        {
+            me.manaPoint = me.maxManaPoint;
+            UnityEngine.Object.Destroy(go);
+        }
+    }
+
     // Head info: the server's HP change shows its number rising over the player's head.
     [Fact]
     public void HpChangeFloatsOverTheHead()
