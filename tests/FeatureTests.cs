@@ -541,4 +541,37 @@ public class GuildTests
         Assert.Equal(0, GameManager.gameManager.TongMgr.GetTongID());
         Assert.False(head.TongAndPost.gameObject.activeSelf);
     }
+
+    // Attacking, the guild master (office 11, level 1) gets the master's name suffix; the client's handlers run as its packet dispatch
+    // calls them, before the new player's head info has loaded and takes the queued suffix.
+    [Fact]
+    public void AttackingGuildMasterGetsTheMastersNameSuffix()
+    {
+        ClientCha me = Wire.Enter();
+        var p = new GC_Create_Obj();
+        p.SetNID(60011); p.SetNRoleAttrID(1); p.SetNGroup(0); p.SetFDirRad(0); p.SetNInitSpr(0);
+        p.SetFPosX((uint)(me.transform.position.x * 100 + 200)); p.SetFPosY((uint)(me.transform.position.z * 100)); p.SetCharID(900011);
+        p.SetITongID(5); p.SetNLevel(1); p.SetNServerGroupID(0);
+        foreach (int v in new[] { 1000, 1000, 100, 100, 10, 5, 1, 500, 0, 1, 0, 0 }) p.AddNCharAtb((uint)v);
+        p.SetBytesStrName(Google.ProtocolBuffers.ByteString.CopyFromUtf8("Master"));
+        p.SetNCurrState((uint)GlobalDefine.RoleState.STATE_IDLE); p.SetNCurrStateTime(0); p.SetNIsDef(0); p.SetNIsDie(0);
+        p.SetNProfession(1); p.SetNRoleModelID(1); p.SetNSex(0);
+        new SPacket.SocketInstance.GC_CREATE_OBJHandler().Execute(p);
+        ClientCha master = ObjManager.Instance.GetObj<ClientCha>(60011);
+        try
+        {
+            new SPacket.SocketInstance.GC_TONGDATA_CHANGEDHandler().Execute(TongData(master, 5, 11, "帮主"));
+            var status = new GC_TongBuildingStatus_Changed();
+            status.SetWID((uint)master.objID);
+            status.SetNTongBuildingStatus((uint)Games.GlobeDefine.EnumDefine.Tong_Status.TONG_STATUS_ATTACK);
+            new SPacket.SocketInstance.GC_TONGBUILDINGSTATUS_CHANGEDHandler().Execute(status);
+            Assert.Equal("[攻城·帮主]", master.headInfoHodler.headInfoData.NameSuffix);
+        }
+        finally
+        {
+            var gone = new GC_Destroy_Obj();
+            gone.SetWID(60011); gone.SetNType(1);
+            new SPacket.SocketInstance.GC_DESTROY_OBJHandler().Execute(gone);
+        }
+    }
 }

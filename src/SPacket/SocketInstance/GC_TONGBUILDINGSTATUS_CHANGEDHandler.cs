@@ -31,7 +31,7 @@ namespace SPacket.SocketInstance
                         {
                             // While attacking, the guild master gets dictionary text 5183 and
                             // every other rank gets 5185.
-                            if (objAdd.chaLevel == (int)Tong_Member_Level.TITLE_MASTER)
+                            if (objAdd.TongInfo.officerLevel == (int)Tong_Member_Level.TITLE_MASTER)
                             {
                                 objAdd.headInfoHodler.SetNameSuffix(Utils.GetDicByID(5183));
                             }
