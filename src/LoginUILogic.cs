@@ -566,7 +566,8 @@ public class LoginUILogic : MonoBehaviour
                 Application.Quit();
                 break;
             case UpdateMessageType.Notify_WELLATRAGetHostFailed:
-                Application.Quit();
+                Instance().SDKGetHost();
+                m_ResDownloadTip.SetActive(false);
                 break;
             case UpdateMessageType.Notify_UpdateError_NeedReboot:
                 Application.Quit();
@@ -595,8 +596,7 @@ public class LoginUILogic : MonoBehaviour
                 m_UpdateLoadingBar.SetStateString(UpdateTips.GetTipByID(30));
                 break;
             case UpdateMessageType.Notify_WELLATRAGetHostFailed:
-                Instance().SDKGetHost();
-                m_ResDownloadTip.SetActive(false);
+                Application.Quit();
                 break;
         }
     }

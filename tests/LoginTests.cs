@@ -6,6 +6,7 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using UnityEngine;
 using Xunit;
 
 public class LoginTests
@@ -48,5 +49,42 @@ public class LoginTests
     static Process Run(string program, string args, string folder)
     {
         return Process.Start(new ProcessStartInfo(program, args) { WorkingDirectory = folder, RedirectStandardOutput = true });
+    }
+}
+
+// The login screen shown again (as on a return to login) while the platform gateway does not answer: the host lookup fails and the
+// screen offers retry and exit. The player's engine runs in this process after the shared world; exit quits it, so it is reset after.
+public class LoginHostFailureTests
+{
+    [Fact]
+    public void HostLookupFailureRetriesOnRetryAndQuitsOnExit()
+    {
+        World.Enter();
+        string host = WellaTra.GameConfig.HOST;
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        WellaTra.GameConfig.HOST = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;   // nothing answers there
+        probe.Stop();
+        try
+        {
+            Player.LoadScene("Login");
+            Assert.True(World.RunUntil(() => LoginUILogic.Instance() != null && LoginUILogic.Instance().m_ResDownloadTip.activeSelf, 300));
+            LoginUILogic login = LoginUILogic.Instance();
+            Assert.Equal("重试", login.LabelOk.text);
+            Assert.Equal("退出游戏", login.LabelCancle.text);
+
+            login.gameObject.SendMessage("OnDoDownload");   // retry: the lookup is asked again, fails again and the screen offers the same
+            Assert.False(Player.QuitRequested);
+            Assert.False(login.m_ResDownloadTip.activeSelf);
+            Assert.True(World.RunUntil(() => login.m_ResDownloadTip.activeSelf, 300));
+
+            login.gameObject.SendMessage("OnCancelDownload");   // exit
+            Assert.True(Player.QuitRequested);
+        }
+        finally
+        {
+            WellaTra.GameConfig.HOST = host;
+            Player.Reset();
+        }
     }
 }
