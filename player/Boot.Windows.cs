@@ -17,6 +17,7 @@ public static partial class Boot
         Prefab(UIInfo.ForgeMenu.path, go => go.AddComponent<ForgeManager>());
         Prefab(UIInfo.TongFlagEditor.path, go => go.AddComponent<UITongFlagEditorLogic>());
         Prefab(UIInfo.AchievementCompleteNotice.path, go => go.AddComponent<LuaFramework.AchievementHasComplete>());
+        Prefab(UIInfo.AchivementTipsHead.path, go => { Fill(go.AddComponent<AchievementTipsTitle>()); go.AddComponent<AchievementTipsManager>(); });
         Prefab(UIInfo.AchivementTipsKeyValue.path, go => Fill(go.AddComponent<AchievementTipsKeyValue>()));
         Prefab(UIInfo.GroupInviteItem.path, go => Button(go, Fill(go.AddComponent<GroupInviteItemLogic>()), "OnClickInvite"));
         Prefab(UIInfo.PkTestUI.path, go =>

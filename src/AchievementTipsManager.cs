@@ -27,7 +27,7 @@ public class AchievementTipsManager : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Only checks that the tooltip UI carries a ToolTipsManager, and closes it when it does not.
+	/// Loads the title header into the tooltip UI; closes the tooltip when it carries no ToolTipsManager.
 	/// </summary>
 	public static void OnToolTipsLoadFinish(bool bSuccess, object param)
 	{
@@ -46,6 +46,7 @@ public class AchievementTipsManager : MonoBehaviour
             UIManager.CloseUI(UIInfo.ToolTipsUI);
             return;
         }
+        UIManager.LoadItem(UIInfo.AchivementTipsHead, OnLoadTipsHeadFinish, manager, true);
 	}
 
     public static void OnLoadTipsDescFinish(GameObject resItem, object param1)

@@ -55,6 +55,7 @@ public class UIInfo
     public static UIPathData ToolTipsUI = new UIPathData("Prefab/UI/ToolTipsUI", UIPathData.UIType.TYPE_MESSAGE, 0, null, false, UIPathData.DestoryAndGCType.Destory_Lua_GC, true, false);
     public static UIPathData AchivementTipsKeyValue = new UIPathData("Prefab/UI/AchivementTipsKeyValue", UIPathData.UIType.TYPE_MESSAGE, 0, "AchievementTips", false, UIPathData.DestoryAndGCType.Destory_Lua_GC_UnloadUnusedAssets, true, false);
     public static UIPathData AchivementTipsDesc = new UIPathData("Prefab/UI/AchivementTipsDesc", UIPathData.UIType.TYPE_MESSAGE, 0, "AchievementTips", false, UIPathData.DestoryAndGCType.Destory_Lua_GC_UnloadUnusedAssets, true, false);
+    public static UIPathData AchivementTipsHead = new UIPathData("Prefab/UI/AchivementTipsHead", UIPathData.UIType.TYPE_MESSAGE, 0, "AchievementTips", false, UIPathData.DestoryAndGCType.Destory_Lua_GC_UnloadUnusedAssets, true, false);
     public static UIPathData TongWarVoiceRoot = new UIPathData("Prefab/UI/TongWarVoiceRoot", UIPathData.UIType.TYPE_MESSAGE, 0, "TongWarResult", false, UIPathData.DestoryAndGCType.Destory_None, true, false);
     public static UIPathData TongWarHUDClearing = new UIPathData("Prefab/UI/TongWarHUDClearing", UIPathData.UIType.TYPE_MESSAGE, 0, null, false, UIPathData.DestoryAndGCType.Destory_Lua_GC_UnloadUnusedAssets, true, false);
     /// <summary>

@@ -149,6 +149,26 @@ public class AchievementTests
         Assert.Equal(2, m.CurrentTitleId);
         UIManager.CloseUI(UIInfo.Archievement);
     }
+
+    // The server's title tip (type 2) for the title held: the tooltip shows its header (name, level, power), then its text.
+    [Fact]
+    public void TitleTipShowsTheHeaderAndTheDescription()
+    {
+        Wire.Enter();
+        AchievementDataManager m = AchievementDataManager.Instance;
+        Wire.Send(MessageID.PACKET_GC_TITLEINFO, TitleInfo(1, 50), () => m.CurrentAchievementTitleId == 1);
+        GC_TitleInfo tip = TitleInfo(1, 50);
+        tip.SetType(2);
+        UITable table = null;
+        Wire.Send(MessageID.PACKET_GC_TITLEINFO, tip, () => (table = UIManager.Instance().GetUIGameObject(UIInfo.ToolTipsUI)?.GetComponent<ToolTipsManager>().ItemTips_UITable) != null
+            && table.transform.childCount == 2);
+        AchievementTipsTitle head = table.transform.GetChild(0).GetComponent<AchievementTipsTitle>();
+        Assert.Equal("初窥门径", head.AchievementNameLabel.text);
+        Assert.Equal("1级成就称号", head.AchievementLevelLabel.text);
+        Assert.Equal("0", head.ZhanLiLabel.text);   // title 1 adds no attributes
+        Assert.Equal("AchivementTipsDesc", table.transform.GetChild(1).name);
+        UIManager.CloseUI(UIInfo.ToolTipsUI);
+    }
 }
 
 // Cards.
