@@ -22,7 +22,7 @@ public static partial class Boot
         Prefab(UIInfo.GroupInviteItem.path, go => Button(go, Fill(go.AddComponent<GroupInviteItemLogic>()), "OnClickInvite"));
         Prefab(UIInfo.PkTestUI.path, go =>
         {
-            go.AddComponent(typeof(GameManager).Assembly.GetType("PKTestUILogic"));   // internal to the game
+            Fill(go.AddComponent(typeof(GameManager).Assembly.GetType("PKTestUILogic")));   // internal to the game
             Message(Child(go, "Close"), go, "OnClose");
         });
         Prefab(UIInfo.MessageBoxMultiLabel.path, go => Button(Child(go, "Close"), Fill(go.AddComponent<MessageBoxMultiLabel>()), "On_CloseClick"));

@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 class PKTestUILogic : MonoBehaviour
 {
+    public UILabel m_Label;
+
     /// <summary>
     /// 用于绑定按钮的函数关闭UI
     /// </summary>
@@ -20,7 +22,7 @@ class PKTestUILogic : MonoBehaviour
     /// </summary>
     private void OnEnable()
     {
-        // Collects the kill value, the combat state and the names of hatred-list entries that are
+        // Shows the kill value, the combat state and the names of hatred-list entries that are
         // present in the scene. Ids not found in the scene are skipped.
         ClientCI ps = ClientNetMng.GetInstance().clientCI;
         if (ps == null)
@@ -47,5 +49,6 @@ class PKTestUILogic : MonoBehaviour
                 txt = txt + cha.Name + "\n";
             }
         }
+        m_Label.text = txt;
     }
 }

@@ -131,6 +131,19 @@ public class WindowTests
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.QueueUpMessage));
     }
 
+    // The PK test panel, opened in the world, shows the player's kill value, combat state and hatred list; its close button shuts it.
+    [Fact]
+    public void PkTestPanelShowsTheKillValueAndCombatState()
+    {
+        Wire.Enter();
+        UIManager.ShowUI(UIInfo.PkTestUI);
+        Assert.True(Shown(UIInfo.PkTestUI), "PK test panel not shown");
+        GameObject panel = UIManager.Instance().GetUIGameObject(UIInfo.PkTestUI);
+        Assert.Contains(panel.GetComponentsInChildren<UILabel>(), l => l.text == "杀气值：0\n不在战斗状态\n仇恨列表：\n");
+        World.Tap(panel, "Close");
+        Assert.True(World.RunUntil(() => !UIManager.Instance().IsUIShow(UIInfo.PkTestUI)), "PK test panel stays open");
+    }
+
     // Paying for goods in the world opens the QR pay window with the order the pay service made.
     [Fact]
     public void PayingOpensTheQRPayWindow()
