@@ -393,12 +393,13 @@ public class GC_Mail : PacketDistributed
         if (size != -1) return size;
 
         size = 0;
-		// MailID is sized whether or not HasMailID is set, matching WriteTo. A null MailID throws
-		// here.
+		// MailID is sized only when HasMailID is set, matching WriteTo.
+		if (HasMailID) {
 		int subsize = MailID.SerializedSize();
 		// A length-delimited field costs its tag, a varint length and the body. With a 6-byte
 		// body, field 1 costs 1 + 1 + 6 = 8 bytes.
 		size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)subsize) + subsize;
+		}
 		if (HasType) {
         	// An int32 field costs its tag plus a varint. A negative value is sign-extended to 10
         	// bytes, so Type = -1 adds 1 + 10 = 11.
@@ -488,10 +489,12 @@ public class GC_Mail : PacketDistributed
 	      // This call fills the size cache before MailID is written, so the prefix on the next
 	      // lines reads sizes that are already computed.
 	      int size = SerializedSize();
-      		// MailID is written without checking HasMailID, like the size calculation above.
+      		// MailID is written only when HasMailID is set, like the size calculation above.
+		if (HasMailID) {
       		output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
       		output.WriteRawVarint32((uint)MailID.SerializedSize());
       		MailID.WriteTo(output);
+		}
 		if (HasType) {
       		output.WriteInt32(2, Type);
 		}
@@ -688,8 +691,8 @@ public class GC_Mail : PacketDistributed
     }
 	#endregion  
   	/// <summary>
-  	/// Only Type is required. MailID is checked only when present, even though the write path
-  	/// always serializes it.
+  	/// Only Type is required. MailID is checked only when present, as the write path writes it
+  	/// only when present.
   	/// </summary>
   	public override bool IsInitialized() {  
       

@@ -66,6 +66,28 @@ public class PacketTests
     }
 
     [Fact]
+    public void MailWithoutItsOptionalIdComesBackWithoutIt()
+    {
+        World.Enter();
+        var mail = (GC_Mail)PacketDistributed.CreatePacket(MessageID.PACKET_GC_MAIL);
+        var id = new SMailIDPB();
+        id.SetServerID(1001);
+        id.SetCreatetime(1700000000);
+        id.SetSequence(1);
+        mail.SetMailID(id);
+        mail.ResetAndRecycle(); // the pooled mail comes back with its id cleared
+        mail = (GC_Mail)PacketDistributed.CreatePacket(MessageID.PACKET_GC_MAIL);
+        mail.SetType(4);
+        byte[] body = Body(mail);
+
+        var back = (GC_Mail)PacketDistributed.CreatePacket(MessageID.PACKET_GC_MAIL).ParseFrom(body, body.Length);
+        Assert.False(back.HasMailID);
+        Assert.Equal(4, back.Type);
+        back.ResetAndRecycle();
+        mail.ResetAndRecycle();
+    }
+
+    [Fact]
     public void TruncatedBodyThrowsAndThePacketsBehindItAreStillRead()
     {
         ClientCha me = World.Enter();
