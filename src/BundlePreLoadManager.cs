@@ -297,12 +297,13 @@ public class BundlePreLoadManager
         if (loadQueue.Count > 0)
         {
             returnFlag = true;
-            // LoadFromQueue only issues the requests. The loads finish in callbacks later, so the
-            // queue being empty does not mean loading is done.
+            // LoadFromQueue only issues the requests; the loads finish in callbacks later. Once the
+            // queue is drained, one more call finds it empty and calls LoadCompleteCallBack.
             while (loadQueue.Count > 0)
             {
                 LoadFromQueue();
             }
+            LoadFromQueue();
         }
         else
         {

@@ -521,4 +521,27 @@ public class WorldJobsTests
         }
         finally { ci.StopAutoMining(); }
     }
+
+    // Preloading: a scene with a preload row (an NPC model) queues it and calls back once the queue is drained.
+    [Fact]
+    public void ScenePreloadCallsBackWhenItsQueueIsDrained()
+    {
+        World.Enter();
+        var rows = GCGame.Table.TableManager.GetClientPreLoadBundleConfig();
+        rows[15] = new List<GCGame.Table.Tab_ClientPreLoadBundleConfig> { new GCGame.Table.Tab_ClientPreLoadBundleConfig { BundleConfigID = 100, BundleType = 2, LifeTime = 2, PreLoadType = 1 } };
+        bool called = false;
+        try
+        {
+            BundlePreLoadManager.Instance.LoadCompleteCallBack = () => called = true;
+            Assert.True(BundlePreLoadManager.Instance.PreLoadBundle_ChangeSceneType(15));
+            Assert.True(called);
+        }
+        finally
+        {
+            rows.Remove(15);
+            BundlePreLoadManager.Instance.LoadCompleteCallBack = null;
+            World.RunUntil(() => false, 5); // the queued model load finishes before its reference is let go
+            BundlePreLoadManager.Instance.ReleaseBundle_ChangeSceneType();
+        }
+    }
 }
