@@ -773,20 +773,16 @@ public class MaterialEffectController
                 {
                     for (int j = 0; j < instanceMaterial.Length; j++)
                     {
-                        string shaderName = instanceMaterial[j].shader.name;
-
-                        if (shaderName.Contains(ShaderForNPCName)  || shaderName.Contains(ShaderForPlayerName) )
+                        // The entry is looked up by material, not by the current shader name, since
+                        // an effect may have swapped the shader. Removes only the first matching
+                        // entry per material; the index loop breaks straight after RemoveAt, so the
+                        // shift in indices does no harm.
+                        for (int k = 0; k < MaterialHolder[renderCategory].Count; k++)
                         {
-                            // Removes only the first matching entry per material; the index loop
-                            // breaks straight after RemoveAt, so the shift in indices does no
-                            // harm.
-                            for (int k = 0; k < MaterialHolder[renderCategory].Count; k++)
+                            if (MaterialHolder[renderCategory][k].material == instanceMaterial[j])
                             {
-                                if (MaterialHolder[renderCategory][k].material == instanceMaterial[j])
-                                {
-                                    MaterialHolder[renderCategory].RemoveAt(k);
-                                    break;
-                                }
+                                MaterialHolder[renderCategory].RemoveAt(k);
+                                break;
                             }
                         }
                     }

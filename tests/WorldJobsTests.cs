@@ -544,4 +544,23 @@ public class WorldJobsTests
             BundlePreLoadManager.Instance.ReleaseBundle_ChangeSceneType();
         }
     }
+
+    // Material effects: a part detached while a shader effect is on it is let go, so resetting the effect leaves it alone.
+    [Fact]
+    public void PartDetachedDuringAShaderEffectIsLeftOutOfItsReset()
+    {
+        var me = World.Enter();
+        var effects = me.materialeffectController;
+        var part = new GameObject("Weapon");
+        part.transform.parent = me.transform;
+        part.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Custom/ShaderForPlayer"));
+        effects.NotifyGameObjectAttached(part);
+        Material mat = part.GetComponent<MaterialInstanceHolder>().GetMaterialInstance()[0];
+        Shader alpha = Shader.Find("Custom/Alpha");
+        effects.SetMaterialShader(0, alpha);
+        effects.NotifyGameObjectDetached(part);
+        effects.ResetMaterialShader(0);
+        Assert.Same(alpha, mat.shader);
+        UnityEngine.Object.Destroy(part);
+    }
 }
