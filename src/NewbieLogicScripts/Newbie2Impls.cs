@@ -506,11 +506,9 @@ namespace NewbieLogicScripts
             // The attribute id is the literal 2368, the same value as FirstBossAttrID; changing
             // that field does not change which character this coroutine picks.
             ClientCha cc1 = UtilsForLua.GetClientChaByAttrID(2368);
-			// The rotation is set before the null check below, so if no character with that id
-			// exists yet, this line throws and the step never advances.
-			cc1.SetChaRotation(new Vector3(0f, -180f, 0f), true, false);
 			if (cc1 != null)
             {
+                cc1.SetChaRotation(new Vector3(0f, -180f, 0f), true, false);
                 bossCha = cc1;
                 // The skill-phase watcher starts before the boss model finishes loading; it only
                 // waits on bHasFaNu, which TickBossUseSkill sets.
