@@ -313,6 +313,8 @@ public class DramaAnimManager : MonoBehaviour
 
     public void OnDramaCameraEnded()
     {
+        // A camera drama reports its own id; a story cutscene that OnDestroy ends here reports its cutscene id.
+        int endedId = cutSceneType == DramaType.Camera ? m_iCurDramaAnimID : m_CutSceneId;
         m_fAnimTotalTime = 0.0f;
         UIEventDefaultHandler.IsClickEventGotoWorldObj = true;
         isPlayingCutscene = false;
@@ -365,11 +367,9 @@ public class DramaAnimManager : MonoBehaviour
 
         if (Singleton<ObjManager>.Instance.PlayerCha)
         {
-			// Reports the camera drama as finished using m_CutSceneId, which belongs to the last
-			// story cutscene, not to m_iCurDramaAnimID.
 			CG_CutSceneSkipOrFinish msg = (CG_CutSceneSkipOrFinish)PacketDistributed.CreatePacket(MessageID.PACKET_CG_CUTSCENESKIPORFINISH);
 			msg.SetIsSkipOrFinish( 1 );
-			msg.SetCutSceneId(m_CutSceneId);
+			msg.SetCutSceneId(endedId);
 			msg.SendPacket();
         }
 

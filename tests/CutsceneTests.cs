@@ -161,11 +161,13 @@ public class CutsceneTests : IDisposable
     {
         EnterNewbieScene();
         DramaAnimManager manager = DramaAnimManager.Instance;
+        int reported = CutScenesSeen.Count(Me, Opening);
         GUITexture fade = null;
         Assert.True(World.RunUntil(() => (fade = Fade()) != null && fade.enabled, 60));
         ChangeScene(Town);
         Assert.False(manager); // destroyed with the newbie scene
         Assert.False(manager.isPlayingCutscene);
+        Assert.True(World.RunUntil(() => CutScenesSeen.Count(Me, Opening) == reported + 1)); // reported with the cutscene's own id
         Assert.Empty(thrown);
     }
 
@@ -247,5 +249,43 @@ public class CutsceneTests : IDisposable
         Assert.False(UIManager.Instance().IsUIShow(UIInfo.CutSceneSkip));
         Assert.False(DramaAnimManager.Instance.isPlayingCutscene);
         Assert.Same(newbie, NewbieLogic.instance);
+    }
+
+    // A camera drama, as SceneLogic plays drama 3 on entering scene 28, ends at its clip's end event and reports its own id to
+    // the server. The drama's row and a drama camera holding its clip are set up here (the shipped table has no rows).
+    [Fact]
+    public void CameraDramaEndReportsItsOwnId()
+    {
+        EnterWorld();
+        string table = Application.persistentDataPath + "/Table/DramaAnimation.txt";
+        string rows = File.ReadAllText(table);
+        DramaAnimManager scenes = DramaAnimManager.Instance;
+        GameObject root = new GameObject("DramaAnimRoot");
+        try
+        {
+            File.WriteAllText(table, rows.TrimEnd() + "\n3\tCamera/drama_3\t\t0\t28\n");
+            new GCGame.Table.TableManager().InitTable();
+            root.SetActive(false);
+            DramaAnimManager manager = root.AddComponent<DramaAnimManager>();
+            GameObject camera = new GameObject("DramaCamera");
+            camera.transform.SetParent(root.transform, false);
+            manager.DramaCamera = camera.AddComponent<Camera>();
+            camera.AddComponent<Animation>().AddClip(new AnimationClip { name = "drama_3", length = 1f }, "drama_3");
+            camera.AddComponent<DramaCameraAnimEnded>();
+            root.SetActive(true);
+            Wire.Forget();
+            manager.SetDramaAnimData(3, 0f);
+            Assert.True(manager.isPlayingCutscene);
+            Assert.Equal(3, Wire.Heard<CG_CutSceneSkipOrFinish>(MessageID.PACKET_CG_CUTSCENESKIPORFINISH).CutSceneId);
+            Assert.False(manager.isPlayingCutscene);
+        }
+        finally
+        {
+            File.WriteAllText(table, rows);
+            new GCGame.Table.TableManager().InitTable();
+            Object.Destroy(root);
+            DramaAnimManager.Instance = scenes;
+        }
+        Assert.Empty(thrown);
     }
 }
