@@ -568,14 +568,8 @@ public class GuildTests
     public void AttackingGuildMasterGetsTheMastersNameSuffix()
     {
         ClientCha me = Wire.Enter();
-        var p = new GC_Create_Obj();
-        p.SetNID(60011); p.SetNRoleAttrID(1); p.SetNGroup(0); p.SetFDirRad(0); p.SetNInitSpr(0);
-        p.SetFPosX((uint)(me.transform.position.x * 100 + 200)); p.SetFPosY((uint)(me.transform.position.z * 100)); p.SetCharID(900011);
-        p.SetITongID(5); p.SetNLevel(1); p.SetNServerGroupID(0);
-        foreach (int v in new[] { 1000, 1000, 100, 100, 10, 5, 1, 500, 0, 1, 0, 0 }) p.AddNCharAtb((uint)v);
-        p.SetBytesStrName(Google.ProtocolBuffers.ByteString.CopyFromUtf8("Master"));
-        p.SetNCurrState((uint)GlobalDefine.RoleState.STATE_IDLE); p.SetNCurrStateTime(0); p.SetNIsDef(0); p.SetNIsDie(0);
-        p.SetNProfession(1); p.SetNRoleModelID(1); p.SetNSex(0);
+        GC_Create_Obj p = WorldJobsTests.Obj(60011, 1, 900011, me.transform.position.x + 2, me.transform.position.z, "Master");
+        p.SetITongID(5);
         new SPacket.SocketInstance.GC_CREATE_OBJHandler().Execute(p);
         ClientCha master = ObjManager.Instance.GetObj<ClientCha>(60011);
         try

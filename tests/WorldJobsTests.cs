@@ -7,7 +7,7 @@ using Xunit;
 [Collection("Engine")]
 public class WorldJobsTests
 {
-    static GC_Create_Obj Obj(uint id, int roleAttr, long charId, float x, float z, string name, uint group = 0)
+    internal static GC_Create_Obj Obj(uint id, int roleAttr, long charId, float x, float z, string name, uint group = 0)
     {
         var p = new GC_Create_Obj();
         p.SetNID(id); p.SetNRoleAttrID((uint)roleAttr); p.SetNGroup(group); p.SetFDirRad(0); p.SetNInitSpr(0);
