@@ -550,6 +550,7 @@ public class WorldJobsTests
     public void PartDetachedDuringAShaderEffectIsLeftOutOfItsReset()
     {
         var me = World.Enter();
+        Assert.True(World.RunUntil(() => me.materialeffectController != null)); // made once the player's model has loaded
         var effects = me.materialeffectController;
         var part = new GameObject("Weapon");
         part.transform.parent = me.transform;
